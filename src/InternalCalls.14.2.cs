@@ -1,0 +1,27 @@
+using WinRTBridge;
+
+namespace UnityEngineProxy
+{
+    public static partial class InternalCalls
+    {
+        /// <summary>
+        /// The six planes are forwarded unchanged, and the matrix is written through the local's
+        /// address.
+        /// </summary>
+        public unsafe static  object Matrix4x4_CUSTOM_Ortho(float left,float right,float bottom,float top,float zNear,float zFar)
+        {
+            UnityEngine.Matrix4x4 __unity_to_return;
+            PInvokeCalls.Matrix4x4_CUSTOM_Ortho((int)&__unity_to_return,left,right,bottom,top,zNear,zFar);
+            return __unity_to_return;
+        }
+        /// <summary>
+        /// zNear and zFar are not checked here before the native call.
+        /// </summary>
+        public unsafe static  object Matrix4x4_CUSTOM_Perspective(float fov,float aspect,float zNear,float zFar)
+        {
+            UnityEngine.Matrix4x4 __unity_to_return;
+            PInvokeCalls.Matrix4x4_CUSTOM_Perspective((int)&__unity_to_return,fov,aspect,zNear,zFar);
+            return __unity_to_return;
+        }
+    }
+}

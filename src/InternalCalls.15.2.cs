@@ -1,0 +1,29 @@
+using WinRTBridge;
+
+namespace UnityEngineProxy
+{
+    public static partial class InternalCalls
+    {
+        /// <summary>
+        /// This is a plain pass-through of a single float.
+        /// </summary>
+        public unsafe static  float Mathf_CUSTOM_GammaToLinearSpace(float paramValue)
+        {
+            var __unity_to_return = PInvokeCalls.Mathf_CUSTOM_GammaToLinearSpace(paramValue);
+            return __unity_to_return;
+        }
+        public unsafe static  float Mathf_CUSTOM_LinearToGammaSpace(float paramValue)
+        {
+            var __unity_to_return = PInvokeCalls.Mathf_CUSTOM_LinearToGammaSpace(paramValue);
+            return __unity_to_return;
+        }
+        /// <summary>
+        /// No marshalling is needed, since both inputs and the result are floats.
+        /// </summary>
+        public unsafe static  float Mathf_CUSTOM_PerlinNoise(float x,float y)
+        {
+            var __unity_to_return = PInvokeCalls.Mathf_CUSTOM_PerlinNoise(x,y);
+            return __unity_to_return;
+        }
+    }
+}

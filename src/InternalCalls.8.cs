@@ -2,9 +2,7 @@ namespace UnityEngineProxy
 {
     using System;
     using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices.WindowsRuntime;
     using UnityEngine;
-    using UnityEngine.Scripting;
 
     public static partial class InternalCalls
     {

@@ -19,4 +19,10 @@ namespace UnityEngine
     }
 
     public struct Resolution { public int width, height, refreshRate; }
+
+    public struct LocationInfo
+    {
+        public double timestamp;
+        public float latitude, longitude, altitude, horizontalAccuracy, verticalAccuracy;
+    }
 }

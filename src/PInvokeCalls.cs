@@ -590,6 +590,45 @@ public static partial class InternalCalls {
         public static extern void Animation_CUSTOM_INTERNAL_set_localBounds(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern bool Animation_Get_Custom_PropPlayAutomatically(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animation_Get_Custom_PropIsPlaying(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animation_Get_Custom_PropAnimatePhysics(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animation_Get_Custom_PropAnimateOnlyIfVisible(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animation_Set_Custom_PropPlayAutomatically(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Animation_Set_Custom_PropAnimatePhysics(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Animation_Set_Custom_PropAnimateOnlyIfVisible(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Animation_Get_Custom_PropWrapMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Animation_CUSTOM_GetClipCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Animation_CUSTOM_GetStateCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Animation_Get_Custom_PropCullingType(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Animation_Get_Custom_PropClip(
+            long monoThisPointer);
 
         // AnimationClip
         [DllImport("engine")]
@@ -613,6 +652,25 @@ public static partial class InternalCalls {
         public static extern void AnimationClip_CUSTOM_INTERNAL_set_localBounds(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float AnimationClip_Get_Custom_PropLength(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationClip_Get_Custom_PropStartTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationClip_Get_Custom_PropStopTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationClip_Get_Custom_PropFrameRate(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AnimationClip_Set_Custom_PropFrameRate(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int AnimationClip_Get_Custom_PropWrapMode(
+            long monoThisPointer);
 
         // AnimationCurve
         [DllImport("engine")]
@@ -630,6 +688,11 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long AnimationCurve_CUSTOM_GetKeys(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AnimationCurve_CUSTOM_GetKey_Internal(
+            int ret,
+            long monoThisPointer,
+            int index);
 
         // AnimationEvent
         [DllImport("engine")]
@@ -675,6 +738,11 @@ public static partial class InternalCalls {
         public static extern void AnimationEvent_Set_Custom_PropObjectReferenceParameter(
             long monoThisPointer,
             long paramValue);
+
+        // AnimationInfo
+        [DllImport("engine")]
+        public static extern long AnimationInfo_CUSTOM_ClipInstanceToScriptingObject(
+            int instanceID);
 
         // AnimationState
         [DllImport("engine")]
@@ -823,6 +891,190 @@ public static partial class InternalCalls {
         public static extern void Animator_CUSTOM_ResetTriggerID(
             long monoThisPointer,
             int id);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropHumanScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropGravityWeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropFeetPivotActive(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropPivotWeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropPlaybackTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropRecorderStartTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropRecorderStopTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropLeftFeetBottomHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Animator_Get_Custom_PropRightFeetBottomHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropFeetPivotActive(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropSpeed(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropPlaybackTime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropRecorderStartTime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropRecorderStopTime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_Update(
+            long monoThisPointer,
+            float deltaTime);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropIsOptimizable(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropIsHuman(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropHasRootMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropApplyRootMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropHasTransformHierarchy(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropAllowConstantClipSamplingOptimization(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropStabilizeFeet(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropIsMatchingTarget(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropLayersAffectMassCenter(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropIsInManagerList(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropLogWarnings(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Animator_Get_Custom_PropFireEvents(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropApplyRootMotion(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropAllowConstantClipSamplingOptimization(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropStabilizeFeet(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_InterruptMatchTarget(
+            long monoThisPointer,
+            bool completeMatch);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropLayersAffectMassCenter(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropLogWarnings(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_Set_Custom_PropFireEvents(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Animator_Get_Custom_PropUpdateMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Animator_Get_Custom_PropLayerCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Animator_Get_Custom_PropCullingMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Animator_CUSTOM_StringToHash(
+            int name);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_INTERNAL_CALL_SetIKPosition(
+            long monoThisPointer,
+            int goal,
+            int goalPosition);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_INTERNAL_CALL_SetIKRotation(
+            long monoThisPointer,
+            int goal,
+            int goalRotation);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetIntegerString(
+            long monoThisPointer,
+            IntPtr name,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetIntegerID(
+            long monoThisPointer,
+            int id,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_GetIKPosition(
+            int ret,
+            long monoThisPointer,
+            int goal);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_GetIKRotation(
+            int ret,
+            long monoThisPointer,
+            int goal);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_GetCurrentAnimatorStateInfo(
+            int ret,
+            long monoThisPointer,
+            int layerIndex);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_GetNextAnimatorStateInfo(
+            int ret,
+            long monoThisPointer,
+            int layerIndex);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_GetAnimatorTransitionInfo(
+            int ret,
+            long monoThisPointer,
+            int layerIndex);
+        [DllImport("engine")]
+        public static extern long Animator_Get_Custom_PropAvatarRoot(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Animator_Get_Custom_PropRuntimeAnimatorController(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Animator_Get_Custom_PropAvatar(
+            long monoThisPointer);
 
         // AnimatorOverrideController
         [DllImport("engine")]
@@ -832,6 +1084,28 @@ public static partial class InternalCalls {
         public static extern void AnimatorOverrideController_Set_Custom_PropRuntimeAnimatorController(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern bool AnimatorOverrideController_CUSTOM_ShouldHideDuplicateOriginalClips(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AnimatorOverrideController_CUSTOM_Internal_SetClipByName(
+            long monoThisPointer,
+            IntPtr name,
+            long clip);
+        [DllImport("engine")]
+        public static extern void AnimatorOverrideController_CUSTOM_Internal_SetClip(
+            long monoThisPointer,
+            long originalClip,
+            long overrideClip);
+        [DllImport("engine")]
+        public static extern long AnimatorOverrideController_Get_Custom_PropRuntimeAnimatorController(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long AnimatorOverrideController_CUSTOM_GetOriginalClips(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long AnimatorOverrideController_CUSTOM_GetOverrideClips(
+            long monoThisPointer);
 
         // AnimatorUtility
         [DllImport("engine")]
@@ -886,6 +1160,18 @@ public static partial class InternalCalls {
         public static extern void Application_CUSTOM_CaptureScreenshot(
             int filename,
             int superSize);
+        [DllImport("engine")]
+        public static extern float Application_CUSTOM_GetStreamProgressForLevelByName(
+            int levelName);
+        [DllImport("engine")]
+        public static extern float Application_CUSTOM_GetStreamProgressForLevel(
+            int levelIndex);
+        [DllImport("engine")]
+        public static extern int Application_CUSTOM_GetNumericUnityVersion(
+            IntPtr version);
+        [DllImport("engine")]
+        public static extern long Application_CUSTOM_RequestUserAuthorization(
+            int mode);
 
         // AssetBundle
         [DllImport("engine")]
@@ -898,6 +1184,13 @@ public static partial class InternalCalls {
         public static extern bool AssetBundle_CUSTOM_Contains(
             long monoThisPointer,
             int name);
+        [DllImport("engine")]
+        public static extern void AssetBundle_CUSTOM_Unload(
+            long monoThisPointer,
+            bool unloadAllLoadedObjects);
+        [DllImport("engine")]
+        public static extern long AssetBundle_Get_Custom_PropMainAsset(
+            long monoThisPointer);
 
         // AssetBundleCreateRequest
         [DllImport("engine")]
@@ -925,6 +1218,136 @@ public static partial class InternalCalls {
         public static extern bool AsyncOperation_Get_Custom_PropAllowSceneActivation(
             long monoThisPointer);
 
+        // AudioChorusFilter
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropDryMix(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropWetMix1(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropWetMix2(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropWetMix3(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropDelay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropRate(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropDepth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioChorusFilter_Get_Custom_PropFeedback(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropDryMix(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropWetMix1(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropWetMix2(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropWetMix3(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropDelay(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropRate(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropDepth(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioChorusFilter_Set_Custom_PropFeedback(
+            long monoThisPointer,
+            float paramValue);
+
+        // AudioClip
+        [DllImport("engine")]
+        public static extern float AudioClip_Get_Custom_PropLength(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioClip_Get_Custom_PropIsReadyToPlay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioClip_Get_Custom_PropSamples(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioClip_Get_Custom_PropChannels(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioClip_Get_Custom_PropFrequency(
+            long monoThisPointer);
+
+        // AudioDistortionFilter
+        [DllImport("engine")]
+        public static extern float AudioDistortionFilter_Get_Custom_PropDistortionLevel(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioDistortionFilter_Set_Custom_PropDistortionLevel(
+            long monoThisPointer,
+            float paramValue);
+
+        // AudioEchoFilter
+        [DllImport("engine")]
+        public static extern float AudioEchoFilter_Get_Custom_PropDelay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioEchoFilter_Get_Custom_PropDecayRatio(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioEchoFilter_Get_Custom_PropDryMix(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioEchoFilter_Get_Custom_PropWetMix(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioEchoFilter_Set_Custom_PropDelay(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioEchoFilter_Set_Custom_PropDecayRatio(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioEchoFilter_Set_Custom_PropDryMix(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioEchoFilter_Set_Custom_PropWetMix(
+            long monoThisPointer,
+            float paramValue);
+
+        // AudioHighPassFilter
+        [DllImport("engine")]
+        public static extern float AudioHighPassFilter_Get_Custom_PropCutoffFrequency(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioHighPassFilter_Get_Custom_PropHighpassResonaceQ(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioHighPassFilter_Set_Custom_PropCutoffFrequency(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioHighPassFilter_Set_Custom_PropHighpassResonaceQ(
+            long monoThisPointer,
+            float paramValue);
+
         // AudioListener
         [DllImport("engine")]
         public static extern void AudioListener_CUSTOM_GetOutputDataHelper(
@@ -939,12 +1362,139 @@ public static partial class InternalCalls {
         public static extern void AudioListener_Set_Custom_PropVelocityUpdateMode(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern int AudioListener_Get_Custom_PropVelocityUpdateMode(
+            long monoThisPointer);
+
+        // AudioLowPassFilter
+        [DllImport("engine")]
+        public static extern float AudioLowPassFilter_Get_Custom_PropCutoffFrequency(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioLowPassFilter_Get_Custom_PropLowpassResonaceQ(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioLowPassFilter_Set_Custom_PropCutoffFrequency(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioLowPassFilter_Set_Custom_PropLowpassResonaceQ(
+            long monoThisPointer,
+            float paramValue);
 
         // AudioReverbFilter
         [DllImport("engine")]
         public static extern void AudioReverbFilter_Set_Custom_PropReverbPreset(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropDryLevel(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropRoom(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropRoomHF(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropRoomRolloff(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropDecayTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropDecayHFRatio(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropReflectionsLevel(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropReflectionsDelay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropReverbLevel(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropReverbDelay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropDiffusion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropDensity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropHfReference(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropRoomLF(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbFilter_Get_Custom_PropLFReference(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropDryLevel(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropRoom(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropRoomHF(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropRoomRolloff(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropDecayTime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropDecayHFRatio(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropReflectionsLevel(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropReflectionsDelay(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropReverbLevel(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropReverbDelay(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropDiffusion(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropDensity(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropHfReference(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropRoomLF(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbFilter_Set_Custom_PropLFReference(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int AudioReverbFilter_Get_Custom_PropReverbPreset(
+            long monoThisPointer);
 
         // AudioReverbZone
         [DllImport("engine")]
@@ -971,6 +1521,101 @@ public static partial class InternalCalls {
         public static extern void AudioReverbZone_Set_Custom_PropReverb(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropMinDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropMaxDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropDecayTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropDecayHFRatio(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropReflectionsDelay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropReverbDelay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropHFReference(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropLFReference(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropRoomRolloffFactor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropDiffusion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioReverbZone_Get_Custom_PropDensity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropMinDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropMaxDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropDecayTime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropDecayHFRatio(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropReflectionsDelay(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropReverbDelay(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropHFReference(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropLFReference(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropRoomRolloffFactor(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropDiffusion(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void AudioReverbZone_Set_Custom_PropDensity(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int AudioReverbZone_Get_Custom_PropReverbPreset(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioReverbZone_Get_Custom_PropRoom(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioReverbZone_Get_Custom_PropRoomHF(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioReverbZone_Get_Custom_PropRoomLF(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioReverbZone_Get_Custom_PropReflections(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioReverbZone_Get_Custom_PropReverb(
+            long monoThisPointer);
 
         // AudioSettings
         [DllImport("engine")]
@@ -1009,6 +1654,197 @@ public static partial class InternalCalls {
         public static extern void AudioSource_Set_Custom_PropRolloffMode(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropVolume(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropPitch(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropPanLevel(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropDopplerLevel(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropSpread(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropMinDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropMaxDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropPan(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropMinVolume(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropMaxVolume(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AudioSource_Get_Custom_PropRolloffFactor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropVolume(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropPitch(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropTime(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_PlayDelayed(
+            long monoThisPointer,
+            Single delay);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropPanLevel(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropDopplerLevel(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropSpread(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropMinDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropMaxDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropPan(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropMinVolume(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropMaxVolume(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropRolloffFactor(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropIsPlaying(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropLoop(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropIgnoreListenerVolume(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropPlayOnAwake(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropIgnoreListenerPause(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropBypassEffects(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropBypassListenerEffects(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropBypassReverbZones(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool AudioSource_Get_Custom_PropMute(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropLoop(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropIgnoreListenerVolume(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropPlayOnAwake(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropIgnoreListenerPause(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropBypassEffects(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropBypassListenerEffects(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropBypassReverbZones(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSource_Set_Custom_PropMute(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int AudioSource_Get_Custom_PropTimeSamples(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioSource_Get_Custom_PropVelocityUpdateMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioSource_Get_Custom_PropPriority(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int AudioSource_Get_Custom_PropRolloffMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long AudioSource_Get_Custom_PropClip(
+            long monoThisPointer);
+
+        // Avatar
+        [DllImport("engine")]
+        public static extern bool Avatar_Get_Custom_PropIsValid(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Avatar_Get_Custom_PropIsHuman(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Avatar_CUSTOM_GetPreRotation(
+            int ret,
+            long monoThisPointer,
+            int humanId);
+        [DllImport("engine")]
+        public static extern void Avatar_CUSTOM_GetPostRotation(
+            int ret,
+            long monoThisPointer,
+            int humanId);
+        [DllImport("engine")]
+        public static extern void Avatar_CUSTOM_GetLimitSign(
+            int ret,
+            long monoThisPointer,
+            int humanId);
+
+        // Behaviour
+        [DllImport("engine")]
+        public static extern void Behaviour_Set_Custom_PropEnabled(
+            long monoThisPointer,
+            bool paramValue);
 
         // Bounds
         [DllImport("engine")]
@@ -1070,6 +1906,9 @@ public static partial class InternalCalls {
         public static extern bool Caching_CUSTOM_MarkAsUsed(
             int url,
             Int32 version);
+        [DllImport("engine")]
+        public static extern int Caching_CUSTOM_GetVersionFromCache(
+            IntPtr url);
 
         // Camera
         [DllImport("engine")]
@@ -1185,6 +2024,181 @@ public static partial class InternalCalls {
         public static extern void Camera_Set_Custom_PropDepthTextureMode(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropFieldOfView(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropNearClipPlane(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropFarClipPlane(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropOrthographicSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropDepth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropAspect(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropPixelWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropPixelHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropStereoSeparation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_Get_Custom_PropStereoConvergence(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_CUSTOM_GetScreenWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Camera_CUSTOM_GetScreenHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropFieldOfView(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropNearClipPlane(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropFarClipPlane(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropOrthographicSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropDepth(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropAspect(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropStereoSeparation(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropStereoConvergence(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropHdr(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropOrthographic(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropUseOcclusionCulling(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropLayerCullSpherical(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropClearStencilAfterLightingPass(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Camera_Get_Custom_PropRenderingPath(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Camera_Get_Custom_PropActualRenderingPath(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Camera_Get_Custom_PropTransparencySortMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Camera_Get_Custom_PropCullingMask(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Camera_Get_Custom_PropEventMask(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Camera_Get_Custom_PropClearFlags(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Camera_Get_Custom_PropDepthTextureMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_SetTargetBuffersImpl(
+            long monoThisPointer,
+            int color,
+            int depth);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_RenderWithShader(
+            long monoThisPointer,
+            long shader,
+            IntPtr replacementTag);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_SetReplacementShader(
+            long monoThisPointer,
+            long shader,
+            IntPtr replacementTag);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRay(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRay(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_INTERNAL_CALL_CalculateObliqueMatrix(
+            int ret,
+            long monoThisPointer,
+            int clipPlane);
+        [DllImport("engine")]
+        public static extern long Camera_Get_Custom_PropTargetTexture(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Camera_Get_Custom_PropLayerCullDistances(
+            long monoThisPointer);
 
         // Canvas
         [DllImport("engine")]
@@ -1211,6 +2225,78 @@ public static partial class InternalCalls {
         public static extern void Canvas_Set_Custom_PropSortingLayerName(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float Canvas_Get_Custom_PropScaleFactor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Canvas_Get_Custom_PropReferencePixelsPerUnit(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Canvas_Get_Custom_PropPlaneDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Canvas_Set_Custom_PropScaleFactor(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Canvas_Set_Custom_PropReferencePixelsPerUnit(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Canvas_Set_Custom_PropPlaneDistance(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Canvas_Set_Custom_PropOverridePixelPerfect(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Canvas_Set_Custom_PropPixelPerfect(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Canvas_Set_Custom_PropOverrideSorting(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Canvas_Get_Custom_PropRenderMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Canvas_Get_Custom_PropRenderOrder(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Canvas_Get_Custom_PropSortingOrder(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Canvas_Get_Custom_PropSortingLayerID(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Canvas_Get_Custom_PropCachedSortingLayerValue(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Canvas_Get_Custom_PropWorldCamera(
+            long monoThisPointer);
+
+        // CanvasGroup
+        [DllImport("engine")]
+        public static extern float CanvasGroup_Get_Custom_PropAlpha(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CanvasGroup_Set_Custom_PropAlpha(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void CanvasGroup_Set_Custom_PropInteractable(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void CanvasGroup_Set_Custom_PropBlocksRaycasts(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void CanvasGroup_Set_Custom_PropIgnoreParentGroups(
+            long monoThisPointer,
+            bool paramValue);
 
         // CanvasRenderer
         [DllImport("engine")]
@@ -1220,6 +2306,31 @@ public static partial class InternalCalls {
         public static extern void CanvasRenderer_CUSTOM_INTERNAL_CALL_SetColor(
             long monoThisPointer,
             Int32 color);
+        [DllImport("engine")]
+        public static extern float CanvasRenderer_CUSTOM_GetAlpha(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CanvasRenderer_CUSTOM_SetAlpha(
+            long monoThisPointer,
+            float alpha);
+        [DllImport("engine")]
+        public static extern void CanvasRenderer_Set_Custom_PropIsMask(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int CanvasRenderer_Get_Custom_PropRelativeDepth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int CanvasRenderer_Get_Custom_PropAbsoluteDepth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CanvasRenderer_CUSTOM_SetMaterial(
+            long monoThisPointer,
+            long material,
+            long texture);
+        [DllImport("engine")]
+        public static extern long CanvasRenderer_CUSTOM_GetMaterial(
+            long monoThisPointer);
 
         // CapsuleCollider
         [DllImport("engine")]
@@ -1234,6 +2345,23 @@ public static partial class InternalCalls {
         public static extern void CapsuleCollider_Set_Custom_PropDirection(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float CapsuleCollider_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float CapsuleCollider_Get_Custom_PropHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CapsuleCollider_Set_Custom_PropRadius(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void CapsuleCollider_Set_Custom_PropHeight(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern int CapsuleCollider_Get_Custom_PropDirection(
+            long monoThisPointer);
 
         // CharacterController
         [DllImport("engine")]
@@ -1252,6 +2380,43 @@ public static partial class InternalCalls {
         public static extern void CharacterController_CUSTOM_INTERNAL_set_center(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float CharacterController_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float CharacterController_Get_Custom_PropHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float CharacterController_Get_Custom_PropSlopeLimit(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float CharacterController_Get_Custom_PropStepOffset(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CharacterController_Set_Custom_PropRadius(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void CharacterController_Set_Custom_PropHeight(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void CharacterController_Set_Custom_PropSlopeLimit(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void CharacterController_Set_Custom_PropStepOffset(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool CharacterController_Get_Custom_PropIsGrounded(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool CharacterController_Get_Custom_PropDetectCollisions(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int CharacterController_Get_Custom_PropCollisionFlags(
+            long monoThisPointer);
 
         // CharacterJoint
         [DllImport("engine")]
@@ -1328,6 +2493,13 @@ public static partial class InternalCalls {
         public static extern void CircleCollider2D_CUSTOM_INTERNAL_set_center(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float CircleCollider2D_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CircleCollider2D_Set_Custom_PropRadius(
+            long monoThisPointer,
+            Single paramValue);
 
         // Cloth
         [DllImport("engine")]
@@ -1346,6 +2518,54 @@ public static partial class InternalCalls {
         public static extern void Cloth_CUSTOM_INTERNAL_set_randomAcceleration(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float Cloth_Get_Custom_PropBendingStiffness(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Cloth_Get_Custom_PropStretchingStiffness(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Cloth_Get_Custom_PropDamping(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Cloth_Get_Custom_PropThickness(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Cloth_Set_Custom_PropBendingStiffness(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Cloth_Set_Custom_PropStretchingStiffness(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Cloth_Set_Custom_PropDamping(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Cloth_Set_Custom_PropThickness(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool Cloth_Get_Custom_PropUseGravity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Cloth_Get_Custom_PropSelfCollision(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Cloth_Get_Custom_PropEnabled(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Cloth_Get_Custom_PropVertices(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Cloth_Get_Custom_PropNormals(
+            long monoThisPointer);
+
+        // ClothRenderer
+        [DllImport("engine")]
+        public static extern bool ClothRenderer_Get_Custom_PropPauseWhenNotVisible(
+            long monoThisPointer);
 
         // Collider
         [DllImport("engine")]
@@ -1383,6 +2603,11 @@ public static partial class InternalCalls {
         public static extern void Collider_CUSTOM_INTERNAL_get_bounds(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern void Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(
+            int ret,
+            long monoThisPointer,
+            int position);
 
         // Collider2D
         [DllImport("engine")]
@@ -1435,6 +2660,64 @@ public static partial class InternalCalls {
         public static extern void Component_Set_Custom_PropTag(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern void Component_Set_Custom_PropActive(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long Component_CUSTOM_InternalGetTransform(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropRigidbody(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropRigidbody2D(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropCamera(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropLight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropAnimation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropConstantForce(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropRenderer(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropAudio(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropGuiText(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropGuiElement(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropGuiTexture(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropCollider(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropCollider2D(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropHingeJoint(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropParticleEmitter(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_Get_Custom_PropParticleSystem(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_CUSTOM_InternalGetGameObject(
+            long monoThisPointer);
 
         // ComputeBuffer
         [DllImport("engine")]
@@ -1446,6 +2729,27 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int ComputeBuffer_Get_Custom_PropStride(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ComputeBuffer_CUSTOM_InitBuffer(
+            long buf,
+            int count,
+            int stride,
+            int type);
+        [DllImport("engine")]
+        public static extern void ComputeBuffer_CUSTOM_InternalSetData(
+            long monoThisPointer,
+            long data,
+            int elemSize);
+        [DllImport("engine")]
+        public static extern void ComputeBuffer_CUSTOM_InternalGetData(
+            long monoThisPointer,
+            long data,
+            int elemSize);
+        [DllImport("engine")]
+        public static extern void ComputeBuffer_CUSTOM_CopyCount(
+            long src,
+            long dst,
+            int dstOffset);
 
         // ComputeShader
         [DllImport("engine")]
@@ -1455,6 +2759,22 @@ public static partial class InternalCalls {
             int threadsX,
             int threadsY,
             int threadsZ);
+        [DllImport("engine")]
+        public static extern void ComputeShader_CUSTOM_SetInt(
+            long monoThisPointer,
+            IntPtr name,
+            int val);
+        [DllImport("engine")]
+        public static extern void ComputeShader_CUSTOM_INTERNAL_CALL_SetVector(
+            long monoThisPointer,
+            IntPtr name,
+            int val);
+        [DllImport("engine")]
+        public static extern void ComputeShader_CUSTOM_SetTexture(
+            long monoThisPointer,
+            int kernelIndex,
+            int name,
+            long texture);
 
         // ConfigurableJoint
         [DllImport("engine")]
@@ -1617,6 +2937,50 @@ public static partial class InternalCalls {
         public static extern void ConfigurableJoint_Set_Custom_PropProjectionMode(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float ConfigurableJoint_Get_Custom_PropProjectionDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ConfigurableJoint_Get_Custom_PropProjectionAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ConfigurableJoint_Set_Custom_PropProjectionDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void ConfigurableJoint_Set_Custom_PropProjectionAngle(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ConfigurableJoint_Get_Custom_PropSwapBodies(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropXMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropYMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropZMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropAngularXMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropAngularYMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropAngularZMotion(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropRotationDriveMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ConfigurableJoint_Get_Custom_PropProjectionMode(
+            long monoThisPointer);
 
         // ConstantForce
         [DllImport("engine")]
@@ -1688,6 +3052,16 @@ public static partial class InternalCalls {
         public static extern void Cubemap_CUSTOM_SmoothEdges(
             long monoThisPointer,
             int smoothRegionWidthInPixels);
+        [DllImport("engine")]
+        public static extern int Cubemap_Get_Custom_PropFormat(
+            long monoThisPointer);
+
+        // Cursor
+        [DllImport("engine")]
+        public static extern void Cursor_CUSTOM_INTERNAL_CALL_SetCursor(
+            long texture,
+            int hotspot,
+            int cursorMode);
 
         // DataUtility
         [DllImport("engine")]
@@ -1707,6 +3081,53 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern void Display_CUSTOM_ActivateDisplayImpl(
             int nativeDisplay);
+        [DllImport("engine")]
+        public static extern void Display_CUSTOM_GetSystemExtImpl(
+            int nativeDisplay,
+            int w,
+            int h);
+        [DllImport("engine")]
+        public static extern void Display_CUSTOM_GetRenderingExtImpl(
+            int nativeDisplay,
+            int w,
+            int h);
+        [DllImport("engine")]
+        public static extern void Display_CUSTOM_GetRenderingBuffersImpl(
+            int nativeDisplay,
+            int color,
+            int depth);
+        [DllImport("engine")]
+        public static extern void Display_CUSTOM_SetRenderingResolutionImpl(
+            int nativeDisplay,
+            int w,
+            int h);
+
+        // DistanceJoint2D
+        [DllImport("engine")]
+        public static extern float DistanceJoint2D_Get_Custom_PropDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void DistanceJoint2D_Set_Custom_PropDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool DistanceJoint2D_Get_Custom_PropMaxDistanceOnly(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void DistanceJoint2D_Set_Custom_PropMaxDistanceOnly(
+            long monoThisPointer,
+            bool paramValue);
+
+        // EdgeCollider2D
+        [DllImport("engine")]
+        public static extern int EdgeCollider2D_Get_Custom_PropEdgeCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int EdgeCollider2D_Get_Custom_PropPointCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long EdgeCollider2D_Get_Custom_PropPoints(
+            long monoThisPointer);
 
         // Event
         [DllImport("engine")]
@@ -1747,10 +3168,20 @@ public static partial class InternalCalls {
             int ptr);
         [DllImport("engine")]
         public static extern int Event_CUSTOM_GetEventCount();
+        [DllImport("engine")]
+        public static extern int Event_Get_Custom_PropCharacter(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropCharacter(
+            long monoThisPointer,
+            char paramValue);
 
         // File
         [DllImport("engine")]
         public static extern void File_CUSTOM_Delete(
+            int path);
+        [DllImport("engine")]
+        public static extern long File_CUSTOM_ReadAllBytes(
             int path);
 
         // Font
@@ -1769,6 +3200,24 @@ public static partial class InternalCalls {
         public static extern void Font_Set_Custom_PropMaterial(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern int Font_Get_Custom_PropFontSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Font_CUSTOM_RequestCharactersInTexture(
+            long monoThisPointer,
+            int characters,
+            int size,
+            int style);
+        [DllImport("engine")]
+        public static extern long Font_Get_Custom_PropMaterial(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Font_Get_Custom_PropFontNames(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Font_Get_Custom_PropCharacterInfo(
+            long monoThisPointer);
 
         // GL
         [DllImport("engine")]
@@ -1950,6 +3399,13 @@ public static partial class InternalCalls {
             int renderOffset,
             bool resetOffset);
 
+        // GUIElement
+        [DllImport("engine")]
+        public static extern void GUIElement_CUSTOM_GetScreenRect(
+            int ret,
+            long monoThisPointer,
+            long camera);
+
         // GUILayoutUtility
         [DllImport("engine")]
         public static extern void GUILayoutUtility_CUSTOM_INTERNAL_CALL_Internal_MoveWindow(
@@ -2065,6 +3521,9 @@ public static partial class InternalCalls {
             int target,
             long content,
             float width);
+        [DllImport("engine")]
+        public static extern float GUIStyle_CUSTOM_Internal_GetLineHeight(
+            int target);
 
         // GUIStyleState
         [DllImport("engine")]
@@ -2122,6 +3581,42 @@ public static partial class InternalCalls {
         public static extern void GUIText_CUSTOM_INTERNAL_set_color(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float GUIText_Get_Custom_PropLineSpacing(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float GUIText_Get_Custom_PropTabSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void GUIText_Set_Custom_PropLineSpacing(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void GUIText_Set_Custom_PropTabSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void GUIText_Set_Custom_PropRichText(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int GUIText_Get_Custom_PropAlignment(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int GUIText_Get_Custom_PropAnchor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int GUIText_Get_Custom_PropFontSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int GUIText_Get_Custom_PropFontStyle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GUIText_Get_Custom_PropMaterial(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GUIText_Get_Custom_PropFont(
+            long monoThisPointer);
 
         // GUITexture
         [DllImport("engine")]
@@ -2144,6 +3639,12 @@ public static partial class InternalCalls {
         public static extern void GUITexture_CUSTOM_INTERNAL_set_pixelInset(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern long GUITexture_Get_Custom_PropTexture(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GUITexture_Get_Custom_PropBorder(
+            long monoThisPointer);
 
         // GUIUtility
         [DllImport("engine")]
@@ -2168,6 +3669,12 @@ public static partial class InternalCalls {
             int hint,
             int focusType,
             int rect);
+        [DllImport("engine")]
+        public static extern long GUIUtility_CUSTOM_Internal_GetDefaultSkin(
+            int skinMode);
+        [DllImport("engine")]
+        public static extern long GUIUtility_CUSTOM_Internal_GetBuiltinSkin(
+            int skin);
 
         // GameObject
         [DllImport("engine")]
@@ -2189,6 +3696,103 @@ public static partial class InternalCalls {
         public static extern void GameObject_CUSTOM_PlayAnimation(
             long monoThisPointer,
             long animation);
+        [DllImport("engine")]
+        public static extern bool GameObject_Get_Custom_PropIsStatic(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool GameObject_Get_Custom_PropIsStaticBatchable(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool GameObject_Get_Custom_PropActive(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool GameObject_Get_Custom_PropActiveSelf(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool GameObject_Get_Custom_PropActiveInHierarchy(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void GameObject_Set_Custom_PropIsStatic(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GameObject_Set_Custom_PropActive(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GameObject_CUSTOM_SetActive(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GameObject_CUSTOM_SetActiveRecursively(
+            long monoThisPointer,
+            bool state);
+        [DllImport("engine")]
+        public static extern int GameObject_Get_Custom_PropLayer(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_CreatePrimitive(
+            int type);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropTransform(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropRigidbody(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropRigidbody2D(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropCamera(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropLight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropAnimation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropConstantForce(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropRenderer(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropAudio(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropGuiText(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropGuiElement(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropGuiTexture(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropCollider(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropCollider2D(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropHingeJoint(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropParticleEmitter(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_Get_Custom_PropParticleSystem(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_FindGameObjectWithTag(
+            int tag);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_FindGameObjectsWithTag(
+            int tag);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_Find(
+            int name);
 
         // Gizmos
         [DllImport("engine")]
@@ -2220,6 +3824,30 @@ public static partial class InternalCalls {
         public static extern void Gizmos_CUSTOM_INTERNAL_CALL_DrawCube(
             int center,
             int size);
+        [DllImport("engine")]
+        public static extern void Gizmos_CUSTOM_INTERNAL_CALL_DrawGUITexture(
+            int screenRect,
+            long texture,
+            int leftBorder,
+            int rightBorder,
+            int topBorder,
+            int bottomBorder,
+            long mat);
+        [DllImport("engine")]
+        public static extern void Gizmos_CUSTOM_INTERNAL_CALL_DrawFrustum(
+            int center,
+            float fov,
+            float maxRange,
+            float minRange,
+            float aspect);
+        [DllImport("engine")]
+        public static extern void Gizmos_CUSTOM_INTERNAL_CALL_DrawWireSphere(
+            int center,
+            float radius);
+        [DllImport("engine")]
+        public static extern void Gizmos_CUSTOM_INTERNAL_CALL_DrawSphere(
+            int center,
+            float radius);
 
         // Gradient
         [DllImport("engine")]
@@ -2270,6 +3898,40 @@ public static partial class InternalCalls {
         public static extern void Graphics_CUSTOM_Internal_SetRandomWriteTargetRT(
             Int32 index,
             long uav);
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshNow2(
+            long mesh,
+            int matrix,
+            int materialIndex);
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_DrawProcedural(
+            int topology,
+            int vertexCount,
+            int instanceCount);
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_Internal_SetRT(
+            long rt,
+            int mipLevel,
+            int face);
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshNow1(
+            long mesh,
+            int position,
+            int rotation,
+            int materialIndex);
+
+        // Gyroscope
+        [DllImport("engine")]
+        public static extern float Gyroscope_CUSTOM_getUpdateInterval_Internal(
+            int idx);
+        [DllImport("engine")]
+        public static extern void Gyroscope_CUSTOM_setUpdateInterval_Internal(
+            int idx,
+            float interval);
+        [DllImport("engine")]
+        public static extern void Gyroscope_CUSTOM_setEnabled_Internal(
+            int idx,
+            bool enabled);
 
         // HingeJoint
         [DllImport("engine")]
@@ -2296,6 +3958,21 @@ public static partial class InternalCalls {
         public static extern void HingeJoint_CUSTOM_INTERNAL_set_spring(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float HingeJoint_Get_Custom_PropVelocity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float HingeJoint_Get_Custom_PropAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool HingeJoint_Get_Custom_PropUseMotor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool HingeJoint_Get_Custom_PropUseLimits(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool HingeJoint_Get_Custom_PropUseSpring(
+            long monoThisPointer);
 
         // HingeJoint2D
         [DllImport("engine")]
@@ -2314,6 +3991,32 @@ public static partial class InternalCalls {
         public static extern void HingeJoint2D_CUSTOM_INTERNAL_set_limits(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float HingeJoint2D_Get_Custom_PropReferenceAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float HingeJoint2D_Get_Custom_PropJointAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float HingeJoint2D_Get_Custom_PropJointSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool HingeJoint2D_Get_Custom_PropUseMotor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool HingeJoint2D_Get_Custom_PropUseLimits(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void HingeJoint2D_Set_Custom_PropUseMotor(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void HingeJoint2D_Set_Custom_PropUseLimits(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int HingeJoint2D_Get_Custom_PropLimitState(
+            long monoThisPointer);
 
         // HumanTrait
         [DllImport("engine")]
@@ -2326,6 +4029,15 @@ public static partial class InternalCalls {
         public static extern bool HumanTrait_CUSTOM_HasCollider(
             long avatar,
             Int32 i);
+        [DllImport("engine")]
+        public static extern float HumanTrait_CUSTOM_GetMuscleDefaultMin(
+            int i);
+        [DllImport("engine")]
+        public static extern float HumanTrait_CUSTOM_GetMuscleDefaultMax(
+            int i);
+        [DllImport("engine")]
+        public static extern int HumanTrait_CUSTOM_BoneFromMuscle(
+            int i);
 
         // Input
         [DllImport("engine")]
@@ -2347,12 +4059,73 @@ public static partial class InternalCalls {
         public static extern int Input_Get_Custom_PropDeviceOrientation();
         [DllImport("engine")]
         public static extern int Input_Get_Custom_PropImeCompositionMode();
+        [DllImport("engine")]
+        public static extern float Input_CUSTOM_GetAxis(
+            int axisName);
+        [DllImport("engine")]
+        public static extern float Input_CUSTOM_GetAxisRaw(
+            int axisName);
 
         // InteractiveCloth
         [DllImport("engine")]
         public static extern void InteractiveCloth_Set_Custom_PropMesh(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern float InteractiveCloth_Get_Custom_PropFriction(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float InteractiveCloth_Get_Custom_PropDensity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float InteractiveCloth_Get_Custom_PropPressure(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float InteractiveCloth_Get_Custom_PropCollisionResponse(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float InteractiveCloth_Get_Custom_PropTearFactor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float InteractiveCloth_Get_Custom_PropAttachmentTearFactor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float InteractiveCloth_Get_Custom_PropAttachmentResponse(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_Set_Custom_PropFriction(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_Set_Custom_PropDensity(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_Set_Custom_PropPressure(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_Set_Custom_PropCollisionResponse(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_Set_Custom_PropTearFactor(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_Set_Custom_PropAttachmentTearFactor(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_Set_Custom_PropAttachmentResponse(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool InteractiveCloth_Get_Custom_PropIsTeared(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long InteractiveCloth_Get_Custom_PropMesh(
+            long monoThisPointer);
 
         // Joint
         [DllImport("engine")]
@@ -2383,12 +4156,45 @@ public static partial class InternalCalls {
         public static extern void Joint_CUSTOM_INTERNAL_set_connectedAnchor(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float Joint_Get_Custom_PropBreakForce(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Joint_Get_Custom_PropBreakTorque(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Joint_Set_Custom_PropBreakForce(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Joint_Set_Custom_PropBreakTorque(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool Joint_Get_Custom_PropAutoConfigureConnectedAnchor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Joint_Get_Custom_PropEnableCollision(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Joint_Get_Custom_PropConnectedBody(
+            long monoThisPointer);
 
         // Joint2D
         [DllImport("engine")]
         public static extern void Joint2D_Set_Custom_PropConnectedBody(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern bool Joint2D_Get_Custom_PropCollideConnected(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Joint2D_Set_Custom_PropCollideConnected(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long Joint2D_Get_Custom_PropConnectedBody(
+            long monoThisPointer);
 
         // LODGroup
         [DllImport("engine")]
@@ -2406,6 +4212,20 @@ public static partial class InternalCalls {
         public static extern void LODGroup_CUSTOM_ForceLOD(
             long monoThisPointer,
             int index);
+        [DllImport("engine")]
+        public static extern float LODGroup_Get_Custom_PropSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void LODGroup_Set_Custom_PropSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void LODGroup_Set_Custom_PropEnabled(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int LODGroup_Get_Custom_PropLodCount(
+            long monoThisPointer);
 
         // Launcher
         [DllImport("engine")]
@@ -2416,6 +4236,15 @@ public static partial class InternalCalls {
             Int32 folder,
             int relativeFilePath,
             bool showWarning);
+        [DllImport("engine")]
+        public static extern void Launcher_CUSTOM_InternalLaunchUri(
+            IntPtr uri,
+            bool showWarning);
+
+        // LayerMask
+        [DllImport("engine")]
+        public static extern int LayerMask_CUSTOM_NameToLayer(
+            int layerName);
 
         // LensFlare
         [DllImport("engine")]
@@ -2430,6 +4259,23 @@ public static partial class InternalCalls {
         public static extern void LensFlare_CUSTOM_INTERNAL_set_color(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float LensFlare_Get_Custom_PropBrightness(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float LensFlare_Get_Custom_PropFadeSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void LensFlare_Set_Custom_PropBrightness(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void LensFlare_Set_Custom_PropFadeSpeed(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern long LensFlare_Get_Custom_PropFlare(
+            long monoThisPointer);
 
         // Light
         [DllImport("engine")]
@@ -2469,6 +4315,103 @@ public static partial class InternalCalls {
         public static extern void Light_Set_Custom_PropCullingMask(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropIntensity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropShadowStrength(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropShadowBias(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropShadowSoftness(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropShadowSoftnessFade(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropRange(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropSpotAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Light_Get_Custom_PropCookieSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropIntensity(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropShadowStrength(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropShadowBias(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropShadowSoftness(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropShadowSoftnessFade(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropRange(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropSpotAngle(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropCookieSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Light_Set_Custom_PropAlreadyLightmapped(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Light_Get_Custom_PropType(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Light_Get_Custom_PropShadows(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Light_Get_Custom_PropRenderMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Light_Get_Custom_PropCullingMask(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Light_Get_Custom_PropCookie(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Light_Get_Custom_PropFlare(
+            long monoThisPointer);
+
+        // LightProbeGroup
+        [DllImport("engine")]
+        public static extern long LightProbeGroup_Get_Custom_PropProbePositions(
+            long monoThisPointer);
+
+        // LightProbes
+        [DllImport("engine")]
+        public static extern int LightProbes_Get_Custom_PropCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int LightProbes_Get_Custom_PropCellCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long LightProbes_Get_Custom_PropPositions(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long LightProbes_Get_Custom_PropCoefficients(
+            long monoThisPointer);
 
         // LightmapSettings
         [DllImport("engine")]
@@ -2493,6 +4436,20 @@ public static partial class InternalCalls {
         public static extern void LineRenderer_CUSTOM_INTERNAL_CALL_SetVertexCount(
             long monoThisPointer,
             Int32 count);
+        [DllImport("engine")]
+        public static extern void LineRenderer_Set_Custom_PropUseWorldSpace(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void LineRenderer_CUSTOM_INTERNAL_CALL_SetColors(
+            long monoThisPointer,
+            int start,
+            int end);
+        [DllImport("engine")]
+        public static extern void LineRenderer_CUSTOM_INTERNAL_CALL_SetPosition(
+            long monoThisPointer,
+            int index,
+            int position);
 
         // LocationService
         [DllImport("engine")]
@@ -2538,6 +4495,69 @@ public static partial class InternalCalls {
         public static extern void Material_CUSTOM_DisableKeyword(
             long monoThisPointer,
             int keyword);
+        [DllImport("engine")]
+        public static extern int Material_Get_Custom_PropPassCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Material_Get_Custom_PropRenderQueue(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_INTERNAL_CALL_SetColor(
+            long monoThisPointer,
+            int nameID,
+            int color);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_SetTexture(
+            long monoThisPointer,
+            int nameID,
+            long texture);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_Internal_GetTextureOffset(
+            long mat,
+            IntPtr name,
+            int output);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_Internal_GetTextureScale(
+            long mat,
+            IntPtr name,
+            int output);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_INTERNAL_CALL_SetTextureOffset(
+            long monoThisPointer,
+            IntPtr propertyName,
+            int offset);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_INTERNAL_CALL_SetTextureScale(
+            long monoThisPointer,
+            IntPtr propertyName,
+            int scale);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_INTERNAL_CALL_SetMatrix(
+            long monoThisPointer,
+            int nameID,
+            int matrix);
+        [DllImport("engine")]
+        public static extern string Material_CUSTOM_GetTag(
+            long monoThisPointer,
+            int tag,
+            bool searchFallbacks,
+            int defaultValue);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_GetColor(
+            int ret,
+            long monoThisPointer,
+            int nameID);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_GetMatrix(
+            int ret,
+            long monoThisPointer,
+            int nameID);
+        [DllImport("engine")]
+        public static extern long Material_Get_Custom_PropShader(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Material_Get_Custom_PropShaderKeywords(
+            long monoThisPointer);
 
         // MaterialPropertyBlock
         [DllImport("engine")]
@@ -2549,12 +4569,56 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern void MaterialPropertyBlock_CUSTOM_Clear(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_GetVector(
+            int ret,
+            long monoThisPointer,
+            int nameID);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_GetMatrix(
+            int ret,
+            long monoThisPointer,
+            int nameID);
+
+        // Mathf
+        [DllImport("engine")]
+        public static extern float Mathf_CUSTOM_GammaToLinearSpace(
+            float paramValue);
+        [DllImport("engine")]
+        public static extern float Mathf_CUSTOM_LinearToGammaSpace(
+            float paramValue);
+        [DllImport("engine")]
+        public static extern float Mathf_CUSTOM_PerlinNoise(
+            float x,
+            float y);
+        [DllImport("engine")]
+        public static extern int Mathf_CUSTOM_ClosestPowerOfTwo(
+            int paramValue);
+        [DllImport("engine")]
+        public static extern int Mathf_CUSTOM_NextPowerOfTwo(
+            int paramValue);
 
         // Matrix4x4
         [DllImport("engine")]
         public static extern bool Matrix4x4_CUSTOM_INTERNAL_CALL_Invert(
             Int32 inMatrix,
             Int32 dest);
+        [DllImport("engine")]
+        public static extern void Matrix4x4_CUSTOM_Ortho(
+            int ret,
+            float left,
+            float right,
+            float bottom,
+            float top,
+            float zNear,
+            float zFar);
+        [DllImport("engine")]
+        public static extern void Matrix4x4_CUSTOM_Perspective(
+            int ret,
+            float fov,
+            float aspect,
+            float zNear,
+            float zFar);
 
         // Mesh
         [DllImport("engine")]
@@ -2584,12 +4648,68 @@ public static partial class InternalCalls {
         public static extern void Mesh_Set_Custom_PropSubMeshCount(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_CUSTOM_Clear(
+            long monoThisPointer,
+            bool keepVertexLayout);
+        [DllImport("engine")]
+        public static extern void Mesh_CUSTOM_UploadMeshData(
+            long monoThisPointer,
+            bool markNoLogerReadable);
+        [DllImport("engine")]
+        public static extern int Mesh_Get_Custom_PropVertexCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Mesh_Get_Custom_PropSubMeshCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Mesh_Get_Custom_PropBlendShapeCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropVertices(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropNormals(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropTangents(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropUv(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropUv2(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropColors(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropColors32(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropTriangles(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropBoneWeights(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Mesh_Get_Custom_PropBindposes(
+            long monoThisPointer);
 
         // MeshCollider
         [DllImport("engine")]
         public static extern void MeshCollider_Set_Custom_PropSharedMesh(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern bool MeshCollider_Get_Custom_PropConvex(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool MeshCollider_Get_Custom_PropSmoothSphereCollisions(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long MeshCollider_Get_Custom_PropSharedMesh(
+            long monoThisPointer);
 
         // MeshFilter
         [DllImport("engine")]
@@ -2600,6 +4720,25 @@ public static partial class InternalCalls {
         public static extern void MeshFilter_Set_Custom_PropSharedMesh(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern long MeshFilter_Get_Custom_PropMesh(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long MeshFilter_Get_Custom_PropSharedMesh(
+            long monoThisPointer);
+
+        // Microphone
+        [DllImport("engine")]
+        public static extern bool Microphone_CUSTOM_IsRecording(
+            int deviceName);
+        [DllImport("engine")]
+        public static extern int Microphone_CUSTOM_GetPosition(
+            int deviceName);
+        [DllImport("engine")]
+        public static extern void Microphone_CUSTOM_GetDeviceCaps(
+            IntPtr deviceName,
+            int minFreq,
+            int maxFreq);
 
         // MonoBehaviour
         [DllImport("engine")]
@@ -2620,6 +4759,31 @@ public static partial class InternalCalls {
         public static extern void MonoBehaviour_CUSTOM_StopCoroutine(
             long monoThisPointer,
             int methodName);
+        [DllImport("engine")]
+        public static extern void MonoBehaviour_Set_Custom_PropUseGUILayout(
+            long monoThisPointer,
+            bool paramValue);
+
+        // MovieTexture
+        [DllImport("engine")]
+        public static extern float MovieTexture_Get_Custom_PropDuration(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool MovieTexture_Get_Custom_PropLoop(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool MovieTexture_Get_Custom_PropIsPlaying(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool MovieTexture_Get_Custom_PropIsReadyToPlay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void MovieTexture_Set_Custom_PropLoop(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long MovieTexture_Get_Custom_PropAudioClip(
+            long monoThisPointer);
 
         // NavMesh
         [DllImport("engine")]
@@ -2628,6 +4792,16 @@ public static partial class InternalCalls {
             Int32 hit,
             float maxDistance,
             Int32 allowedMask);
+        [DllImport("engine")]
+        public static extern float NavMesh_CUSTOM_GetLayerCost(
+            int layer);
+        [DllImport("engine")]
+        public static extern void NavMesh_CUSTOM_SetLayerCost(
+            Int32 layer,
+            Single cost);
+        [DllImport("engine")]
+        public static extern int NavMesh_CUSTOM_GetNavMeshLayerFromName(
+            int layerName);
 
         // NavMeshAgent
         [DllImport("engine")]
@@ -2700,6 +4874,125 @@ public static partial class InternalCalls {
         public static extern void NavMeshAgent_Set_Custom_PropAvoidancePriority(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropStoppingDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropRemainingDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropBaseOffset(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropAngularSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropAcceleration(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_Get_Custom_PropHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropStoppingDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropBaseOffset(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropSpeed(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropAngularSpeed(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropAcceleration(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropRadius(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropHeight(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropIsOnOffMeshLink(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLink(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropAutoBraking(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropAutoRepath(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropHasPath(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropPathPending(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropIsPathStale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropUpdatePosition(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_Get_Custom_PropUpdateRotation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLink(
+            long monoThisPointer,
+            bool activated);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLink(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropAutoBraking(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropAutoRepath(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_Stop(
+            long monoThisPointer,
+            bool stopUpdates);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropUpdatePosition(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_Set_Custom_PropUpdateRotation(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int NavMeshAgent_Get_Custom_PropPathStatus(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int NavMeshAgent_Get_Custom_PropWalkableMask(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int NavMeshAgent_Get_Custom_PropAvoidancePriority(
+            long monoThisPointer);
 
         // NavMeshObstacle
         [DllImport("engine")]
@@ -2710,6 +5003,34 @@ public static partial class InternalCalls {
         public static extern void NavMeshObstacle_CUSTOM_INTERNAL_set_velocity(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float NavMeshObstacle_Get_Custom_PropHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshObstacle_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float NavMeshObstacle_Get_Custom_PropCarvingMoveThreshold(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshObstacle_Set_Custom_PropHeight(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshObstacle_Set_Custom_PropRadius(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void NavMeshObstacle_Set_Custom_PropCarvingMoveThreshold(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool NavMeshObstacle_Get_Custom_PropCarving(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshObstacle_Set_Custom_PropCarving(
+            long monoThisPointer,
+            bool paramValue);
 
         // NavMeshPath
         [DllImport("engine")]
@@ -2740,6 +5061,33 @@ public static partial class InternalCalls {
         public static extern void Object_Set_Custom_PropHideFlags(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern void Object_CUSTOM_Destroy(
+            long obj,
+            float t);
+        [DllImport("engine")]
+        public static extern void Object_CUSTOM_DestroyObject(
+            long obj,
+            float t);
+        [DllImport("engine")]
+        public static extern void Object_CUSTOM_DestroyImmediate(
+            long obj,
+            bool allowDestroyingAssets);
+        [DllImport("engine")]
+        public static extern int Object_Get_Custom_PropHideFlags(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Object_CUSTOM_Internal_CloneSingle(
+            long data);
+        [DllImport("engine")]
+        public static extern long Object_CUSTOM_FindObjectsOfType(
+            int type);
+        [DllImport("engine")]
+        public static extern long Object_CUSTOM_FindSceneObjectsOfType(
+            int type);
+        [DllImport("engine")]
+        public static extern long Object_CUSTOM_FindObjectsOfTypeIncludingAssets(
+            int type);
 
         // OcclusionArea
         [DllImport("engine")]
@@ -2759,6 +5107,12 @@ public static partial class InternalCalls {
             long monoThisPointer,
             Int32 paramValue);
 
+        // OcclusionPortal
+        [DllImport("engine")]
+        public static extern void OcclusionPortal_Set_Custom_PropOpen(
+            long monoThisPointer,
+            bool paramValue);
+
         // OffMeshLink
         [DllImport("engine")]
         public static extern void OffMeshLink_Set_Custom_PropNavMeshLayer(
@@ -2772,6 +5126,46 @@ public static partial class InternalCalls {
         public static extern void OffMeshLink_Set_Custom_PropEndTransform(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern float OffMeshLink_Get_Custom_PropCostOverride(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void OffMeshLink_Set_Custom_PropCostOverride(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool OffMeshLink_Get_Custom_PropActivated(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool OffMeshLink_Get_Custom_PropOccupied(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool OffMeshLink_Get_Custom_PropBiDirectional(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool OffMeshLink_Get_Custom_PropAutoUpdatePositions(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void OffMeshLink_Set_Custom_PropActivated(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void OffMeshLink_Set_Custom_PropBiDirectional(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void OffMeshLink_Set_Custom_PropAutoUpdatePositions(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int OffMeshLink_Get_Custom_PropNavMeshLayer(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long OffMeshLink_Get_Custom_PropStartTransform(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long OffMeshLink_Get_Custom_PropEndTransform(
+            long monoThisPointer);
 
         // ParticleAnimator
         [DllImport("engine")]
@@ -2806,6 +5200,31 @@ public static partial class InternalCalls {
         public static extern void ParticleAnimator_CUSTOM_INTERNAL_set_force(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float ParticleAnimator_Get_Custom_PropSizeGrow(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleAnimator_Get_Custom_PropDamping(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleAnimator_Set_Custom_PropSizeGrow(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleAnimator_Set_Custom_PropDamping(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleAnimator_Set_Custom_PropDoesAnimateColor(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleAnimator_Set_Custom_PropAutodestruct(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long ParticleAnimator_Get_Custom_PropColorAnimation(
+            long monoThisPointer);
 
         // ParticleEmitter
         [DllImport("engine")]
@@ -2843,6 +5262,95 @@ public static partial class InternalCalls {
         public static extern void ParticleEmitter_CUSTOM_Emit3(
             long monoThisPointer,
             Int32 args);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropMinSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropMaxSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropMinEnergy(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropMaxEnergy(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropMinEmission(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropMaxEmission(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropEmitterVelocityScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropAngularVelocity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleEmitter_Get_Custom_PropRndAngularVelocity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropMinSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropMaxSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropMinEnergy(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropMaxEnergy(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropMinEmission(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropMaxEmission(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropEmitterVelocityScale(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropAngularVelocity(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropRndAngularVelocity(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_CUSTOM_Simulate(
+            long monoThisPointer,
+            float deltaTime);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropEmit(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropUseWorldSpace(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropRndRotation(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropEnabled(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int ParticleEmitter_Get_Custom_PropParticleCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long ParticleEmitter_Get_Custom_PropParticles(
+            long monoThisPointer);
 
         // ParticleRenderer
         [DllImport("engine")]
@@ -2857,6 +5365,53 @@ public static partial class InternalCalls {
         public static extern void ParticleRenderer_Set_Custom_PropUvAnimationYTile(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float ParticleRenderer_Get_Custom_PropLengthScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleRenderer_Get_Custom_PropVelocityScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleRenderer_Get_Custom_PropCameraVelocityScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleRenderer_Get_Custom_PropMaxParticleSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleRenderer_Get_Custom_PropUvAnimationCycles(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleRenderer_Set_Custom_PropLengthScale(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleRenderer_Set_Custom_PropVelocityScale(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleRenderer_Set_Custom_PropCameraVelocityScale(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleRenderer_Set_Custom_PropMaxParticleSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleRenderer_Set_Custom_PropUvAnimationCycles(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int ParticleRenderer_Get_Custom_PropParticleRenderMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ParticleRenderer_Get_Custom_PropUvAnimationXTile(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ParticleRenderer_Get_Custom_PropUvAnimationYTile(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long ParticleRenderer_Get_Custom_PropUvTiles(
+            long monoThisPointer);
 
         // ParticleSystem
         [DllImport("engine")]
@@ -2895,6 +5450,120 @@ public static partial class InternalCalls {
         public static extern void ParticleSystem_CUSTOM_Internal_Emit(
             long monoThisPointer,
             int particle);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropStartDelay(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropDuration(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropPlaybackSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropEmissionRate(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropStartSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropStartSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropStartRotation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropStartLifetime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystem_Get_Custom_PropGravityModifier(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropStartDelay(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropTime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropPlaybackSpeed(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropEmissionRate(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropStartSpeed(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropStartSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropStartRotation(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropStartLifetime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropGravityModifier(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropLoop(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropPlayOnAwake(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropEnableEmission(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern uint ParticleSystem_Get_Custom_PropRandomSeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_Set_Custom_PropRandomSeed(
+            long monoThisPointer,
+            uint paramValue);
+        [DllImport("engine")]
+        public static extern int ParticleSystem_CUSTOM_GetParticles(
+            long monoThisPointer,
+            long particles);
+        [DllImport("engine")]
+        public static extern int ParticleSystem_CUSTOM_GetCollisionEvents(
+            long monoThisPointer,
+            long go,
+            long collisionEvents);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_CUSTOM_Internal_Simulate(
+            long monoThisPointer,
+            float t,
+            bool restart);
+        [DllImport("engine")]
+        public static extern int ParticleSystem_Get_Custom_PropParticleCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ParticleSystem_Get_Custom_PropSafeCollisionEventSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ParticleSystem_Get_Custom_PropMaxParticles(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int ParticleSystem_Get_Custom_PropSimulationSpace(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long ParticleSystem_CUSTOM_InstanceIDToCollider(
+            int instanceID);
 
         // ParticleSystemRenderer
         [DllImport("engine")]
@@ -2905,6 +5574,40 @@ public static partial class InternalCalls {
         public static extern void ParticleSystemRenderer_Set_Custom_PropMesh(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern float ParticleSystemRenderer_Get_Custom_PropLengthScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystemRenderer_Get_Custom_PropVelocityScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystemRenderer_Get_Custom_PropCameraVelocityScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float ParticleSystemRenderer_Get_Custom_PropMaxParticleSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleSystemRenderer_Set_Custom_PropLengthScale(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystemRenderer_Set_Custom_PropVelocityScale(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystemRenderer_Set_Custom_PropCameraVelocityScale(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void ParticleSystemRenderer_Set_Custom_PropMaxParticleSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int ParticleSystemRenderer_Get_Custom_PropRenderMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long ParticleSystemRenderer_Get_Custom_PropMesh(
+            long monoThisPointer);
 
         // PhysicMaterial
         [DllImport("engine")]
@@ -2927,6 +5630,47 @@ public static partial class InternalCalls {
         public static extern void PhysicMaterial_Set_Custom_PropBounceCombine(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float PhysicMaterial_Get_Custom_PropDynamicFriction(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float PhysicMaterial_Get_Custom_PropStaticFriction(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float PhysicMaterial_Get_Custom_PropBounciness(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float PhysicMaterial_Get_Custom_PropDynamicFriction2(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float PhysicMaterial_Get_Custom_PropStaticFriction2(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void PhysicMaterial_Set_Custom_PropDynamicFriction(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void PhysicMaterial_Set_Custom_PropStaticFriction(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void PhysicMaterial_Set_Custom_PropBounciness(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void PhysicMaterial_Set_Custom_PropDynamicFriction2(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void PhysicMaterial_Set_Custom_PropStaticFriction2(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern int PhysicMaterial_Get_Custom_PropFrictionCombine(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int PhysicMaterial_Get_Custom_PropBounceCombine(
+            long monoThisPointer);
 
         // Physics
         [DllImport("engine")]
@@ -3113,6 +5857,20 @@ public static partial class InternalCalls {
         public static extern void PhysicsMaterial2D_CUSTOM_Internal_Create(
             long mat,
             int name);
+        [DllImport("engine")]
+        public static extern float PhysicsMaterial2D_Get_Custom_PropBounciness(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float PhysicsMaterial2D_Get_Custom_PropFriction(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void PhysicsMaterial2D_Set_Custom_PropBounciness(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void PhysicsMaterial2D_Set_Custom_PropFriction(
+            long monoThisPointer,
+            Single paramValue);
 
         // PlayerPrefs
         [DllImport("engine")]
@@ -3132,6 +5890,21 @@ public static partial class InternalCalls {
         public static extern void PolygonCollider2D_Set_Custom_PropPathCount(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern int PolygonCollider2D_Get_Custom_PropPathCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int PolygonCollider2D_CUSTOM_GetTotalPointCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void PolygonCollider2D_CUSTOM_INTERNAL_CALL_CreatePrimitive(
+            long monoThisPointer,
+            int sides,
+            int scale,
+            int offset);
+        [DllImport("engine")]
+        public static extern long PolygonCollider2D_Get_Custom_PropPoints(
+            long monoThisPointer);
 
         // Profiler
         [DllImport("engine")]
@@ -3147,6 +5920,9 @@ public static partial class InternalCalls {
         public static extern void Profiler_CUSTOM_BeginSample(
             int name,
             long targetObject);
+        [DllImport("engine")]
+        public static extern int Profiler_CUSTOM_GetRuntimeMemorySize(
+            long o);
 
         // Projector
         [DllImport("engine")]
@@ -3157,6 +5933,51 @@ public static partial class InternalCalls {
         public static extern void Projector_Set_Custom_PropMaterial(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern float Projector_Get_Custom_PropNearClipPlane(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Projector_Get_Custom_PropFarClipPlane(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Projector_Get_Custom_PropFieldOfView(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Projector_Get_Custom_PropAspectRatio(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Projector_Get_Custom_PropOrthographicSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Projector_Set_Custom_PropNearClipPlane(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Projector_Set_Custom_PropFarClipPlane(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Projector_Set_Custom_PropFieldOfView(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Projector_Set_Custom_PropAspectRatio(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Projector_Set_Custom_PropOrthographicSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Projector_Set_Custom_PropOrthographic(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Projector_Get_Custom_PropIgnoreLayers(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Projector_Get_Custom_PropMaterial(
+            long monoThisPointer);
 
         // QualitySettings
         [DllImport("engine")]
@@ -3235,6 +6056,27 @@ public static partial class InternalCalls {
         public static extern int QualitySettings_Get_Custom_PropActiveColorSpace();
         [DllImport("engine")]
         public static extern int QualitySettings_Get_Custom_PropBlendWeights();
+        [DllImport("engine")]
+        public static extern void QualitySettings_CUSTOM_SetQualityLevel(
+            int index,
+            bool applyExpensiveChanges);
+
+        // Quaternion
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToAxisAngleRad(
+            int q,
+            int axis,
+            int angle);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_FromToRotation(
+            int ret,
+            int fromDirection,
+            int toDirection);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_LookRotation(
+            int ret,
+            int forward,
+            int upwards);
 
         // Random
         [DllImport("engine")]
@@ -3247,6 +6089,10 @@ public static partial class InternalCalls {
         public static extern float Random_Get_Custom_PropValue();
         [DllImport("engine")]
         public static extern int Random_Get_Custom_PropSeed();
+        [DllImport("engine")]
+        public static extern float Random_CUSTOM_Range(
+            float min,
+            float max);
 
         // RaycastCollider
         [DllImport("engine")]
@@ -3257,6 +6103,13 @@ public static partial class InternalCalls {
         public static extern void RaycastCollider_CUSTOM_INTERNAL_set_center(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float RaycastCollider_Get_Custom_PropLength(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void RaycastCollider_Set_Custom_PropLength(
+            long monoThisPointer,
+            Single paramValue);
 
         // RectOffset
         [DllImport("engine")]
@@ -3283,6 +6136,16 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int RectOffset_Get_Custom_PropVertical(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void RectOffset_CUSTOM_INTERNAL_CALL_Add(
+            int ret,
+            long monoThisPointer,
+            int rect);
+        [DllImport("engine")]
+        public static extern void RectOffset_CUSTOM_INTERNAL_CALL_Remove(
+            int ret,
+            long monoThisPointer,
+            int rect);
 
         // RectTransform
         [DllImport("engine")]
@@ -3337,6 +6200,25 @@ public static partial class InternalCalls {
         public static extern void RectTransform_Set_Custom_PropDrivenProperties(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern int RectTransform_Get_Custom_PropDrivenProperties(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long RectTransform_Get_Custom_PropDrivenByObject(
+            long monoThisPointer);
+
+        // RectTransformUtility
+        [DllImport("engine")]
+        public static extern void RectTransformUtility_CUSTOM_INTERNAL_CALL_PixelAdjustPoint(
+            int point,
+            long elementTransform,
+            long canvas,
+            int output);
+        [DllImport("engine")]
+        public static extern void RectTransformUtility_CUSTOM_PixelAdjustRect(
+            int ret,
+            long rectTransform,
+            long canvas);
 
         // RenderSettings
         [DllImport("engine")]
@@ -3454,6 +6336,52 @@ public static partial class InternalCalls {
         public static extern void RenderTexture_CUSTOM_Internal_GetTexelOffset(
             long tex,
             int output);
+        [DllImport("engine")]
+        public static extern void RenderTexture_CUSTOM_Internal_SetSRGBReadWrite(
+            long mono,
+            bool sRGB);
+        [DllImport("engine")]
+        public static extern void RenderTexture_Set_Custom_PropIsPowerOfTwo(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void RenderTexture_Set_Custom_PropUseMipMap(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void RenderTexture_Set_Custom_PropGenerateMips(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void RenderTexture_Set_Custom_PropIsCubemap(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void RenderTexture_Set_Custom_PropIsVolume(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void RenderTexture_Set_Custom_PropEnableRandomWrite(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int RenderTexture_CUSTOM_Internal_GetWidth(
+            long mono);
+        [DllImport("engine")]
+        public static extern int RenderTexture_CUSTOM_Internal_GetHeight(
+            long mono);
+        [DllImport("engine")]
+        public static extern int RenderTexture_Get_Custom_PropDepth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int RenderTexture_Get_Custom_PropFormat(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int RenderTexture_Get_Custom_PropVolumeDepth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int RenderTexture_Get_Custom_PropAntiAliasing(
+            long monoThisPointer);
 
         // Renderer
         [DllImport("engine")]
@@ -3508,11 +6436,65 @@ public static partial class InternalCalls {
         public static extern void Renderer_CUSTOM_Render(
             long monoThisPointer,
             Int32 material);
+        [DllImport("engine")]
+        public static extern void Renderer_Set_Custom_PropEnabled(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Renderer_Set_Custom_PropCastShadows(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Renderer_Set_Custom_PropReceiveShadows(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Renderer_Set_Custom_PropUseLightProbes(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Renderer_Get_Custom_PropStaticBatchIndex(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Renderer_Get_Custom_PropLightmapIndex(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Renderer_Get_Custom_PropSortingLayerID(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Renderer_Get_Custom_PropSortingOrder(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Renderer_CUSTOM_SetSubsetIndex(
+            long monoThisPointer,
+            int index,
+            int subSetIndexForMaterial);
+        [DllImport("engine")]
+        public static extern long Renderer_Get_Custom_PropStaticBatchRootTransform(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Renderer_Get_Custom_PropMaterial(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Renderer_Get_Custom_PropSharedMaterial(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Renderer_Get_Custom_PropSharedMaterials(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Renderer_Get_Custom_PropMaterials(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Renderer_Get_Custom_PropLightProbeAnchor(
+            long monoThisPointer);
 
         // Resources
         [DllImport("engine")]
         public static extern void Resources_CUSTOM_UnloadAsset(
             long assetToUnload);
+        [DllImport("engine")]
+        public static extern long Resources_CUSTOM_FindObjectsOfTypeAll(
+            int type);
 
         // Rigidbody
         [DllImport("engine")]
@@ -3599,6 +6581,142 @@ public static partial class InternalCalls {
         public static extern void Rigidbody_Set_Custom_PropSolverIterationCount(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float Rigidbody_Get_Custom_PropDrag(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody_Get_Custom_PropAngularDrag(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody_Get_Custom_PropMass(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody_Get_Custom_PropSleepVelocity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody_Get_Custom_PropSleepAngularVelocity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody_Get_Custom_PropMaxAngularVelocity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropDrag(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropAngularDrag(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropMass(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_SetDensity(
+            long monoThisPointer,
+            Single density);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropSleepVelocity(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropSleepAngularVelocity(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropMaxAngularVelocity(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool Rigidbody_Get_Custom_PropUseGravity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody_Get_Custom_PropIsKinematic(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody_Get_Custom_PropFreezeRotation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody_Get_Custom_PropDetectCollisions(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody_Get_Custom_PropUseConeFriction(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody_CUSTOM_INTERNAL_CALL_IsSleeping(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Rigidbody_Get_Custom_PropConstraints(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Rigidbody_Get_Custom_PropCollisionDetectionMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Rigidbody_Get_Custom_PropInterpolation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Rigidbody_Get_Custom_PropSolverIterationCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_AddForce(
+            long monoThisPointer,
+            int force,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_AddRelativeForce(
+            long monoThisPointer,
+            int force,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_AddTorque(
+            long monoThisPointer,
+            int torque,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_AddRelativeTorque(
+            long monoThisPointer,
+            int torque,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPosition(
+            long monoThisPointer,
+            int force,
+            int position,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForce(
+            long monoThisPointer,
+            float explosionForce,
+            int explosionPosition,
+            float explosionRadius,
+            float upwardsModifier,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocity(
+            int ret,
+            long monoThisPointer,
+            int relativePoint);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocity(
+            int ret,
+            long monoThisPointer,
+            int worldPoint);
+        [DllImport("engine")]
+        public static extern bool Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest(
+            long monoThisPointer,
+            int direction,
+            int hitInfo,
+            float distance);
+        [DllImport("engine")]
+        public static extern long Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(
+            long monoThisPointer,
+            int direction,
+            float distance);
 
         // Rigidbody2D
         [DllImport("engine")]
@@ -3645,12 +6763,148 @@ public static partial class InternalCalls {
         public static extern void Rigidbody2D_Set_Custom_PropCollisionDetectionMode(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float Rigidbody2D_Get_Custom_PropRotation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody2D_Get_Custom_PropAngularVelocity(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody2D_Get_Custom_PropMass(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody2D_Get_Custom_PropInertia(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody2D_Get_Custom_PropDrag(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody2D_Get_Custom_PropAngularDrag(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Rigidbody2D_Get_Custom_PropGravityScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropRotation(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation(
+            long monoThisPointer,
+            Single angle);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropAngularVelocity(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropMass(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropInertia(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropDrag(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropAngularDrag(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropGravityScale(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool Rigidbody2D_Get_Custom_PropIsKinematic(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody2D_Get_Custom_PropFixedAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody2D_CUSTOM_IsSleeping(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody2D_CUSTOM_IsAwake(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Rigidbody2D_Get_Custom_PropSimulated(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropFixedAngle(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropSimulated(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Rigidbody2D_Get_Custom_PropInterpolation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Rigidbody2D_Get_Custom_PropSleepMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Rigidbody2D_Get_Custom_PropCollisionDetectionMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_AddForce(
+            long monoThisPointer,
+            int force,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_AddRelativeForce(
+            long monoThisPointer,
+            int relativeForce,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_Rigidbody2D_CUSTOM_INTERNAL_GetPoint(
+            long rigidbody,
+            int point,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_Rigidbody2D_CUSTOM_INTERNAL_GetRelativePoint(
+            long rigidbody,
+            int relativePoint,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_Rigidbody2D_CUSTOM_INTERNAL_GetVector(
+            long rigidbody,
+            int vector,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_Rigidbody2D_CUSTOM_INTERNAL_GetRelativeVector(
+            long rigidbody,
+            int relativeVector,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_Rigidbody2D_CUSTOM_INTERNAL_GetPointVelocity(
+            long rigidbody,
+            int point,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_Rigidbody2D_CUSTOM_INTERNAL_GetRelativePointVelocity(
+            long rigidbody,
+            int relativePoint,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_INTERNAL_CALL_AddForceAtPosition(
+            long monoThisPointer,
+            int force,
+            int position,
+            int mode);
 
         // RuntimeUndo
         [DllImport("engine")]
         public static extern void RuntimeUndo_CUSTOM_RecordObject(
             long objectToUndo,
             int name);
+        [DllImport("engine")]
+        public static extern void RuntimeUndo_CUSTOM_SetTransformParent(
+            long transform,
+            long newParent,
+            IntPtr name);
 
         // Screen
         [DllImport("engine")]
@@ -3680,6 +6934,12 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern void ScriptableObject_CUSTOM_Internal_CreateScriptableObject(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long ScriptableObject_CUSTOM_CreateInstance(
+            int className);
+        [DllImport("engine")]
+        public static extern long ScriptableObject_CUSTOM_CreateInstanceFromType(
+            int type);
 
         // Shader
         [DllImport("engine")]
@@ -3713,6 +6973,44 @@ public static partial class InternalCalls {
         public static extern void Shader_CUSTOM_SetGlobalTexGenMode(
             int propertyName,
             int mode);
+        [DllImport("engine")]
+        public static extern void Shader_CUSTOM_SetGlobalFloat(
+            int nameID,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int Shader_Get_Custom_PropMaximumLOD(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Shader_Get_Custom_PropRenderQueue(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Shader_CUSTOM_PropertyToID(
+            IntPtr name);
+        [DllImport("engine")]
+        public static extern long Shader_CUSTOM_Find(
+            int name);
+        [DllImport("engine")]
+        public static extern long Shader_CUSTOM_FindBuiltin(
+            int name);
+
+        // SkinnedCloth
+        [DllImport("engine")]
+        public static extern float SkinnedCloth_Get_Custom_PropWorldVelocityScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SkinnedCloth_Get_Custom_PropWorldAccelerationScale(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SkinnedCloth_Set_Custom_PropWorldVelocityScale(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void SkinnedCloth_Set_Custom_PropWorldAccelerationScale(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern long SkinnedCloth_Get_Custom_PropCoefficients(
+            long monoThisPointer);
 
         // SkinnedMeshRenderer
         [DllImport("engine")]
@@ -3739,12 +7037,31 @@ public static partial class InternalCalls {
         public static extern void SkinnedMeshRenderer_CUSTOM_BakeMesh(
             long monoThisPointer,
             long mesh);
+        [DllImport("engine")]
+        public static extern void SkinnedMeshRenderer_Set_Custom_PropUpdateWhenOffscreen(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int SkinnedMeshRenderer_Get_Custom_PropQuality(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long SkinnedMeshRenderer_Get_Custom_PropBones(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long SkinnedMeshRenderer_Get_Custom_PropRootBone(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long SkinnedMeshRenderer_Get_Custom_PropSharedMesh(
+            long monoThisPointer);
 
         // Skybox
         [DllImport("engine")]
         public static extern void Skybox_Set_Custom_PropMaterial(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern long Skybox_Get_Custom_PropMaterial(
+            long monoThisPointer);
 
         // SliderJoint2D
         [DllImport("engine")]
@@ -3763,6 +7080,39 @@ public static partial class InternalCalls {
         public static extern void SliderJoint2D_CUSTOM_INTERNAL_set_limits(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float SliderJoint2D_Get_Custom_PropAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SliderJoint2D_Get_Custom_PropReferenceAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SliderJoint2D_Get_Custom_PropJointTranslation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SliderJoint2D_Get_Custom_PropJointSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SliderJoint2D_Set_Custom_PropAngle(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool SliderJoint2D_Get_Custom_PropUseMotor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool SliderJoint2D_Get_Custom_PropUseLimits(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SliderJoint2D_Set_Custom_PropUseMotor(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void SliderJoint2D_Set_Custom_PropUseLimits(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int SliderJoint2D_Get_Custom_PropLimitState(
+            long monoThisPointer);
 
         // SparseTexture
         [DllImport("engine")]
@@ -3773,6 +7123,18 @@ public static partial class InternalCalls {
             int format,
             int mipCount,
             bool linear);
+        [DllImport("engine")]
+        public static extern int SparseTexture_Get_Custom_PropTileWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int SparseTexture_Get_Custom_PropTileHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SparseTexture_CUSTOM_UnloadTile(
+            long monoThisPointer,
+            int tileX,
+            int tileY,
+            int miplevel);
 
         // SphereCollider
         [DllImport("engine")]
@@ -3783,12 +7145,93 @@ public static partial class InternalCalls {
         public static extern void SphereCollider_CUSTOM_INTERNAL_set_center(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float SphereCollider_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SphereCollider_Set_Custom_PropRadius(
+            long monoThisPointer,
+            Single paramValue);
+
+        // SpringJoint
+        [DllImport("engine")]
+        public static extern float SpringJoint_Get_Custom_PropSpring(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SpringJoint_Get_Custom_PropDamper(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SpringJoint_Get_Custom_PropMinDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SpringJoint_Get_Custom_PropMaxDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SpringJoint_Set_Custom_PropSpring(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void SpringJoint_Set_Custom_PropDamper(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void SpringJoint_Set_Custom_PropMinDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void SpringJoint_Set_Custom_PropMaxDistance(
+            long monoThisPointer,
+            Single paramValue);
+
+        // SpringJoint2D
+        [DllImport("engine")]
+        public static extern float SpringJoint2D_Get_Custom_PropDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SpringJoint2D_Get_Custom_PropDampingRatio(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SpringJoint2D_Get_Custom_PropFrequency(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SpringJoint2D_Set_Custom_PropDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void SpringJoint2D_Set_Custom_PropDampingRatio(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void SpringJoint2D_Set_Custom_PropFrequency(
+            long monoThisPointer,
+            Single paramValue);
 
         // Sprite
         [DllImport("engine")]
         public static extern void Sprite_CUSTOM_Internal_GetTextureRectOffset(
             long sprite,
             int output);
+        [DllImport("engine")]
+        public static extern float Sprite_Get_Custom_PropPixelsPerUnit(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Sprite_Get_Custom_PropPackingMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Sprite_Get_Custom_PropPackingRotation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Sprite_CUSTOM_INTERNAL_CALL_Create(
+            long texture,
+            int rect,
+            int pivot,
+            float pixelsPerUnit,
+            uint extrude,
+            int meshType,
+            int border);
+        [DllImport("engine")]
+        public static extern long Sprite_Get_Custom_PropTexture(
+            long monoThisPointer);
 
         // SpriteRenderer
         [DllImport("engine")]
@@ -3803,6 +7246,9 @@ public static partial class InternalCalls {
         public static extern void SpriteRenderer_CUSTOM_INTERNAL_set_color(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern long SpriteRenderer_CUSTOM_GetSprite_INTERNAL(
+            long monoThisPointer);
 
         // SystemInfo
         [DllImport("engine")]
@@ -3881,12 +7327,68 @@ public static partial class InternalCalls {
         public static extern void Terrain_CUSTOM_Internal_OnDisable(
             long monoThisPointer,
             Int32 terrainInstance);
+        [DllImport("engine")]
+        public static extern int Terrain_CUSTOM_Construct(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_SetEditorRenderFlags(
+            long monoThisPointer,
+            int terrainInstance,
+            int flags);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetTerrainData(
+            long monoThisPointer,
+            int terrainInstance,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetTreeMaximumFullLODCount(
+            long monoThisPointer,
+            int terrainInstance,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetHeightmapMaximumLOD(
+            long monoThisPointer,
+            int terrainInstance,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetLightmapIndex(
+            long monoThisPointer,
+            int terrainInstance,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetLightmapSize(
+            long monoThisPointer,
+            int terrainInstance,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetMaterialTemplate(
+            long monoThisPointer,
+            int terrainInstance,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_INTERNAL_CALL_Internal_AddTreeInstance(
+            long monoThisPointer,
+            int terrainInstance,
+            int instance);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_OnTerrainChanged(
+            long monoThisPointer,
+            int terrainInstance,
+            int flags);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_GetPosition(
+            int ret,
+            long monoThisPointer,
+            int terrainInstance);
 
         // TerrainCollider
         [DllImport("engine")]
         public static extern void TerrainCollider_Set_Custom_PropTerrainData(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern long TerrainCollider_Get_Custom_PropTerrainData(
+            long monoThisPointer);
 
         // TerrainData
         [DllImport("engine")]
@@ -3957,6 +7459,95 @@ public static partial class InternalCalls {
         public static extern void TerrainData_CUSTOM_AddTree(
             long monoThisPointer,
             Int32 tree);
+        [DllImport("engine")]
+        public static extern float TerrainData_Get_Custom_PropWavingGrassStrength(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float TerrainData_Get_Custom_PropWavingGrassAmount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float TerrainData_Get_Custom_PropWavingGrassSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void TerrainData_Set_Custom_PropWavingGrassStrength(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TerrainData_Set_Custom_PropWavingGrassAmount(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TerrainData_Set_Custom_PropWavingGrassSpeed(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TerrainData_CUSTOM_SetBasemapDirty(
+            long monoThisPointer,
+            bool dirty);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropHeightmapWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropHeightmapHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropHeightmapResolution(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropDetailWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropDetailHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropDetailResolution(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropDetailResolutionPerPatch(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropAlphamapLayers(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropAlphamapResolution(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropAlphamapWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropAlphamapHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropBaseMapResolution(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TerrainData_Get_Custom_PropAlphamapTextureCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void TerrainData_CUSTOM_SetDetailResolution(
+            long monoThisPointer,
+            int detailResolution,
+            int resolutionPerPatch);
+        [DllImport("engine")]
+        public static extern long TerrainData_Get_Custom_PropPhysicMaterial(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long TerrainData_Get_Custom_PropDetailPrototypes(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long TerrainData_Get_Custom_PropTreeInstances(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long TerrainData_Get_Custom_PropTreePrototypes(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long TerrainData_Get_Custom_PropSplatPrototypes(
+            long monoThisPointer);
+
+        // TextAsset
+        [DllImport("engine")]
+        public static extern long TextAsset_Get_Custom_PropBytes(
+            long monoThisPointer);
 
         // TextGenerator
         [DllImport("engine")]
@@ -4047,6 +7638,53 @@ public static partial class InternalCalls {
         public static extern void TextMesh_CUSTOM_INTERNAL_set_color(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float TextMesh_Get_Custom_PropOffsetZ(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float TextMesh_Get_Custom_PropCharacterSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float TextMesh_Get_Custom_PropLineSpacing(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float TextMesh_Get_Custom_PropTabSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void TextMesh_Set_Custom_PropOffsetZ(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TextMesh_Set_Custom_PropCharacterSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TextMesh_Set_Custom_PropLineSpacing(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TextMesh_Set_Custom_PropTabSize(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TextMesh_Set_Custom_PropRichText(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int TextMesh_Get_Custom_PropFontSize(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TextMesh_Get_Custom_PropFontStyle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TextMesh_Get_Custom_PropAlignment(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int TextMesh_Get_Custom_PropAnchor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long TextMesh_Get_Custom_PropFont(
+            long monoThisPointer);
 
         // Texture
         [DllImport("engine")]
@@ -4079,6 +7717,34 @@ public static partial class InternalCalls {
         public static extern void Texture_CUSTOM_Internal_GetTexelSize(
             long tex,
             Int32 output);
+        [DllImport("engine")]
+        public static extern float Texture_Get_Custom_PropMipMapBias(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Texture_Set_Custom_PropMipMapBias(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int Texture_CUSTOM_Internal_GetWidth(
+            long mono);
+        [DllImport("engine")]
+        public static extern int Texture_CUSTOM_Internal_GetHeight(
+            long mono);
+        [DllImport("engine")]
+        public static extern int Texture_Get_Custom_PropFilterMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Texture_Get_Custom_PropAnisoLevel(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Texture_Get_Custom_PropWrapMode(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Texture_CUSTOM_GetNativeTexturePtr(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Texture_CUSTOM_GetNativeTextureID(
+            long monoThisPointer);
 
         // Texture2D
         [DllImport("engine")]
@@ -4122,6 +7788,25 @@ public static partial class InternalCalls {
         public static extern void Texture2D_CUSTOM_UpdateExternalTexture(
             long monoThisPointer,
             Int32 nativeTex);
+        [DllImport("engine")]
+        public static extern void Texture2D_CUSTOM_INTERNAL_CALL_Compress(
+            long monoThisPointer,
+            bool highQuality);
+        [DllImport("engine")]
+        public static extern int Texture2D_Get_Custom_PropMipmapCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Texture2D_Get_Custom_PropFormat(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Texture2D_CUSTOM_INTERNAL_CALL_SetPixel(
+            long monoThisPointer,
+            int x,
+            int y,
+            int color);
+        [DllImport("engine")]
+        public static extern long Texture2D_CUSTOM_EncodeToPNG(
+            long monoThisPointer);
 
         // Texture3D
         [DllImport("engine")]
@@ -4132,6 +7817,16 @@ public static partial class InternalCalls {
             int depth,
             int format,
             bool mipmap);
+        [DllImport("engine")]
+        public static extern void Texture3D_CUSTOM_Apply(
+            long monoThisPointer,
+            bool updateMipmaps);
+        [DllImport("engine")]
+        public static extern int Texture3D_Get_Custom_PropDepth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Texture3D_Get_Custom_PropFormat(
+            long monoThisPointer);
 
         // Tile
         [DllImport("engine")]
@@ -4146,6 +7841,18 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern void Tile_CUSTOM_DeleteSecondary(
             int tileId);
+        [DllImport("engine")]
+        public static extern void Tile_CUSTOM_INTERNAL_CALL_DeleteSecondaryPos(
+            int tileId,
+            int pos);
+        [DllImport("engine")]
+        public static extern void Tile_CUSTOM_INTERNAL_CALL_DeleteSecondaryArea(
+            int tileId,
+            int area);
+        [DllImport("engine")]
+        public static extern void Tile_CUSTOM_UpdateBadgeNumber(
+            int tileId,
+            float number);
 
         // Time
         [DllImport("engine")]
@@ -4196,6 +7903,13 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern void Toast_CUSTOM_Hide(
             int id);
+        [DllImport("engine")]
+        public static extern void Toast_CUSTOM_SetArguments(
+            int id,
+            int args);
+        [DllImport("engine")]
+        public static extern int Toast_CUSTOM_CreateToastXml(
+            IntPtr xml);
 
         // TouchScreenKeyboard
         [DllImport("engine")]
@@ -4217,6 +7931,33 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern string TouchScreenKeyboard_Get_Custom_PropText(
             long monoThisPointer);
+
+        // TrailRenderer
+        [DllImport("engine")]
+        public static extern float TrailRenderer_Get_Custom_PropTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float TrailRenderer_Get_Custom_PropStartWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float TrailRenderer_Get_Custom_PropEndWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void TrailRenderer_Set_Custom_PropTime(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TrailRenderer_Set_Custom_PropStartWidth(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TrailRenderer_Set_Custom_PropEndWidth(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void TrailRenderer_Set_Custom_PropAutodestruct(
+            long monoThisPointer,
+            bool paramValue);
 
         // Transform
         [DllImport("engine")]
@@ -4293,18 +8034,105 @@ public static partial class InternalCalls {
         public static extern void Transform_CUSTOM_INTERNAL_get_worldToLocalMatrix(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_get_localToWorldMatrix(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_SetSiblingIndex(
+            long monoThisPointer,
+            int index);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_get_lossyScale(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Transform_Set_Custom_PropHasChanged(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern int Transform_Get_Custom_PropChildCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Transform_CUSTOM_GetSiblingIndex(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int Transform_CUSTOM_GetChildCount(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_LookAt(
+            long monoThisPointer,
+            int worldPosition,
+            int worldUp);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_TransformDirection(
+            int ret,
+            long monoThisPointer,
+            int direction);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirection(
+            int ret,
+            long monoThisPointer,
+            int direction);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_TransformVector(
+            int ret,
+            long monoThisPointer,
+            int vector);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_InverseTransformVector(
+            int ret,
+            long monoThisPointer,
+            int vector);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_TransformPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_InverseTransformPoint(
+            int ret,
+            long monoThisPointer,
+            int position);
+        [DllImport("engine")]
+        public static extern long Transform_Get_Custom_PropParentInternal(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Transform_Get_Custom_PropRoot(
+            long monoThisPointer);
 
         // Tree
         [DllImport("engine")]
         public static extern void Tree_Set_Custom_PropData(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern long Tree_Get_Custom_PropData(
+            long monoThisPointer);
 
         // Vector3
         [DllImport("engine")]
         public static extern void Vector3_CUSTOM_INTERNAL_CALL_Internal_OrthoNormalize2(
             int a,
             int b);
+        [DllImport("engine")]
+        public static extern void Vector3_CUSTOM_INTERNAL_CALL_Slerp(
+            int ret,
+            int from,
+            int to,
+            float t);
+        [DllImport("engine")]
+        public static extern void Vector3_CUSTOM_INTERNAL_CALL_RotateTowards(
+            int ret,
+            int current,
+            int target,
+            float maxRadiansDelta,
+            float maxMagnitudeDelta);
+        [DllImport("engine")]
+        public static extern void Vector3_CUSTOM_INTERNAL_CALL_Internal_OrthoNormalize3(
+            int a,
+            int b,
+            int c);
 
         // WWW
         [DllImport("engine")]
@@ -4398,6 +8226,31 @@ public static partial class InternalCalls {
         public static extern void WebCamTexture_Set_Custom_PropRequestedHeight(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float WebCamTexture_Get_Custom_PropRequestedFPS(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void WebCamTexture_Set_Custom_PropRequestedFPS(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern bool WebCamTexture_Get_Custom_PropIsPlaying(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool WebCamTexture_Get_Custom_PropVideoVerticallyMirrored(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool WebCamTexture_Get_Custom_PropDidUpdateThisFrame(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int WebCamTexture_Get_Custom_PropRequestedWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int WebCamTexture_Get_Custom_PropRequestedHeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern int WebCamTexture_Get_Custom_PropVideoRotationAngle(
+            long monoThisPointer);
 
         // WheelCollider
         [DllImport("engine")]
@@ -4436,6 +8289,54 @@ public static partial class InternalCalls {
         public static extern void WheelCollider_CUSTOM_INTERNAL_set_sidewaysFriction(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float WheelCollider_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WheelCollider_Get_Custom_PropSuspensionDistance(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WheelCollider_Get_Custom_PropMass(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WheelCollider_Get_Custom_PropMotorTorque(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WheelCollider_Get_Custom_PropBrakeTorque(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WheelCollider_Get_Custom_PropSteerAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WheelCollider_Get_Custom_PropRpm(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void WheelCollider_Set_Custom_PropRadius(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void WheelCollider_Set_Custom_PropSuspensionDistance(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void WheelCollider_Set_Custom_PropMass(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void WheelCollider_Set_Custom_PropMotorTorque(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void WheelCollider_Set_Custom_PropBrakeTorque(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void WheelCollider_Set_Custom_PropSteerAngle(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern bool WheelCollider_Get_Custom_PropIsGrounded(
+            long monoThisPointer);
 
         // WheelHit
         [DllImport("engine")]
@@ -4459,12 +8360,63 @@ public static partial class InternalCalls {
         public static extern void WheelJoint2D_CUSTOM_INTERNAL_set_motor(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float WheelJoint2D_Get_Custom_PropJointTranslation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WheelJoint2D_Get_Custom_PropJointSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool WheelJoint2D_Get_Custom_PropUseMotor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void WheelJoint2D_Set_Custom_PropUseMotor(
+            long monoThisPointer,
+            bool paramValue);
 
         // WindZone
         [DllImport("engine")]
         public static extern void WindZone_Set_Custom_PropMode(
             long monoThisPointer,
             Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float WindZone_Get_Custom_PropRadius(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WindZone_Get_Custom_PropWindMain(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WindZone_Get_Custom_PropWindTurbulence(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WindZone_Get_Custom_PropWindPulseMagnitude(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WindZone_Get_Custom_PropWindPulseFrequency(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void WindZone_Set_Custom_PropRadius(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void WindZone_Set_Custom_PropWindMain(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void WindZone_Set_Custom_PropWindTurbulence(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void WindZone_Set_Custom_PropWindPulseMagnitude(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void WindZone_Set_Custom_PropWindPulseFrequency(
+            long monoThisPointer,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern int WindZone_Get_Custom_PropMode(
+            long monoThisPointer);
     }
 }
 } // namespace UnityEngineProxy

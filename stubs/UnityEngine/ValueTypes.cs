@@ -25,4 +25,22 @@ namespace UnityEngine
         public double timestamp;
         public float latitude, longitude, altitude, horizontalAccuracy, verticalAccuracy;
     }
+
+    public struct Vector4 { public float x, y, z, w; }
+
+    public struct Ray { public Vector3 origin, direction; }
+
+    public struct Keyframe { public float time, value, inTangent, outTangent; }
+
+    public struct AnimatorStateInfo
+    {
+        public int nameHash, tagHash;
+        public float normalizedTime, length;
+    }
+
+    public struct AnimatorTransitionInfo
+    {
+        public int nameHash, userNameHash;
+        public float normalizedTime;
+    }
 }

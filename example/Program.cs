@@ -7,7 +7,8 @@ class Program
 {
     static void Show(object result)
     {
-        Console.WriteLine(result == null ? "  -> null" : "  -> \"" + result + "\" (" + result.GetType().Name + ")");
+        var shown = result is string ? "\"" + result + "\"" : result;
+        Console.WriteLine(result == null ? "  -> null" : "  -> " + shown + " (" + result.GetType().Name + ")");
     }
 
     static void Main()
@@ -23,6 +24,7 @@ class Program
         InternalCalls.Material_CUSTOM_Lerp(material, gameObject, null, 0.25f);
         Console.WriteLine("  -> (void)");
         Show(InternalCalls.RenderTexture_CUSTOM_GetTemporary(256, 256, 24, 0, 0, 1));
+        Show(InternalCalls.LicenseInformation_Get_Custom_PropIsOnAppTrial());
         Show(InternalCalls.LicenseInformation_CUSTOM_PurchaseApp());
     }
 }

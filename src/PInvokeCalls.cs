@@ -629,6 +629,52 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Animation_Get_Custom_PropClip(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Animation_CUSTOM_GetState(
+            long monoThisPointer,
+            int name);
+        [DllImport("engine")]
+        public static extern long Animation_CUSTOM_GetStateAtIndex(
+            long monoThisPointer,
+            int index);
+        [DllImport("engine")]
+        public static extern bool Animation_CUSTOM_Play(
+            long monoThisPointer,
+            int animation,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Animation_CUSTOM_CrossFade(
+            long monoThisPointer,
+            int animation,
+            Single fadeLength,
+            Int32 mode);
+        [DllImport("engine")]
+        public static extern void Animation_CUSTOM_Blend(
+            long monoThisPointer,
+            int animation,
+            Single targetWeight,
+            Single fadeLength);
+        [DllImport("engine")]
+        public static extern long Animation_CUSTOM_CrossFadeQueued(
+            long monoThisPointer,
+            int animation,
+            Single fadeLength,
+            Int32 queue,
+            Int32 mode);
+        [DllImport("engine")]
+        public static extern long Animation_CUSTOM_PlayQueued(
+            long monoThisPointer,
+            int animation,
+            Int32 queue,
+            Int32 mode);
+        [DllImport("engine")]
+        public static extern void Animation_CUSTOM_AddClip(
+            long monoThisPointer,
+            long clip,
+            int newName,
+            Int32 firstFrame,
+            Int32 lastFrame,
+            Boolean addLoopFrame);
 
         // AnimationClip
         [DllImport("engine")]
@@ -671,6 +717,10 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int AnimationClip_Get_Custom_PropWrapMode(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AnimationClip_CUSTOM_AddEvent(
+            long monoThisPointer,
+            long evt);
 
         // AnimationCurve
         [DllImport("engine")]
@@ -693,6 +743,49 @@ public static partial class InternalCalls {
             int ret,
             long monoThisPointer,
             int index);
+        [DllImport("engine")]
+        public static extern Single AnimationCurve_CUSTOM_Evaluate(
+            long monoThisPointer,
+            Single time);
+        [DllImport("engine")]
+        public static extern Int32 AnimationCurve_CUSTOM_AddKey(
+            long monoThisPointer,
+            Single time,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern Int32 AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(
+            long monoThisPointer,
+            Int32 key);
+        [DllImport("engine")]
+        public static extern Int32 AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(
+            long monoThisPointer,
+            Int32 index,
+            Int32 key);
+        [DllImport("engine")]
+        public static extern void AnimationCurve_CUSTOM_SetKeys(
+            long monoThisPointer,
+            long keys);
+        [DllImport("engine")]
+        public static extern void AnimationCurve_CUSTOM_Init(
+            long monoThisPointer,
+            long keys);
+        [DllImport("engine")]
+        public static extern void AnimationCurve_CUSTOM_SmoothTangents(
+            long monoThisPointer,
+            Int32 index,
+            Single weight);
+        [DllImport("engine")]
+        public static extern void AnimationCurve_CUSTOM_RemoveKey(
+            long monoThisPointer,
+            Int32 index);
+        [DllImport("engine")]
+        public static extern void AnimationCurve_Set_Custom_PropPreWrapMode(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationCurve_Set_Custom_PropPostWrapMode(
+            long monoThisPointer,
+            Int32 paramValue);
 
         // AnimationEvent
         [DllImport("engine")]
@@ -738,6 +831,28 @@ public static partial class InternalCalls {
         public static extern void AnimationEvent_Set_Custom_PropObjectReferenceParameter(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationEvent_Set_Custom_PropFloatParameter(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationEvent_Set_Custom_PropTime(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationEvent_Set_Custom_PropFunctionName(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationEvent_Set_Custom_PropMessageOptions(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float AnimationEvent_Get_Custom_PropFloatParameter(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationEvent_Get_Custom_PropTime(
+            long monoThisPointer);
 
         // AnimationInfo
         [DllImport("engine")]
@@ -766,6 +881,69 @@ public static partial class InternalCalls {
             long monoThisPointer);
         [DllImport("engine")]
         public static extern string AnimationState_Get_Custom_PropName(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropWeight(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropTime(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropNormalizedTime(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropSpeed(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropNormalizedSpeed(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_CUSTOM_AddMixingTransform(
+            long monoThisPointer,
+            long mix,
+            Boolean recursive);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropWrapMode(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropLayer(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_CUSTOM_RemoveMixingTransform(
+            long monoThisPointer,
+            long mix);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropName(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void AnimationState_Set_Custom_PropBlendMode(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float AnimationState_Get_Custom_PropWeight(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationState_Get_Custom_PropTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationState_Get_Custom_PropNormalizedTime(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationState_Get_Custom_PropSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationState_Get_Custom_PropNormalizedSpeed(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float AnimationState_Get_Custom_PropLength(
             long monoThisPointer);
 
         // Animator
@@ -1075,6 +1253,99 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Animator_Get_Custom_PropAvatar(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern Int32 Animator_CUSTOM_GetIntegerString(
+            long monoThisPointer,
+            int name);
+        [DllImport("engine")]
+        public static extern Int32 Animator_CUSTOM_GetIntegerID(
+            long monoThisPointer,
+            Int32 id);
+        [DllImport("engine")]
+        public static extern long Animator_CUSTOM_GetCurrentAnimationClipState(
+            long monoThisPointer,
+            int layerIndex);
+        [DllImport("engine")]
+        public static extern long Animator_CUSTOM_GetNextAnimationClipState(
+            long monoThisPointer,
+            int layerIndex);
+        [DllImport("engine")]
+        public static extern long Animator_CUSTOM_GetBoneTransform(
+            long monoThisPointer,
+            int humanBoneId);
+        [DllImport("engine")]
+        public static extern void Animator_Get_Custom_PropDeltaPosition(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animator_Get_Custom_PropDeltaRotation(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animator_Get_Custom_PropPivotPosition(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animator_Get_Custom_PropTargetPosition(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animator_Get_Custom_PropTargetRotation(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetIKPositionWeight(
+            long monoThisPointer,
+            int goal,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetIKRotationWeight(
+            long monoThisPointer,
+            int goal,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetLayerWeight(
+            long monoThisPointer,
+            int layerIndex,
+            float weight);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetTarget(
+            long monoThisPointer,
+            int targetIndex,
+            float targetNormalizedTime);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetFloatString(
+            long monoThisPointer,
+            int name,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Animator_CUSTOM_SetFloatID(
+            long monoThisPointer,
+            int id,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern float Animator_CUSTOM_GetIKPositionWeight(
+            long monoThisPointer,
+            int goal);
+        [DllImport("engine")]
+        public static extern float Animator_CUSTOM_GetIKRotationWeight(
+            long monoThisPointer,
+            int goal);
+        [DllImport("engine")]
+        public static extern float Animator_CUSTOM_GetLayerWeight(
+            long monoThisPointer,
+            int layerIndex);
+        [DllImport("engine")]
+        public static extern float Animator_CUSTOM_GetFloatString(
+            long monoThisPointer,
+            int name);
+        [DllImport("engine")]
+        public static extern float Animator_CUSTOM_GetFloatID(
+            long monoThisPointer,
+            int id);
+        [DllImport("engine")]
+        public static extern string Animator_CUSTOM_GetStats(
+            long monoThisPointer);
 
         // AnimatorOverrideController
         [DllImport("engine")]
@@ -1106,11 +1377,25 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long AnimatorOverrideController_CUSTOM_GetOverrideClips(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long AnimatorOverrideController_CUSTOM_Internal_GetClipByName(
+            long monoThisPointer,
+            int name,
+            Boolean returnEffectiveClip);
+        [DllImport("engine")]
+        public static extern long AnimatorOverrideController_CUSTOM_Internal_GetClip(
+            long monoThisPointer,
+            long originalClip,
+            Boolean returnEffectiveClip);
 
         // AnimatorUtility
         [DllImport("engine")]
         public static extern void AnimatorUtility_CUSTOM_DeoptimizeTransformHierarchy(
             long go);
+        [DllImport("engine")]
+        public static extern void AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(
+            long go,
+            long exposedTransforms);
 
         // Application
         [DllImport("engine")]
@@ -1172,6 +1457,68 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Application_CUSTOM_RequestUserAuthorization(
             int mode);
+        [DllImport("engine")]
+        public static extern long Application_CUSTOM_LoadLevelAsync(
+            int monoLevelName,
+            int index,
+            bool additive,
+            bool mustCompleteNextFrame);
+        [DllImport("engine")]
+        public static extern void Application_CUSTOM_SetLogCallbackDefined(
+            bool defined,
+            bool threaded);
+        [DllImport("engine")]
+        public static extern void Application_CUSTOM_ReplyToUserAuthorizationRequest(
+            bool reply,
+            bool remember);
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropIsLoadingLevel();
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropIsPlaying();
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropIsEditor();
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropIsWebPlayer();
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropRunInBackground();
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_HasProLicense();
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_HasAdvancedLicense();
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropWebSecurityEnabled();
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropGenuine();
+        [DllImport("engine")]
+        public static extern bool Application_Get_Custom_PropGenuineCheckAvailable();
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_RunningOnAppThread();
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_RunningOnUIThread();
+        [DllImport("engine")]
+        public static extern void Application_Set_Custom_PropRunInBackground(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Application_CUSTOM_Quit();
+        [DllImport("engine")]
+        public static extern void Application_CUSTOM_CancelQuit();
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_InternalTryInvokeOnAppThread(
+            long item,
+            bool waitUntilDone);
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_InternalTryInvokeOnUIThread(
+            long item,
+            bool waitUntilDone);
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_CanStreamedLevelBeLoadedByName(
+            int levelName);
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_CanStreamedLevelBeLoaded(
+            int levelIndex);
+        [DllImport("engine")]
+        public static extern bool Application_CUSTOM_HasUserAuthorization(
+            int mode);
 
         // AssetBundle
         [DllImport("engine")]
@@ -1191,6 +1538,10 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long AssetBundle_Get_Custom_PropMainAsset(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long AssetBundle_CUSTOM_LoadAll(
+            long monoThisPointer,
+            int type);
 
         // AssetBundleCreateRequest
         [DllImport("engine")]
@@ -1216,6 +1567,13 @@ public static partial class InternalCalls {
             long monoThisPointer);
         [DllImport("engine")]
         public static extern bool AsyncOperation_Get_Custom_PropAllowSceneActivation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AsyncOperation_Set_Custom_PropPriority(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float AsyncOperation_Get_Custom_PropProgress(
             long monoThisPointer);
 
         // AudioChorusFilter
@@ -1292,6 +1650,27 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int AudioClip_Get_Custom_PropFrequency(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioClip_CUSTOM_GetData(
+            long monoThisPointer,
+            long data,
+            int offsetSamples);
+        [DllImport("engine")]
+        public static extern void AudioClip_CUSTOM_SetData(
+            long monoThisPointer,
+            long data,
+            int offsetSamples);
+        [DllImport("engine")]
+        public static extern long AudioClip_CUSTOM_Construct_Internal();
+        [DllImport("engine")]
+        public static extern void AudioClip_CUSTOM_Init_Internal(
+            long monoThisPointer,
+            int name,
+            int lengthSamples,
+            int channels,
+            int frequency,
+            bool _3D,
+            bool stream);
 
         // AudioDistortionFilter
         [DllImport("engine")]
@@ -1365,6 +1744,16 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int AudioListener_Get_Custom_PropVelocityUpdateMode(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern Boolean AudioListener_Get_Custom_PropPause();
+        [DllImport("engine")]
+        public static extern void AudioListener_Set_Custom_PropPause(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void AudioListener_CUSTOM_GetSpectrumDataHelper(
+            long samples,
+            int channel,
+            int window);
 
         // AudioLowPassFilter
         [DllImport("engine")]
@@ -1632,6 +2021,14 @@ public static partial class InternalCalls {
         public static extern void AudioSettings_CUSTOM_GetDSPBufferSize(
             int bufferLength,
             int numBuffers);
+        [DllImport("engine")]
+        public static extern double AudioSettings_Get_Custom_PropDspTime();
+        [DllImport("engine")]
+        public static extern void AudioSettings_Set_Custom_PropSpeakerMode(
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void AudioSettings_Set_Custom_PropOutputSampleRate(
+            Int32 paramValue);
 
         // AudioSource
         [DllImport("engine")]
@@ -1816,6 +2213,44 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long AudioSource_Get_Custom_PropClip(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_PlayOneShot(
+            long monoThisPointer,
+            long clip,
+            float volumeScale);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_GetOutputDataHelper(
+            long monoThisPointer,
+            long samples,
+            int channel);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_Play(
+            long monoThisPointer,
+            UInt64 delay);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_PlayScheduled(
+            long monoThisPointer,
+            Double time);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_SetScheduledStartTime(
+            long monoThisPointer,
+            Double time);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_SetScheduledEndTime(
+            long monoThisPointer,
+            Double time);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_GetSpectrumDataHelper(
+            long monoThisPointer,
+            long samples,
+            Int32 channel,
+            Int32 window);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_Stop(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void AudioSource_CUSTOM_INTERNAL_CALL_Pause(
+            long monoThisPointer);
 
         // Avatar
         [DllImport("engine")]
@@ -1839,18 +2274,64 @@ public static partial class InternalCalls {
             int ret,
             long monoThisPointer,
             int humanId);
+        [DllImport("engine")]
+        public static extern void Avatar_CUSTOM_SetParameter(
+            long monoThisPointer,
+            int parameterId,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern float Avatar_CUSTOM_GetAxisLength(
+            long monoThisPointer,
+            int humanId);
+        [DllImport("engine")]
+        public static extern void Avatar_CUSTOM_INTERNAL_CALL_GetZYRoll(
+            int ret,
+            long monoThisPointer,
+            Int32 humanId,
+            Int32 uvw);
+        [DllImport("engine")]
+        public static extern void Avatar_CUSTOM_SetMuscleMinMax(
+            long monoThisPointer,
+            Int32 muscleId,
+            Single min,
+            Single max);
+
+        // AvatarBuilder
+        [DllImport("engine")]
+        public static extern long AvatarBuilder_CUSTOM_INTERNAL_CALL_BuildHumanAvatar(
+            long go,
+            int monoHumanDescription);
+        [DllImport("engine")]
+        public static extern long AvatarBuilder_CUSTOM_BuildGenericAvatar(
+            long go,
+            int rootMotionTransformName);
 
         // Behaviour
         [DllImport("engine")]
         public static extern void Behaviour_Set_Custom_PropEnabled(
             long monoThisPointer,
             bool paramValue);
+        [DllImport("engine")]
+        public static extern bool Behaviour_Get_Custom_PropEnabled(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Behaviour_Get_Custom_PropIsActiveAndEnabled(
+            long monoThisPointer);
 
         // Bounds
         [DllImport("engine")]
         public static extern bool Bounds_CUSTOM_INTERNAL_CALL_Internal_Contains(
             Int32 m,
             Int32 point);
+        [DllImport("engine")]
+        public static extern bool Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay(
+            int ray,
+            int bounds,
+            int distance);
+        [DllImport("engine")]
+        public static extern float Bounds_CUSTOM_INTERNAL_CALL_Internal_SqrDistance(
+            int m,
+            int point);
 
         // BoxCollider
         [DllImport("engine")]
@@ -1909,6 +2390,39 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int Caching_CUSTOM_GetVersionFromCache(
             IntPtr url);
+        [DllImport("engine")]
+        public static extern bool Caching_CUSTOM_Authorize(
+            int name,
+            int domain,
+            long size,
+            int expiration,
+            int signature);
+        [DllImport("engine")]
+        public static extern long Caching_Get_Custom_PropSpaceFree();
+        [DllImport("engine")]
+        public static extern long Caching_Get_Custom_PropMaximumAvailableDiskSpace();
+        [DllImport("engine")]
+        public static extern long Caching_Get_Custom_PropSpaceOccupied();
+        [DllImport("engine")]
+        public static extern void Caching_Set_Custom_PropMaximumAvailableDiskSpace(
+            long paramValue);
+        [DllImport("engine")]
+        public static extern bool Caching_CUSTOM_CleanCache();
+        [DllImport("engine")]
+        public static extern bool Caching_Get_Custom_PropEnabled();
+        [DllImport("engine")]
+        public static extern bool Caching_Get_Custom_PropReady();
+        [DllImport("engine")]
+        public static extern void Caching_Set_Custom_PropEnabled(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long Caching_Get_Custom_PropIndex();
+        [DllImport("engine")]
+        public static extern bool Caching_CUSTOM_CleanNamedCache(
+            int name);
+        [DllImport("engine")]
+        public static extern bool Caching_CUSTOM_DeleteFromCache(
+            int url);
 
         // Camera
         [DllImport("engine")]
@@ -2199,6 +2713,49 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Camera_Get_Custom_PropLayerCullDistances(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Camera_Set_Custom_PropLayerCullDistances(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern bool Camera_CUSTOM_Internal_RenderToCubemapRT(
+            long monoThisPointer,
+            long cubemap,
+            int faceMask);
+        [DllImport("engine")]
+        public static extern bool Camera_CUSTOM_Internal_RenderToCubemapTexture(
+            long monoThisPointer,
+            long cubemap,
+            int faceMask);
+        [DllImport("engine")]
+        public static extern void Camera_CUSTOM_SetTargetBuffersMRTImpl(
+            long monoThisPointer,
+            long color,
+            int depth);
+        [DllImport("engine")]
+        public static extern long Camera_Get_Custom_PropMain();
+        [DllImport("engine")]
+        public static extern long Camera_Get_Custom_PropCurrent();
+        [DllImport("engine")]
+        public static extern long Camera_Get_Custom_PropAllCameras();
+        [DllImport("engine")]
+        public static extern bool Camera_Get_Custom_PropHdr(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Camera_Get_Custom_PropOrthographic(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Camera_Get_Custom_PropStereoEnabled(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Camera_Get_Custom_PropUseOcclusionCulling(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Camera_Get_Custom_PropLayerCullSpherical(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Camera_Get_Custom_PropClearStencilAfterLightingPass(
+            long monoThisPointer);
 
         // Canvas
         [DllImport("engine")]
@@ -2276,6 +2833,25 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Canvas_Get_Custom_PropWorldCamera(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Canvas_CUSTOM_GetDefaultCanvasMaterial();
+        [DllImport("engine")]
+        public static extern long Canvas_CUSTOM_GetDefaultCanvasTextMaterial();
+        [DllImport("engine")]
+        public static extern string Canvas_Get_Custom_PropSortingLayerName(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Canvas_Get_Custom_PropIsRootCanvas(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Canvas_Get_Custom_PropOverridePixelPerfect(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Canvas_Get_Custom_PropPixelPerfect(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Canvas_Get_Custom_PropOverrideSorting(
+            long monoThisPointer);
 
         // CanvasGroup
         [DllImport("engine")]
@@ -2297,6 +2873,15 @@ public static partial class InternalCalls {
         public static extern void CanvasGroup_Set_Custom_PropIgnoreParentGroups(
             long monoThisPointer,
             bool paramValue);
+        [DllImport("engine")]
+        public static extern bool CanvasGroup_Get_Custom_PropInteractable(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool CanvasGroup_Get_Custom_PropBlocksRaycasts(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool CanvasGroup_Get_Custom_PropIgnoreParentGroups(
+            long monoThisPointer);
 
         // CanvasRenderer
         [DllImport("engine")]
@@ -2330,6 +2915,18 @@ public static partial class InternalCalls {
             long texture);
         [DllImport("engine")]
         public static extern long CanvasRenderer_CUSTOM_GetMaterial(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CanvasRenderer_CUSTOM_GetColor(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void CanvasRenderer_CUSTOM_SetVerticesInternalArray(
+            long monoThisPointer,
+            long vertices,
+            int size);
+        [DllImport("engine")]
+        public static extern bool CanvasRenderer_Get_Custom_PropIsMask(
             long monoThisPointer);
 
         // CapsuleCollider
@@ -2417,6 +3014,14 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int CharacterController_Get_Custom_PropCollisionFlags(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern Int32 CharacterController_CUSTOM_INTERNAL_CALL_Move(
+            long monoThisPointer,
+            Int32 motion);
+        [DllImport("engine")]
+        public static extern void CharacterController_Set_Custom_PropDetectCollisions(
+            long monoThisPointer,
+            bool paramValue);
 
         // CharacterJoint
         [DllImport("engine")]
@@ -2561,11 +3166,27 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Cloth_Get_Custom_PropNormals(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Cloth_Set_Custom_PropUseGravity(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Cloth_Set_Custom_PropSelfCollision(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Cloth_Set_Custom_PropEnabled(
+            long monoThisPointer,
+            bool paramValue);
 
         // ClothRenderer
         [DllImport("engine")]
         public static extern bool ClothRenderer_Get_Custom_PropPauseWhenNotVisible(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ClothRenderer_Set_Custom_PropPauseWhenNotVisible(
+            long monoThisPointer,
+            bool paramValue);
 
         // Collider
         [DllImport("engine")]
@@ -2608,6 +3229,12 @@ public static partial class InternalCalls {
             int ret,
             long monoThisPointer,
             int position);
+        [DllImport("engine")]
+        public static extern Boolean Collider_CUSTOM_INTERNAL_CALL_Internal_Raycast(
+            long col,
+            Int32 ray,
+            Int32 hitInfo,
+            float distance);
 
         // Collider2D
         [DllImport("engine")]
@@ -2637,6 +3264,16 @@ public static partial class InternalCalls {
         public static extern void Collider2D_Set_Custom_PropSharedMaterial(
             long monoThisPointer,
             long paramValue);
+        [DllImport("engine")]
+        public static extern bool Collider2D_CUSTOM_INTERNAL_CALL_OverlapPoint(
+            long monoThisPointer,
+            int point);
+
+        // CombineInstance
+        [DllImport("engine")]
+        public static extern long CombineInstance_CUSTOM_InternalGetMesh(
+            int monoThisPointer,
+            int instanceID);
 
         // Compass
         [DllImport("engine")]
@@ -2649,6 +3286,18 @@ public static partial class InternalCalls {
             bool paramValue);
         [DllImport("engine")]
         public static extern bool Compass_Get_Custom_PropEnabled(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern double Compass_Get_Custom_PropTimestamp(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Compass_Get_Custom_PropMagneticHeading(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Compass_Get_Custom_PropTrueHeading(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float Compass_Get_Custom_PropHeadingAccuracy(
             long monoThisPointer);
 
         // Component
@@ -2718,6 +3367,32 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Component_CUSTOM_InternalGetGameObject(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Component_CUSTOM_GetComponent(
+            long monoThisPointer,
+            int type);
+        [DllImport("engine")]
+        public static extern long Component_CUSTOM_GetComponents(
+            long monoThisPointer,
+            int type);
+        [DllImport("engine")]
+        public static extern long Component_CUSTOM_GetComponentsWithCorrectReturnType(
+            long monoThisPointer,
+            int type);
+        [DllImport("engine")]
+        public static extern string Component_Get_Custom_PropTag(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Component_CUSTOM_GetComponentsForListInternal(
+            long monoThisPointer,
+            int searchType,
+            int listElementType,
+            bool recursive,
+            bool includeInactive,
+            long resultList);
+        [DllImport("engine")]
+        public static extern bool Component_Get_Custom_PropActive(
+            long monoThisPointer);
 
         // ComputeBuffer
         [DllImport("engine")]
@@ -2775,6 +3450,25 @@ public static partial class InternalCalls {
             int kernelIndex,
             int name,
             long texture);
+        [DllImport("engine")]
+        public static extern Int32 ComputeShader_CUSTOM_FindKernel(
+            long monoThisPointer,
+            int name);
+        [DllImport("engine")]
+        public static extern void ComputeShader_CUSTOM_Internal_SetFloats(
+            long monoThisPointer,
+            int name,
+            long values);
+        [DllImport("engine")]
+        public static extern void ComputeShader_CUSTOM_Internal_SetInts(
+            long monoThisPointer,
+            int name,
+            long values);
+        [DllImport("engine")]
+        public static extern void ComputeShader_CUSTOM_SetFloat(
+            long monoThisPointer,
+            int name,
+            float val);
 
         // ConfigurableJoint
         [DllImport("engine")]
@@ -2981,6 +3675,14 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int ConfigurableJoint_Get_Custom_PropProjectionMode(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ConfigurableJoint_Set_Custom_PropConfiguredInWorldSpace(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void ConfigurableJoint_Set_Custom_PropSwapBodies(
+            long monoThisPointer,
+            bool paramValue);
 
         // ConstantForce
         [DllImport("engine")]
@@ -3021,6 +3723,18 @@ public static partial class InternalCalls {
         public static extern void Coroutine_CUSTOM_ReleaseCoroutine(
             long monoThisPointer);
 
+        // CrashReport
+        [DllImport("engine")]
+        public static extern void CrashReport_CUSTOM_GetReportData(
+            int id,
+            int secondsSinceUnixEpoch,
+            long text);
+        [DllImport("engine")]
+        public static extern long CrashReport_CUSTOM_GetReports();
+        [DllImport("engine")]
+        public static extern bool CrashReport_CUSTOM_RemoveReport(
+            int id);
+
         // Crypto
         [DllImport("engine")]
         public static extern long Crypto_CUSTOM_ComputeMD5Hash(
@@ -3055,6 +3769,12 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int Cubemap_Get_Custom_PropFormat(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Cubemap_CUSTOM_SetPixels(
+            long monoThisPointer,
+            long colors,
+            Int32 face,
+            Int32 miplevel);
 
         // Cursor
         [DllImport("engine")]
@@ -3062,12 +3782,60 @@ public static partial class InternalCalls {
             long texture,
             int hotspot,
             int cursorMode);
+        [DllImport("engine")]
+        public static extern void Cursor_CUSTOM_SetCustomCursor(
+            uint id);
 
         // DataUtility
         [DllImport("engine")]
         public static extern void DataUtility_CUSTOM_Internal_GetMinSize(
             long sprite,
             int output);
+        [DllImport("engine")]
+        public static extern void DataUtility_CUSTOM_GetInnerUV(
+            int ret,
+            long sprite);
+        [DllImport("engine")]
+        public static extern void DataUtility_CUSTOM_GetOuterUV(
+            int ret,
+            long sprite);
+        [DllImport("engine")]
+        public static extern void DataUtility_CUSTOM_GetPadding(
+            int ret,
+            long sprite);
+
+        // Debug
+        [DllImport("engine")]
+        public static extern bool Debug_Get_Custom_PropDeveloperConsoleVisible();
+        [DllImport("engine")]
+        public static extern bool Debug_Get_Custom_PropIsDebugBuild();
+        [DllImport("engine")]
+        public static extern void Debug_Set_Custom_PropDeveloperConsoleVisible(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Debug_CUSTOM_INTERNAL_CALL_DrawLine(
+            int start,
+            int end,
+            int color,
+            float duration,
+            bool depthTest);
+        [DllImport("engine")]
+        public static extern void Debug_CUSTOM_Internal_Log(
+            int level,
+            int msg,
+            long obj);
+        [DllImport("engine")]
+        public static extern void Debug_CUSTOM_Break();
+        [DllImport("engine")]
+        public static extern void Debug_CUSTOM_DebugBreak();
+        [DllImport("engine")]
+        public static extern void Debug_CUSTOM_ClearDeveloperConsole();
+        [DllImport("engine")]
+        public static extern void Debug_CUSTOM_OpenConsoleFile();
+        [DllImport("engine")]
+        public static extern void Debug_CUSTOM_Internal_LogException(
+            long exception,
+            long obj);
 
         // Directory
         [DllImport("engine")]
@@ -3075,6 +3843,9 @@ public static partial class InternalCalls {
             int path);
         [DllImport("engine")]
         public static extern void Directory_CUSTOM_Delete(
+            int path);
+        [DllImport("engine")]
+        public static extern bool Directory_CUSTOM_Exists(
             int path);
 
         // Display
@@ -3117,6 +3888,15 @@ public static partial class InternalCalls {
         public static extern void DistanceJoint2D_Set_Custom_PropMaxDistanceOnly(
             long monoThisPointer,
             bool paramValue);
+        [DllImport("engine")]
+        public static extern void DistanceJoint2D_CUSTOM_DistanceJoint2D_CUSTOM_INTERNAL_GetReactionForce(
+            long joint,
+            float timeStep,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern float DistanceJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(
+            long monoThisPointer,
+            float timeStep);
 
         // EdgeCollider2D
         [DllImport("engine")]
@@ -3127,6 +3907,13 @@ public static partial class InternalCalls {
             long monoThisPointer);
         [DllImport("engine")]
         public static extern long EdgeCollider2D_Get_Custom_PropPoints(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void EdgeCollider2D_Set_Custom_PropPoints(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void EdgeCollider2D_CUSTOM_Reset(
             long monoThisPointer);
 
         // Event
@@ -3175,6 +3962,65 @@ public static partial class InternalCalls {
         public static extern void Event_Set_Custom_PropCharacter(
             long monoThisPointer,
             char paramValue);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropPressure(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern Int32 Event_CUSTOM_GetTypeForControl(
+            long monoThisPointer,
+            Int32 controlID);
+        [DllImport("engine")]
+        public static extern void Event_CUSTOM_InitCopy(
+            long monoThisPointer,
+            long other);
+        [DllImport("engine")]
+        public static extern void Event_CUSTOM_InitPtr(
+            long monoThisPointer,
+            Int32 ptr);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropType(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePosition(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Event_CUSTOM_Internal_GetMousePosition(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDelta(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Event_CUSTOM_Internal_GetMouseDelta(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropButton(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropModifiers(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropClickCount(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropCommandName(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Event_Set_Custom_PropKeyCode(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern float Event_Get_Custom_PropPressure(
+            long monoThisPointer);
 
         // File
         [DllImport("engine")]
@@ -3182,6 +4028,13 @@ public static partial class InternalCalls {
             int path);
         [DllImport("engine")]
         public static extern long File_CUSTOM_ReadAllBytes(
+            int path);
+        [DllImport("engine")]
+        public static extern void File_CUSTOM_WriteAllBytes(
+            int path,
+            long bytes);
+        [DllImport("engine")]
+        public static extern bool File_CUSTOM_Exists(
             int path);
 
         // Font
@@ -3217,6 +4070,21 @@ public static partial class InternalCalls {
             long monoThisPointer);
         [DllImport("engine")]
         public static extern long Font_Get_Custom_PropCharacterInfo(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Font_Set_Custom_PropFontNames(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Font_Set_Custom_PropCharacterInfo(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Font_CUSTOM_Internal_CreateFont(
+            long _font,
+            int name);
+        [DllImport("engine")]
+        public static extern bool Font_Get_Custom_PropDynamic(
             long monoThisPointer);
 
         // GL
@@ -3295,6 +4163,33 @@ public static partial class InternalCalls {
         public static extern void GL_CUSTOM_INTERNAL_CALL_MultiTexCoord(
             Int32 unit,
             Int32 v);
+        [DllImport("engine")]
+        public static extern Boolean GL_Get_Custom_PropWireframe();
+        [DllImport("engine")]
+        public static extern Boolean GL_Get_Custom_PropSRGBWrite();
+        [DllImport("engine")]
+        public static extern void GL_Set_Custom_PropWireframe(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GL_Set_Custom_PropSRGBWrite(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_SetRevertBackfacing(
+            bool revertBackFaces);
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_End();
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_LoadOrtho();
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_LoadPixelMatrix();
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_LoadIdentity();
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_PushMatrix();
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_PopMatrix();
+        [DllImport("engine")]
+        public static extern void GL_CUSTOM_InvalidateState();
 
         // GUI
         [DllImport("engine")]
@@ -3372,6 +4267,37 @@ public static partial class InternalCalls {
             long style,
             long skin,
             bool forceRectOnLayout);
+        [DllImport("engine")]
+        public static extern Boolean GUI_Get_Custom_PropChanged();
+        [DllImport("engine")]
+        public static extern Boolean GUI_Get_Custom_PropEnabled();
+        [DllImport("engine")]
+        public static extern Boolean GUI_Get_Custom_PropUsePageScrollbars();
+        [DllImport("engine")]
+        public static extern void GUI_Set_Custom_PropChanged(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GUI_Set_Custom_PropEnabled(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GUI_CUSTOM_InitializeGUIClipTexture();
+        [DllImport("engine")]
+        public static extern void GUI_CUSTOM_InternalRepaintEditorWindow();
+        [DllImport("engine")]
+        public static extern void GUI_CUSTOM_UnfocusWindow();
+        [DllImport("engine")]
+        public static extern void GUI_CUSTOM_Internal_BeginWindows();
+        [DllImport("engine")]
+        public static extern void GUI_CUSTOM_Internal_EndWindows();
+        [DllImport("engine")]
+        public static extern void GUI_CUSTOM_INTERNAL_CALL_DoLabel(
+            int position,
+            long content,
+            int style);
+        [DllImport("engine")]
+        public static extern long GUI_Get_Custom_PropBlendMaterial();
+        [DllImport("engine")]
+        public static extern long GUI_Get_Custom_PropBlitMaterial();
 
         // GUIClip
         [DllImport("engine")]
@@ -3398,6 +4324,12 @@ public static partial class InternalCalls {
             int scrollOffset,
             int renderOffset,
             bool resetOffset);
+        [DllImport("engine")]
+        public static extern bool GUIClip_Get_Custom_PropEnabled();
+        [DllImport("engine")]
+        public static extern void GUIClip_CUSTOM_Pop();
+        [DllImport("engine")]
+        public static extern void GUIClip_CUSTOM_Reapply();
 
         // GUIElement
         [DllImport("engine")]
@@ -3405,12 +4337,27 @@ public static partial class InternalCalls {
             int ret,
             long monoThisPointer,
             long camera);
+        [DllImport("engine")]
+        public static extern bool GUIElement_CUSTOM_INTERNAL_CALL_HitTest(
+            long monoThisPointer,
+            int screenPosition,
+            long camera);
+
+        // GUILayer
+        [DllImport("engine")]
+        public static extern long GUILayer_CUSTOM_INTERNAL_CALL_HitTest(
+            long monoThisPointer,
+            int screenPosition);
 
         // GUILayoutUtility
         [DllImport("engine")]
         public static extern void GUILayoutUtility_CUSTOM_INTERNAL_CALL_Internal_MoveWindow(
             int windowID,
             int r);
+        [DllImport("engine")]
+        public static extern void GUILayoutUtility_CUSTOM_Internal_GetWindowRect(
+            int ret,
+            int windowID);
 
         // GUISettings
         [DllImport("engine")]
@@ -3524,6 +4471,105 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern float GUIStyle_CUSTOM_Internal_GetLineHeight(
             int target);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_Internal_CalcSize(
+            int target,
+            long content,
+            int ret);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_AssignStyleState(
+            long monoThisPointer,
+            Int32 idx,
+            Int32 srcStyleState);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_AssignRectOffset(
+            long monoThisPointer,
+            Int32 idx,
+            Int32 srcRectOffset);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(
+            Int32 target,
+            long content,
+            Int32 minWidth,
+            Int32 maxWidth);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropFixedWidth(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropFixedHeight(
+            long monoThisPointer,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern Int32 GUIStyle_CUSTOM_GetStyleStatePtr(
+            long monoThisPointer,
+            Int32 idx);
+        [DllImport("engine")]
+        public static extern Int32 GUIStyle_CUSTOM_GetRectOffsetPtr(
+            long monoThisPointer,
+            Int32 idx);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_InitCopy(
+            long monoThisPointer,
+            long other);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropName(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropImagePosition(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropAlignment(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropClipping(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_INTERNAL_get_contentOffset(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_INTERNAL_set_contentOffset(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffset(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffset(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_SetFontInternal(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropFontSize(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_Set_Custom_PropFontStyle(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_Internal_Draw(
+            long content,
+            int arguments);
+        [DllImport("engine")]
+        public static extern void GUIStyle_CUSTOM_Internal_DrawWithTextSelection(
+            long content,
+            int arguments);
+        [DllImport("engine")]
+        public static extern float GUIStyle_Get_Custom_PropFixedWidth(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float GUIStyle_Get_Custom_PropFixedHeight(
+            long monoThisPointer);
 
         // GUIStyleState
         [DllImport("engine")]
@@ -3535,6 +4581,18 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long GUIStyleState_CUSTOM_GetBackgroundInternal(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void GUIStyleState_CUSTOM_SetBackgroundInternal(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyleState_CUSTOM_INTERNAL_get_textColor(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void GUIStyleState_CUSTOM_INTERNAL_set_textColor(
+            long monoThisPointer,
+            Int32 paramValue);
 
         // GUIText
         [DllImport("engine")]
@@ -3617,6 +4675,12 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long GUIText_Get_Custom_PropFont(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern string GUIText_Get_Custom_PropText(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool GUIText_Get_Custom_PropRichText(
+            long monoThisPointer);
 
         // GUITexture
         [DllImport("engine")]
@@ -3645,6 +4709,10 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long GUITexture_Get_Custom_PropBorder(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void GUITexture_Set_Custom_PropBorder(
+            long monoThisPointer,
+            long paramValue);
 
         // GUIUtility
         [DllImport("engine")]
@@ -3675,6 +4743,29 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long GUIUtility_CUSTOM_Internal_GetBuiltinSkin(
             int skin);
+        [DllImport("engine")]
+        public static extern Int32 GUIUtility_CUSTOM_GetControlID(
+            Int32 hint,
+            Int32 focus);
+        [DllImport("engine")]
+        public static extern bool GUIUtility_Get_Custom_PropMouseUsed();
+        [DllImport("engine")]
+        public static extern bool GUIUtility_Get_Custom_PropHasModalWindow();
+        [DllImport("engine")]
+        public static extern bool GUIUtility_Get_Custom_PropTextFieldInput();
+        [DllImport("engine")]
+        public static extern void GUIUtility_CUSTOM_SetDidGUIWindowsEatLastEvent(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GUIUtility_Set_Custom_PropMouseUsed(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GUIUtility_Set_Custom_PropTextFieldInput(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void GUIUtility_CUSTOM_UpdateUndoName();
+        [DllImport("engine")]
+        public static extern void GUIUtility_CUSTOM_Internal_ExitGUI();
 
         // GameObject
         [DllImport("engine")]
@@ -3793,6 +4884,58 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long GameObject_CUSTOM_Find(
             int name);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_GetComponent(
+            long monoThisPointer,
+            int type);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_GetComponentByName(
+            long monoThisPointer,
+            int type);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_AddComponent(
+            long monoThisPointer,
+            int className);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_Internal_AddComponentWithType(
+            long monoThisPointer,
+            int componentType);
+        [DllImport("engine")]
+        public static extern void GameObject_CUSTOM_SampleAnimation(
+            long monoThisPointer,
+            long animation,
+            float time);
+        [DllImport("engine")]
+        public static extern string GameObject_Get_Custom_PropTag(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long GameObject_CUSTOM_GetComponentsInternal(
+            long monoThisPointer,
+            int type,
+            Boolean isGenericTypeArray,
+            Boolean recursive,
+            Boolean includeInactive,
+            Boolean reverse);
+        [DllImport("engine")]
+        public static extern void GameObject_CUSTOM_SendMessageUpwards(
+            long monoThisPointer,
+            int methodName,
+            long paramValue,
+            Int32 options);
+        [DllImport("engine")]
+        public static extern void GameObject_CUSTOM_Internal_CreateGameObject(
+            long mono,
+            int name);
+
+        // GeometryUtility
+        [DllImport("engine")]
+        public static extern bool GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(
+            long planes,
+            int bounds);
+        [DllImport("engine")]
+        public static extern void GeometryUtility_CUSTOM_INTERNAL_CALL_Internal_ExtractPlanes(
+            long planes,
+            Int32 worldToProjectionMatrix);
 
         // Gizmos
         [DllImport("engine")]
@@ -3872,6 +5015,14 @@ public static partial class InternalCalls {
             long monoThisPointer,
             long colorKeys,
             long alphaKeys);
+        [DllImport("engine")]
+        public static extern void Gradient_Set_Custom_PropColorKeys(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Gradient_Set_Custom_PropAlphaKeys(
+            long monoThisPointer,
+            long paramValue);
 
         // Graphics
         [DllImport("engine")]
@@ -3919,6 +5070,21 @@ public static partial class InternalCalls {
             int position,
             int rotation,
             int materialIndex);
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(
+            Int32 index,
+            long uav);
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_ClearRandomWriteTargets();
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_DrawProceduralIndirect(
+            int topology,
+            long bufferWithArgs,
+            int argsOffset);
+        [DllImport("engine")]
+        public static extern void Graphics_CUSTOM_Internal_SetRTBuffers(
+            long colorBuffers,
+            Int32 depthBuffer);
 
         // Gyroscope
         [DllImport("engine")]
@@ -3932,6 +5098,29 @@ public static partial class InternalCalls {
         public static extern void Gyroscope_CUSTOM_setEnabled_Internal(
             int idx,
             bool enabled);
+        [DllImport("engine")]
+        public static extern void Gyroscope_CUSTOM_rotationRate_Internal(
+            int ret,
+            int idx);
+        [DllImport("engine")]
+        public static extern void Gyroscope_CUSTOM_rotationRateUnbiased_Internal(
+            int ret,
+            int idx);
+        [DllImport("engine")]
+        public static extern void Gyroscope_CUSTOM_gravity_Internal(
+            int ret,
+            int idx);
+        [DllImport("engine")]
+        public static extern void Gyroscope_CUSTOM_userAcceleration_Internal(
+            int ret,
+            int idx);
+        [DllImport("engine")]
+        public static extern void Gyroscope_CUSTOM_attitude_Internal(
+            int ret,
+            int idx);
+        [DllImport("engine")]
+        public static extern bool Gyroscope_CUSTOM_getEnabled_Internal(
+            int idx);
 
         // HingeJoint
         [DllImport("engine")]
@@ -3973,6 +5162,18 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern bool HingeJoint_Get_Custom_PropUseSpring(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void HingeJoint_Set_Custom_PropUseMotor(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void HingeJoint_Set_Custom_PropUseLimits(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void HingeJoint_Set_Custom_PropUseSpring(
+            long monoThisPointer,
+            bool paramValue);
 
         // HingeJoint2D
         [DllImport("engine")]
@@ -4017,6 +5218,19 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int HingeJoint2D_Get_Custom_PropLimitState(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void HingeJoint2D_CUSTOM_HingeJoint2D_CUSTOM_INTERNAL_GetReactionForce(
+            long joint,
+            float timeStep,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern float HingeJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(
+            long monoThisPointer,
+            float timeStep);
+        [DllImport("engine")]
+        public static extern float HingeJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(
+            long monoThisPointer,
+            float timeStep);
 
         // HumanTrait
         [DllImport("engine")]
@@ -4037,6 +5251,17 @@ public static partial class InternalCalls {
             int i);
         [DllImport("engine")]
         public static extern int HumanTrait_CUSTOM_BoneFromMuscle(
+            int i);
+        [DllImport("engine")]
+        public static extern Int32 HumanTrait_CUSTOM_MuscleFromBone(
+            Int32 i,
+            Int32 dofIndex);
+        [DllImport("engine")]
+        public static extern long HumanTrait_Get_Custom_PropMuscleName();
+        [DllImport("engine")]
+        public static extern long HumanTrait_Get_Custom_PropBoneName();
+        [DllImport("engine")]
+        public static extern bool HumanTrait_CUSTOM_RequiredBone(
             int i);
 
         // Input
@@ -4065,6 +5290,86 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern float Input_CUSTOM_GetAxisRaw(
             int axisName);
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropCompensateSensors();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropIsGyroAvailable();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropMousePresent();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropSimulateMouseWithTouches();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropAnyKey();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropAnyKeyDown();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropEatKeyPressOnTextFieldFocus();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropTouchSupported();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropMultiTouchEnabled();
+        [DllImport("engine")]
+        public static extern bool Input_Get_Custom_PropImeIsSelected();
+        [DllImport("engine")]
+        public static extern void Input_Set_Custom_PropCompensateSensors(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Input_Set_Custom_PropSimulateMouseWithTouches(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Input_Set_Custom_PropEatKeyPressOnTextFieldFocus(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Input_Set_Custom_PropMultiTouchEnabled(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Input_CUSTOM_GetAccelerationEvent(
+            int ret,
+            int index);
+        [DllImport("engine")]
+        public static extern void Input_CUSTOM_GetTouch(
+            int ret,
+            int index);
+        [DllImport("engine")]
+        public static extern void Input_CUSTOM_ResetInputAxes();
+        [DllImport("engine")]
+        public static extern long Input_CUSTOM_GetJoystickNames();
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetKeyInt(
+            int key);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetKeyString(
+            int name);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetKeyUpInt(
+            int key);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetKeyUpString(
+            int name);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetKeyDownInt(
+            int key);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetKeyDownString(
+            int name);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetButton(
+            int buttonName);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetButtonDown(
+            int buttonName);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetButtonUp(
+            int buttonName);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetMouseButton(
+            int button);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetMouseButtonDown(
+            int button);
+        [DllImport("engine")]
+        public static extern bool Input_CUSTOM_GetMouseButtonUp(
+            int button);
 
         // InteractiveCloth
         [DllImport("engine")]
@@ -4126,6 +5431,23 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long InteractiveCloth_Get_Custom_PropMesh(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPosition(
+            long monoThisPointer,
+            Int32 force,
+            Int32 position,
+            float radius,
+            Int32 mode);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_CUSTOM_AttachToCollider(
+            long monoThisPointer,
+            long collider,
+            Boolean tearable,
+            Boolean twoWayInteraction);
+        [DllImport("engine")]
+        public static extern void InteractiveCloth_CUSTOM_DetachFromCollider(
+            long monoThisPointer,
+            long collider);
 
         // Joint
         [DllImport("engine")]
@@ -4179,6 +5501,14 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Joint_Get_Custom_PropConnectedBody(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Joint_Set_Custom_PropAutoConfigureConnectedAnchor(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Joint_Set_Custom_PropEnableCollision(
+            long monoThisPointer,
+            bool paramValue);
 
         // Joint2D
         [DllImport("engine")]
@@ -4226,6 +5556,13 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int LODGroup_Get_Custom_PropLodCount(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void LODGroup_CUSTOM_SetLODS(
+            long monoThisPointer,
+            long scriptingLODs);
+        [DllImport("engine")]
+        public static extern bool LODGroup_Get_Custom_PropEnabled(
+            long monoThisPointer);
 
         // Launcher
         [DllImport("engine")]
@@ -4245,6 +5582,9 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int LayerMask_CUSTOM_NameToLayer(
             int layerName);
+        [DllImport("engine")]
+        public static extern string LayerMask_CUSTOM_LayerToName(
+            Int32 layer);
 
         // LensFlare
         [DllImport("engine")]
@@ -4276,6 +5616,10 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long LensFlare_Get_Custom_PropFlare(
             long monoThisPointer);
+
+        // LicenseInformation
+        [DllImport("engine")]
+        public static extern bool LicenseInformation_Get_Custom_PropIsOnAppTrial();
 
         // Light
         [DllImport("engine")]
@@ -4393,11 +5737,22 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Light_Get_Custom_PropFlare(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Light_CUSTOM_GetLights(
+            int type,
+            int layer);
+        [DllImport("engine")]
+        public static extern bool Light_Get_Custom_PropAlreadyLightmapped(
+            long monoThisPointer);
 
         // LightProbeGroup
         [DllImport("engine")]
         public static extern long LightProbeGroup_Get_Custom_PropProbePositions(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void LightProbeGroup_Set_Custom_PropProbePositions(
+            long monoThisPointer,
+            long paramValue);
 
         // LightProbes
         [DllImport("engine")]
@@ -4412,6 +5767,10 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long LightProbes_Get_Custom_PropCoefficients(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void LightProbes_Set_Custom_PropCoefficients(
+            long monoThisPointer,
+            long paramValue);
 
         // LightmapSettings
         [DllImport("engine")]
@@ -4430,6 +5789,10 @@ public static partial class InternalCalls {
         public static extern int LightmapSettings_Get_Custom_PropLightmapsMode();
         [DllImport("engine")]
         public static extern int LightmapSettings_Get_Custom_PropBakedColorSpace();
+        [DllImport("engine")]
+        public static extern long LightmapSettings_Get_Custom_PropLightmaps();
+        [DllImport("engine")]
+        public static extern long LightmapSettings_Get_Custom_PropLightProbes();
 
         // LineRenderer
         [DllImport("engine")]
@@ -4450,6 +5813,9 @@ public static partial class InternalCalls {
             long monoThisPointer,
             int index,
             int position);
+        [DllImport("engine")]
+        public static extern bool LineRenderer_Get_Custom_PropUseWorldSpace(
+            long monoThisPointer);
 
         // LocationService
         [DllImport("engine")]
@@ -4465,6 +5831,11 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern bool LocationService_Get_Custom_PropIsEnabledByUser(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void LocationService_CUSTOM_Start(
+            long monoThisPointer,
+            float desiredAccuracyInMeters,
+            float updateDistanceInMeters);
 
         // Material
         [DllImport("engine")]
@@ -4558,6 +5929,40 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Material_Get_Custom_PropShaderKeywords(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Material_Set_Custom_PropShaderKeywords(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern long Material_CUSTOM_GetTexture(
+            long monoThisPointer,
+            int nameID);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_SetBuffer(
+            long monoThisPointer,
+            int propertyName,
+            long buffer);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_SetFloat(
+            long monoThisPointer,
+            int nameID,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern float Material_CUSTOM_GetFloat(
+            long monoThisPointer,
+            int nameID);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_Internal_CreateWithString(
+            long mono,
+            int contents);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_Internal_CreateWithShader(
+            long mono,
+            long shader);
+        [DllImport("engine")]
+        public static extern void Material_CUSTOM_Internal_CreateWithMaterial(
+            long mono,
+            long source);
 
         // MaterialPropertyBlock
         [DllImport("engine")]
@@ -4579,6 +5984,56 @@ public static partial class InternalCalls {
             int ret,
             long monoThisPointer,
             int nameID);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetVector(
+            long monoThisPointer,
+            int nameID,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetColor(
+            long monoThisPointer,
+            int nameID,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetMatrix(
+            long monoThisPointer,
+            int nameID,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_SetTexture(
+            long monoThisPointer,
+            int nameID,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddVector(
+            long monoThisPointer,
+            int nameID,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddColor(
+            long monoThisPointer,
+            Int32 nameID,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddMatrix(
+            long monoThisPointer,
+            Int32 nameID,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_AddTexture(
+            long monoThisPointer,
+            Int32 nameID,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_SetFloat(
+            long monoThisPointer,
+            Int32 nameID,
+            Single paramValue);
+        [DllImport("engine")]
+        public static extern void MaterialPropertyBlock_CUSTOM_AddFloat(
+            long monoThisPointer,
+            Int32 nameID,
+            Single paramValue);
 
         // Mathf
         [DllImport("engine")]
@@ -4596,6 +6051,9 @@ public static partial class InternalCalls {
             int paramValue);
         [DllImport("engine")]
         public static extern int Mathf_CUSTOM_NextPowerOfTwo(
+            int paramValue);
+        [DllImport("engine")]
+        public static extern bool Mathf_CUSTOM_IsPowerOfTwo(
             int paramValue);
 
         // Matrix4x4
@@ -4619,6 +6077,23 @@ public static partial class InternalCalls {
             float aspect,
             float zNear,
             float zFar);
+        [DllImport("engine")]
+        public static extern void Matrix4x4_CUSTOM_INTERNAL_CALL_Inverse(
+            int ret,
+            int m);
+        [DllImport("engine")]
+        public static extern void Matrix4x4_CUSTOM_INTERNAL_CALL_Transpose(
+            int ret,
+            int m);
+        [DllImport("engine")]
+        public static extern void Matrix4x4_CUSTOM_INTERNAL_CALL_TRS(
+            int ret,
+            Int32 pos,
+            Int32 q,
+            Int32 s);
+        [DllImport("engine")]
+        public static extern bool Matrix4x4_Get_Custom_PropIsIdentity(
+            int monoThisPointer);
 
         // Mesh
         [DllImport("engine")]
@@ -4695,6 +6170,94 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Mesh_Get_Custom_PropBindposes(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern Int32 Mesh_CUSTOM_GetTopology(
+            long monoThisPointer,
+            Int32 submesh);
+        [DllImport("engine")]
+        public static extern Int32 Mesh_CUSTOM_GetBlendShapeIndex(
+            long monoThisPointer,
+            int blendShapeName);
+        [DllImport("engine")]
+        public static extern void Mesh_CUSTOM_CombineMeshes(
+            long monoThisPointer,
+            long combine,
+            Boolean mergeSubMeshes,
+            Boolean useMatrices);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropVertices(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropNormals(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropTangents(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropUv(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropUv2(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropColors(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropColors32(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropTriangles(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropBoneWeights(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Mesh_Set_Custom_PropBindposes(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern long Mesh_CUSTOM_GetTriangles(
+            long monoThisPointer,
+            int submesh);
+        [DllImport("engine")]
+        public static extern long Mesh_CUSTOM_GetIndices(
+            long monoThisPointer,
+            int submesh);
+        [DllImport("engine")]
+        public static extern long Mesh_CUSTOM_GetTriangleStrip(
+            long monoThisPointer,
+            int submesh);
+        [DllImport("engine")]
+        public static extern void Mesh_CUSTOM_SetTriangles(
+            long monoThisPointer,
+            long triangles,
+            int submesh);
+        [DllImport("engine")]
+        public static extern void Mesh_CUSTOM_SetTriangleStrip(
+            long monoThisPointer,
+            long triangles,
+            int submesh);
+        [DllImport("engine")]
+        public static extern void Mesh_CUSTOM_SetIndices(
+            long monoThisPointer,
+            long indices,
+            Int32 topology,
+            Int32 submesh);
+        [DllImport("engine")]
+        public static extern bool Mesh_Get_Custom_PropIsReadable(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Mesh_Get_Custom_PropCanAccess(
+            long monoThisPointer);
 
         // MeshCollider
         [DllImport("engine")]
@@ -4710,6 +6273,14 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long MeshCollider_Get_Custom_PropSharedMesh(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void MeshCollider_Set_Custom_PropConvex(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void MeshCollider_Set_Custom_PropSmoothSphereCollisions(
+            long monoThisPointer,
+            bool paramValue);
 
         // MeshFilter
         [DllImport("engine")]
@@ -4739,6 +6310,17 @@ public static partial class InternalCalls {
             IntPtr deviceName,
             int minFreq,
             int maxFreq);
+        [DllImport("engine")]
+        public static extern long Microphone_Get_Custom_PropDevices();
+        [DllImport("engine")]
+        public static extern long Microphone_CUSTOM_Start(
+            int deviceName,
+            Boolean loop,
+            Int32 lengthSec,
+            Int32 frequency);
+        [DllImport("engine")]
+        public static extern void Microphone_CUSTOM_End(
+            int deviceName);
 
         // MonoBehaviour
         [DllImport("engine")]
@@ -4763,6 +6345,40 @@ public static partial class InternalCalls {
         public static extern void MonoBehaviour_Set_Custom_PropUseGUILayout(
             long monoThisPointer,
             bool paramValue);
+        [DllImport("engine")]
+        public static extern void MonoBehaviour_CUSTOM_StopCoroutineViaEnumerator_Auto(
+            long monoThisPointer,
+            long routine);
+        [DllImport("engine")]
+        public static extern void MonoBehaviour_CUSTOM_StopCoroutine_Auto(
+            long monoThisPointer,
+            long routine);
+        [DllImport("engine")]
+        public static extern long MonoBehaviour_CUSTOM_StartCoroutine(
+            long monoThisPointer,
+            int methodName,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void MonoBehaviour_CUSTOM_Invoke(
+            long monoThisPointer,
+            int methodName,
+            float time);
+        [DllImport("engine")]
+        public static extern long MonoBehaviour_CUSTOM_StartCoroutine_Auto(
+            long monoThisPointer,
+            long routine);
+        [DllImport("engine")]
+        public static extern void MonoBehaviour_CUSTOM_InvokeRepeating(
+            long monoThisPointer,
+            int methodName,
+            Single time,
+            Single repeatRate);
+        [DllImport("engine")]
+        public static extern bool MonoBehaviour_CUSTOM_Internal_IsInvokingAll(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool MonoBehaviour_Get_Custom_PropUseGUILayout(
+            long monoThisPointer);
 
         // MovieTexture
         [DllImport("engine")]
@@ -4784,6 +6400,15 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long MovieTexture_Get_Custom_PropAudioClip(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void MovieTexture_CUSTOM_INTERNAL_CALL_Play(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void MovieTexture_CUSTOM_INTERNAL_CALL_Stop(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void MovieTexture_CUSTOM_INTERNAL_CALL_Pause(
+            long monoThisPointer);
 
         // NavMesh
         [DllImport("engine")]
@@ -4802,6 +6427,27 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int NavMesh_CUSTOM_GetNavMeshLayerFromName(
             int layerName);
+        [DllImport("engine")]
+        public static extern bool NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge(
+            int sourcePosition,
+            int hit,
+            int passableMask);
+        [DllImport("engine")]
+        public static extern bool NavMesh_CUSTOM_INTERNAL_CALL_Raycast(
+            int sourcePosition,
+            int targetPosition,
+            int hit,
+            int passableMask);
+        [DllImport("engine")]
+        public static extern bool NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(
+            int sourcePosition,
+            int targetPosition,
+            int passableMask,
+            long path);
+        [DllImport("engine")]
+        public static extern void NavMesh_CUSTOM_AddOffMeshLinks();
+        [DllImport("engine")]
+        public static extern void NavMesh_CUSTOM_RestoreNavMesh();
 
         // NavMeshAgent
         [DllImport("engine")]
@@ -4993,6 +6639,50 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int NavMeshAgent_Get_Custom_PropAvoidancePriority(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_CopyPathTo(
+            long monoThisPointer,
+            long path);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternal(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_GetNextOffMeshLinkDataInternal(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_CUSTOM_SetPath(
+            long monoThisPointer,
+            long path);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(
+            long monoThisPointer,
+            int targetPosition,
+            int hit);
+        [DllImport("engine")]
+        public static extern bool NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternal(
+            long monoThisPointer,
+            int targetPosition,
+            long path);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_SetLayerCost(
+            long monoThisPointer,
+            int layer,
+            float cost);
+        [DllImport("engine")]
+        public static extern float NavMeshAgent_CUSTOM_GetLayerCost(
+            long monoThisPointer,
+            int layer);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_CompleteOffMeshLink(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_Resume(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void NavMeshAgent_CUSTOM_ResetPath(
+            long monoThisPointer);
 
         // NavMeshObstacle
         [DllImport("engine")]
@@ -5088,6 +6778,16 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Object_CUSTOM_FindObjectsOfTypeIncludingAssets(
             int type);
+        [DllImport("engine")]
+        public static extern bool Object_CUSTOM_CompareBaseObjectsInternal(
+            long lhs,
+            long rhs);
+        [DllImport("engine")]
+        public static extern string Object_Get_Custom_PropName(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern string Object_CUSTOM_ToString(
+            long monoThisPointer);
 
         // OcclusionArea
         [DllImport("engine")]
@@ -5112,6 +6812,9 @@ public static partial class InternalCalls {
         public static extern void OcclusionPortal_Set_Custom_PropOpen(
             long monoThisPointer,
             bool paramValue);
+        [DllImport("engine")]
+        public static extern bool OcclusionPortal_Get_Custom_PropOpen(
+            long monoThisPointer);
 
         // OffMeshLink
         [DllImport("engine")]
@@ -5166,6 +6869,15 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long OffMeshLink_Get_Custom_PropEndTransform(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void OffMeshLink_CUSTOM_UpdatePositions(
+            long monoThisPointer);
+
+        // OffMeshLinkData
+        [DllImport("engine")]
+        public static extern long OffMeshLinkData_CUSTOM_GetOffMeshLinkInternal(
+            int monoThisPointer,
+            int instanceID);
 
         // ParticleAnimator
         [DllImport("engine")]
@@ -5224,6 +6936,16 @@ public static partial class InternalCalls {
             bool paramValue);
         [DllImport("engine")]
         public static extern long ParticleAnimator_Get_Custom_PropColorAnimation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleAnimator_Set_Custom_PropColorAnimation(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern bool ParticleAnimator_Get_Custom_PropDoesAnimateColor(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleAnimator_Get_Custom_PropAutodestruct(
             long monoThisPointer);
 
         // ParticleEmitter
@@ -5351,6 +7073,22 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long ParticleEmitter_Get_Custom_PropParticles(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleEmitter_Set_Custom_PropParticles(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern bool ParticleEmitter_Get_Custom_PropEmit(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleEmitter_Get_Custom_PropUseWorldSpace(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleEmitter_Get_Custom_PropRndRotation(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleEmitter_Get_Custom_PropEnabled(
+            long monoThisPointer);
 
         // ParticleRenderer
         [DllImport("engine")]
@@ -5412,6 +7150,10 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long ParticleRenderer_Get_Custom_PropUvTiles(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void ParticleRenderer_Set_Custom_PropUvTiles(
+            long monoThisPointer,
+            long paramValue);
 
         // ParticleSystem
         [DllImport("engine")]
@@ -5564,6 +7306,32 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long ParticleSystem_CUSTOM_InstanceIDToCollider(
             int instanceID);
+        [DllImport("engine")]
+        public static extern void ParticleSystem_CUSTOM_SetParticles(
+            long monoThisPointer,
+            long particles,
+            int size);
+        [DllImport("engine")]
+        public static extern bool ParticleSystem_Get_Custom_PropIsPlaying(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleSystem_Get_Custom_PropIsStopped(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleSystem_Get_Custom_PropIsPaused(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleSystem_Get_Custom_PropLoop(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleSystem_Get_Custom_PropPlayOnAwake(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleSystem_Get_Custom_PropEnableEmission(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool ParticleSystem_CUSTOM_Internal_IsAlive(
+            long monoThisPointer);
 
         // ParticleSystemRenderer
         [DllImport("engine")]
@@ -5771,6 +7539,15 @@ public static partial class InternalCalls {
         public static extern bool Physics_CUSTOM_GetIgnoreLayerCollision(
             Int32 layer1,
             Int32 layer2);
+        [DllImport("engine")]
+        public static extern void Physics_CUSTOM_INTERNAL_get_gravity(
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Physics_CUSTOM_INTERNAL_set_gravity(
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Physics_Set_Custom_PropSolverIterationCount(
+            Int32 paramValue);
 
         // Physics2D
         [DllImport("engine")]
@@ -5851,6 +7628,227 @@ public static partial class InternalCalls {
         public static extern bool Physics2D_CUSTOM_GetIgnoreLayerCollision(
             Int32 layer1,
             Int32 layer2);
+        [DllImport("engine")]
+        public static extern Boolean Physics2D_Get_Custom_PropRaycastsHitTriggers();
+        [DllImport("engine")]
+        public static extern Boolean Physics2D_Get_Custom_PropRaycastsStartInColliders();
+        [DllImport("engine")]
+        public static extern Boolean Physics2D_Get_Custom_PropDeleteStopsCallbacks();
+        [DllImport("engine")]
+        public static extern Boolean Physics2D_Get_Custom_PropChangeStopsCallbacks();
+        [DllImport("engine")]
+        public static extern void Physics2D_Set_Custom_PropRaycastsHitTriggers(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Physics2D_Set_Custom_PropRaycastsStartInColliders(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Physics2D_Set_Custom_PropDeleteStopsCallbacks(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Physics2D_Set_Custom_PropChangeStopsCallbacks(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern bool Physics2D_CUSTOM_GetIgnoreCollision(
+            long collider1,
+            long collider2);
+        [DllImport("engine")]
+        public static extern void Physics2D_CUSTOM_INTERNAL_CALL_Internal_Linecast(
+            int start,
+            int end,
+            int layerMask,
+            float minDepth,
+            float maxDepth,
+            int raycastHit);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_LinecastAll(
+            int start,
+            int end,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_OverlapArea(
+            int pointA,
+            int pointB,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaAll(
+            int pointA,
+            int pointB,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_LinecastNonAlloc(
+            int start,
+            int end,
+            long results,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaNonAlloc(
+            int pointA,
+            int pointB,
+            long results,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern void Physics2D_CUSTOM_INTERNAL_CALL_Internal_Raycast(
+            int origin,
+            int direction,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth,
+            int raycastHit);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_RaycastAll(
+            int origin,
+            int direction,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_RaycastNonAlloc(
+            int origin,
+            int direction,
+            long results,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern void Physics2D_CUSTOM_INTERNAL_CALL_Internal_CircleCast(
+            int origin,
+            float radius,
+            int direction,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth,
+            int raycastHit);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_CircleCastAll(
+            int origin,
+            float radius,
+            int direction,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_CircleCastNonAlloc(
+            int origin,
+            float radius,
+            int direction,
+            long results,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern void Physics2D_CUSTOM_INTERNAL_CALL_Internal_BoxCast(
+            int origin,
+            int size,
+            float angle,
+            int direction,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth,
+            int raycastHit);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_BoxCastAll(
+            int origin,
+            int size,
+            float angle,
+            int direction,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_BoxCastNonAlloc(
+            int origin,
+            int size,
+            float angle,
+            int direction,
+            long results,
+            float distance,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern void Physics2D_CUSTOM_INTERNAL_CALL_Internal_GetRayIntersection(
+            int ray,
+            float distance,
+            int layerMask,
+            int raycastHit);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionNonAlloc(
+            int ray,
+            long results,
+            float distance,
+            int layerMask);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_OverlapPoint(
+            int point,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointAll(
+            int point,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointNonAlloc(
+            int point,
+            long results,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircle(
+            int point,
+            float radius,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern long Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleAll(
+            int point,
+            float radius,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern int Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleNonAlloc(
+            int point,
+            float radius,
+            long results,
+            int layerMask,
+            float minDepth,
+            float maxDepth);
+        [DllImport("engine")]
+        public static extern void Physics2D_Set_Custom_PropVelocityIterations(
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void Physics2D_Set_Custom_PropPositionIterations(
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void Physics2D_CUSTOM_INTERNAL_get_gravity(
+            int paramValue);
+        [DllImport("engine")]
+        public static extern void Physics2D_CUSTOM_INTERNAL_set_gravity(
+            int paramValue);
 
         // PhysicsMaterial2D
         [DllImport("engine")]
@@ -5884,6 +7882,25 @@ public static partial class InternalCalls {
         public static extern bool PlayerPrefs_CUSTOM_TrySetSetString(
             int key,
             int paramValue);
+        [DllImport("engine")]
+        public static extern Int32 PlayerPrefs_CUSTOM_GetInt(
+            int key,
+            Int32 defaultValue);
+        [DllImport("engine")]
+        public static extern float PlayerPrefs_CUSTOM_GetFloat(
+            int key,
+            float defaultValue);
+        [DllImport("engine")]
+        public static extern void PlayerPrefs_CUSTOM_DeleteAll();
+        [DllImport("engine")]
+        public static extern void PlayerPrefs_CUSTOM_Save();
+        [DllImport("engine")]
+        public static extern bool PlayerPrefs_CUSTOM_TrySetFloat(
+            int key,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern bool PlayerPrefs_CUSTOM_HasKey(
+            int key);
 
         // PolygonCollider2D
         [DllImport("engine")]
@@ -5905,6 +7922,25 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long PolygonCollider2D_Get_Custom_PropPoints(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void PolygonCollider2D_Set_Custom_PropPoints(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern long PolygonCollider2D_CUSTOM_GetPath(
+            long monoThisPointer,
+            int index);
+        [DllImport("engine")]
+        public static extern void PolygonCollider2D_CUSTOM_SetPath(
+            long monoThisPointer,
+            int index,
+            long points);
+
+        // ProceduralMaterial
+        [DllImport("engine")]
+        public static extern bool ProceduralMaterial_Get_Custom_PropIsSupported();
+        [DllImport("engine")]
+        public static extern void ProceduralMaterial_CUSTOM_StopRebuilds();
 
         // Profiler
         [DllImport("engine")]
@@ -5923,6 +7959,20 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int Profiler_CUSTOM_GetRuntimeMemorySize(
             long o);
+        [DllImport("engine")]
+        public static extern Boolean Profiler_Get_Custom_PropSupported();
+        [DllImport("engine")]
+        public static extern Boolean Profiler_Get_Custom_PropEnableBinaryLog();
+        [DllImport("engine")]
+        public static extern Boolean Profiler_Get_Custom_PropEnabled();
+        [DllImport("engine")]
+        public static extern void Profiler_Set_Custom_PropEnableBinaryLog(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Profiler_Set_Custom_PropEnabled(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Profiler_CUSTOM_EndSample();
 
         // Projector
         [DllImport("engine")]
@@ -5977,6 +8027,9 @@ public static partial class InternalCalls {
             long monoThisPointer);
         [DllImport("engine")]
         public static extern long Projector_Get_Custom_PropMaterial(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Projector_Get_Custom_PropOrthographic(
             long monoThisPointer);
 
         // QualitySettings
@@ -6060,6 +8113,19 @@ public static partial class InternalCalls {
         public static extern void QualitySettings_CUSTOM_SetQualityLevel(
             int index,
             bool applyExpensiveChanges);
+        [DllImport("engine")]
+        public static extern Boolean QualitySettings_Get_Custom_PropSoftVegetation();
+        [DllImport("engine")]
+        public static extern void QualitySettings_CUSTOM_IncreaseLevel(
+            bool applyExpensiveChanges);
+        [DllImport("engine")]
+        public static extern void QualitySettings_CUSTOM_DecreaseLevel(
+            bool applyExpensiveChanges);
+        [DllImport("engine")]
+        public static extern void QualitySettings_Set_Custom_PropSoftVegetation(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long QualitySettings_Get_Custom_PropNames();
 
         // Quaternion
         [DllImport("engine")]
@@ -6077,6 +8143,46 @@ public static partial class InternalCalls {
             int ret,
             int forward,
             int upwards);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_Inverse(
+            int ret,
+            int rotation);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToEulerRad(
+            int ret,
+            int rotation);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_Internal_FromEulerRad(
+            int ret,
+            int euler);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_Slerp(
+            int ret,
+            int from,
+            int to,
+            float t);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_Lerp(
+            int ret,
+            int from,
+            int to,
+            float t);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerp(
+            int ret,
+            int from,
+            int to,
+            float t);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis(
+            int ret,
+            float angle,
+            int axis);
+        [DllImport("engine")]
+        public static extern void Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle(
+            int ret,
+            int axis,
+            float angle);
 
         // Random
         [DllImport("engine")]
@@ -6093,6 +8199,13 @@ public static partial class InternalCalls {
         public static extern float Random_CUSTOM_Range(
             float min,
             float max);
+        [DllImport("engine")]
+        public static extern Int32 Random_CUSTOM_RandomRangeInt(
+            Int32 min,
+            Int32 max);
+        [DllImport("engine")]
+        public static extern void Random_Get_Custom_PropRotationUniform(
+            int ret);
 
         // RaycastCollider
         [DllImport("engine")]
@@ -6110,6 +8223,16 @@ public static partial class InternalCalls {
         public static extern void RaycastCollider_Set_Custom_PropLength(
             long monoThisPointer,
             Single paramValue);
+
+        // RaycastHit
+        [DllImport("engine")]
+        public static extern void RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoord(
+            Int32 output,
+            long col,
+            Int32 uv,
+            Int32 point,
+            Int32 face,
+            Int32 index);
 
         // RectOffset
         [DllImport("engine")]
@@ -6146,6 +8269,22 @@ public static partial class InternalCalls {
             int ret,
             long monoThisPointer,
             int rect);
+        [DllImport("engine")]
+        public static extern void RectOffset_Set_Custom_PropLeft(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void RectOffset_Set_Custom_PropRight(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void RectOffset_Set_Custom_PropTop(
+            long monoThisPointer,
+            Int32 paramValue);
+        [DllImport("engine")]
+        public static extern void RectOffset_Set_Custom_PropBottom(
+            long monoThisPointer,
+            Int32 paramValue);
 
         // RectTransform
         [DllImport("engine")]
@@ -6219,6 +8358,11 @@ public static partial class InternalCalls {
             int ret,
             long rectTransform,
             long canvas);
+        [DllImport("engine")]
+        public static extern bool RectTransformUtility_CUSTOM_INTERNAL_CALL_RectangleContainsScreenPoint(
+            long rect,
+            int screenPoint,
+            long cam);
 
         // RenderSettings
         [DllImport("engine")]
@@ -6271,6 +8415,13 @@ public static partial class InternalCalls {
             float paramValue);
         [DllImport("engine")]
         public static extern int RenderSettings_Get_Custom_PropFogMode();
+        [DllImport("engine")]
+        public static extern Boolean RenderSettings_Get_Custom_PropFog();
+        [DllImport("engine")]
+        public static extern void RenderSettings_Set_Custom_PropFog(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long RenderSettings_Get_Custom_PropSkybox();
 
         // RenderTexture
         [DllImport("engine")]
@@ -6382,6 +8533,43 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int RenderTexture_Get_Custom_PropAntiAliasing(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern Boolean RenderTexture_Get_Custom_PropEnabled();
+        [DllImport("engine")]
+        public static extern void RenderTexture_Set_Custom_PropEnabled(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long RenderTexture_Get_Custom_PropActive();
+        [DllImport("engine")]
+        public static extern bool RenderTexture_Get_Custom_PropIsPowerOfTwo(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_Get_Custom_PropSRGB(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_Get_Custom_PropUseMipMap(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_Get_Custom_PropGenerateMips(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_Get_Custom_PropIsCubemap(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_Get_Custom_PropIsVolume(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_Get_Custom_PropEnableRandomWrite(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_CUSTOM_INTERNAL_CALL_Create(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_CUSTOM_INTERNAL_CALL_IsCreated(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool RenderTexture_CUSTOM_SupportsStencil(
+            long rt);
 
         // Renderer
         [DllImport("engine")]
@@ -6487,6 +8675,47 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Renderer_Get_Custom_PropLightProbeAnchor(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Renderer_Set_Custom_PropSharedMaterials(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Renderer_Set_Custom_PropMaterials(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void Renderer_CUSTOM_SetPropertyBlock(
+            long monoThisPointer,
+            long properties);
+        [DllImport("engine")]
+        public static extern void Renderer_CUSTOM_GetPropertyBlock(
+            long monoThisPointer,
+            long dest);
+        [DllImport("engine")]
+        public static extern void Renderer_Get_Custom_PropBounds(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern string Renderer_Get_Custom_PropSortingLayerName(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Renderer_Get_Custom_PropIsPartOfStaticBatch(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Renderer_Get_Custom_PropEnabled(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Renderer_Get_Custom_PropCastShadows(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Renderer_Get_Custom_PropReceiveShadows(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Renderer_Get_Custom_PropIsVisible(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Renderer_Get_Custom_PropUseLightProbes(
+            long monoThisPointer);
 
         // Resources
         [DllImport("engine")]
@@ -6495,6 +8724,28 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Resources_CUSTOM_FindObjectsOfTypeAll(
             int type);
+        [DllImport("engine")]
+        public static extern long Resources_CUSTOM_Load(
+            int path,
+            int systemTypeInstance);
+        [DllImport("engine")]
+        public static extern long Resources_CUSTOM_LoadAsync(
+            int path,
+            int type);
+        [DllImport("engine")]
+        public static extern long Resources_CUSTOM_LoadAll(
+            int path,
+            int systemTypeInstance);
+        [DllImport("engine")]
+        public static extern long Resources_CUSTOM_GetBuiltinResource(
+            int type,
+            int path);
+        [DllImport("engine")]
+        public static extern long Resources_CUSTOM_LoadAssetAtPath(
+            int assetPath,
+            int type);
+        [DllImport("engine")]
+        public static extern long Resources_CUSTOM_UnloadUnusedAssets();
 
         // Rigidbody
         [DllImport("engine")]
@@ -6717,6 +8968,32 @@ public static partial class InternalCalls {
             long monoThisPointer,
             int direction,
             float distance);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_Sleep(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody_CUSTOM_INTERNAL_CALL_WakeUp(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropUseGravity(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropIsKinematic(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropFreezeRotation(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropDetectCollisions(
+            long monoThisPointer,
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Rigidbody_Set_Custom_PropUseConeFriction(
+            long monoThisPointer,
+            bool paramValue);
 
         // Rigidbody2D
         [DllImport("engine")]
@@ -6894,6 +9171,21 @@ public static partial class InternalCalls {
             int force,
             int position,
             int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_AddTorque(
+            long monoThisPointer,
+            float torque,
+            int mode);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_Sleep(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_CUSTOM_WakeUp(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Rigidbody2D_Set_Custom_PropIsKinematic(
+            long monoThisPointer,
+            bool paramValue);
 
         // RuntimeUndo
         [DllImport("engine")]
@@ -6905,6 +9197,10 @@ public static partial class InternalCalls {
             long transform,
             long newParent,
             IntPtr name);
+        [DllImport("engine")]
+        public static extern void RuntimeUndo_CUSTOM_RecordObjects(
+            long objectsToUndo,
+            int name);
 
         // Screen
         [DllImport("engine")]
@@ -6929,6 +9225,43 @@ public static partial class InternalCalls {
         public static extern int Screen_Get_Custom_PropOrientation();
         [DllImport("engine")]
         public static extern int Screen_Get_Custom_PropSleepTimeout();
+        [DllImport("engine")]
+        public static extern Boolean Screen_Get_Custom_PropShowCursor();
+        [DllImport("engine")]
+        public static extern Boolean Screen_Get_Custom_PropLockCursor();
+        [DllImport("engine")]
+        public static extern Boolean Screen_Get_Custom_PropFullScreen();
+        [DllImport("engine")]
+        public static extern Boolean Screen_Get_Custom_PropAutorotateToPortrait();
+        [DllImport("engine")]
+        public static extern Boolean Screen_Get_Custom_PropAutorotateToPortraitUpsideDown();
+        [DllImport("engine")]
+        public static extern Boolean Screen_Get_Custom_PropAutorotateToLandscapeLeft();
+        [DllImport("engine")]
+        public static extern Boolean Screen_Get_Custom_PropAutorotateToLandscapeRight();
+        [DllImport("engine")]
+        public static extern void Screen_Set_Custom_PropShowCursor(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Screen_Set_Custom_PropLockCursor(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Screen_Set_Custom_PropFullScreen(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Screen_Set_Custom_PropAutorotateToPortrait(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Screen_Set_Custom_PropAutorotateToPortraitUpsideDown(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Screen_Set_Custom_PropAutorotateToLandscapeLeft(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void Screen_Set_Custom_PropAutorotateToLandscapeRight(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern long Screen_Get_Custom_PropResolutions();
 
         // ScriptableObject
         [DllImport("engine")]
@@ -6992,6 +9325,15 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Shader_CUSTOM_FindBuiltin(
             int name);
+        [DllImport("engine")]
+        public static extern void Shader_CUSTOM_SetGlobalBuffer(
+            int propertyName,
+            long buffer);
+        [DllImport("engine")]
+        public static extern void Shader_CUSTOM_WarmupAllShaders();
+        [DllImport("engine")]
+        public static extern bool Shader_Get_Custom_PropIsSupported(
+            long monoThisPointer);
 
         // SkinnedCloth
         [DllImport("engine")]
@@ -7011,6 +9353,15 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long SkinnedCloth_Get_Custom_PropCoefficients(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SkinnedCloth_Set_Custom_PropCoefficients(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void SkinnedCloth_CUSTOM_SetEnabledFading(
+            long monoThisPointer,
+            Boolean enabled,
+            float interpolationTime);
 
         // SkinnedMeshRenderer
         [DllImport("engine")]
@@ -7052,6 +9403,22 @@ public static partial class InternalCalls {
             long monoThisPointer);
         [DllImport("engine")]
         public static extern long SkinnedMeshRenderer_Get_Custom_PropSharedMesh(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void SkinnedMeshRenderer_Set_Custom_PropBones(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(
+            long monoThisPointer,
+            int index,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern float SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(
+            long monoThisPointer,
+            int index);
+        [DllImport("engine")]
+        public static extern bool SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(
             long monoThisPointer);
 
         // Skybox
@@ -7113,6 +9480,10 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int SliderJoint2D_Get_Custom_PropLimitState(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float SliderJoint2D_CUSTOM_INTERNAL_CALL_GetMotorForce(
+            long monoThisPointer,
+            float timeStep);
 
         // SparseTexture
         [DllImport("engine")]
@@ -7135,6 +9506,23 @@ public static partial class InternalCalls {
             int tileX,
             int tileY,
             int miplevel);
+        [DllImport("engine")]
+        public static extern void SparseTexture_CUSTOM_UpdateTile(
+            long monoThisPointer,
+            Int32 tileX,
+            Int32 tileY,
+            Int32 miplevel,
+            long data);
+        [DllImport("engine")]
+        public static extern void SparseTexture_CUSTOM_UpdateTileRaw(
+            long monoThisPointer,
+            Int32 tileX,
+            Int32 tileY,
+            Int32 miplevel,
+            long data);
+        [DllImport("engine")]
+        public static extern bool SparseTexture_Get_Custom_PropIsCreated(
+            long monoThisPointer);
 
         // SphereCollider
         [DllImport("engine")]
@@ -7205,6 +9593,15 @@ public static partial class InternalCalls {
         public static extern void SpringJoint2D_Set_Custom_PropFrequency(
             long monoThisPointer,
             Single paramValue);
+        [DllImport("engine")]
+        public static extern void SpringJoint2D_CUSTOM_SpringJoint2D_CUSTOM_INTERNAL_GetReactionForce(
+            long joint,
+            float timeStep,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern float SpringJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(
+            long monoThisPointer,
+            float timeStep);
 
         // Sprite
         [DllImport("engine")]
@@ -7232,6 +9629,25 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Sprite_Get_Custom_PropTexture(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Sprite_Get_Custom_PropBounds(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Sprite_Get_Custom_PropRect(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Sprite_Get_Custom_PropTextureRect(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Sprite_Get_Custom_PropBorder(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool Sprite_Get_Custom_PropPacked(
+            long monoThisPointer);
 
         // SpriteRenderer
         [DllImport("engine")]
@@ -7249,6 +9665,12 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long SpriteRenderer_CUSTOM_GetSprite_INTERNAL(
             long monoThisPointer);
+
+        // StaticBatchingUtility
+        [DllImport("engine")]
+        public static extern void StaticBatchingUtility_CUSTOM_InternalCombineIndices(
+            long submeshes,
+            long combinedMesh);
 
         // SystemInfo
         [DllImport("engine")]
@@ -7275,6 +9697,35 @@ public static partial class InternalCalls {
         public static extern int SystemInfo_Get_Custom_PropDeviceType();
         [DllImport("engine")]
         public static extern int SystemInfo_Get_Custom_PropMaxTextureSize();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsShadows();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsRenderTextures();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsRenderToCubemap();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsImageEffects();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupports3DTextures();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsComputeShaders();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsInstancing();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsSparseTextures();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsVertexPrograms();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsAccelerometer();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsGyroscope();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsLocationService();
+        [DllImport("engine")]
+        public static extern Boolean SystemInfo_Get_Custom_PropSupportsVibration();
+        [DllImport("engine")]
+        public static extern bool SystemInfo_CUSTOM_SupportsRenderTextureFormat(
+            int format);
 
         // Terrain
         [DllImport("engine")]
@@ -7380,6 +9831,108 @@ public static partial class InternalCalls {
             int ret,
             long monoThisPointer,
             int terrainInstance);
+        [DllImport("engine")]
+        public static extern Int32 Terrain_CUSTOM_GetEditorRenderFlags(
+            long monoThisPointer,
+            Int32 terrainInstance);
+        [DllImport("engine")]
+        public static extern Int32 Terrain_CUSTOM_Internal_GetTreeMaximumFullLODCount(
+            long monoThisPointer,
+            Int32 terrainInstance);
+        [DllImport("engine")]
+        public static extern Int32 Terrain_CUSTOM_Internal_GetHeightmapMaximumLOD(
+            long monoThisPointer,
+            Int32 terrainInstance);
+        [DllImport("engine")]
+        public static extern Int32 Terrain_CUSTOM_Internal_GetLightmapIndex(
+            long monoThisPointer,
+            Int32 terrainInstance);
+        [DllImport("engine")]
+        public static extern Int32 Terrain_CUSTOM_Internal_GetLightmapSize(
+            long monoThisPointer,
+            Int32 terrainInstance);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_INTERNAL_CALL_Internal_RemoveTrees(
+            long monoThisPointer,
+            Int32 terrainInstance,
+            Int32 position,
+            Single radius,
+            Int32 prototypeIndex);
+        [DllImport("engine")]
+        public static extern long Terrain_CUSTOM_Internal_GetTerrainData(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern long Terrain_CUSTOM_Internal_GetMaterialTemplate(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetTreeDistance(
+            long monoThisPointer,
+            int terrainInstance,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetTreeBillboardDistance(
+            long monoThisPointer,
+            int terrainInstance,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetTreeCrossFadeLength(
+            long monoThisPointer,
+            int terrainInstance,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetDetailObjectDistance(
+            long monoThisPointer,
+            int terrainInstance,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetDetailObjectDensity(
+            long monoThisPointer,
+            int terrainInstance,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetHeightmapPixelError(
+            long monoThisPointer,
+            int terrainInstance,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern void Terrain_CUSTOM_Internal_SetBasemapDistance(
+            long monoThisPointer,
+            int terrainInstance,
+            float paramValue);
+        [DllImport("engine")]
+        public static extern float Terrain_CUSTOM_Internal_GetTreeDistance(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern float Terrain_CUSTOM_Internal_GetTreeBillboardDistance(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern float Terrain_CUSTOM_Internal_GetTreeCrossFadeLength(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern float Terrain_CUSTOM_Internal_GetDetailObjectDistance(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern float Terrain_CUSTOM_Internal_GetDetailObjectDensity(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern float Terrain_CUSTOM_Internal_GetHeightmapPixelError(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern float Terrain_CUSTOM_Internal_GetBasemapDistance(
+            long monoThisPointer,
+            int terrainInstance);
+        [DllImport("engine")]
+        public static extern long Terrain_Get_Custom_PropActiveTerrain();
+        [DllImport("engine")]
+        public static extern long Terrain_Get_Custom_PropActiveTerrains();
 
         // TerrainCollider
         [DllImport("engine")]
@@ -7543,10 +10096,69 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long TerrainData_Get_Custom_PropSplatPrototypes(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern Int32 TerrainData_CUSTOM_GetAdjustedSize(
+            long monoThisPointer,
+            Int32 size);
+        [DllImport("engine")]
+        public static extern void TerrainData_CUSTOM_Internal_Create(
+            long monoThisPointer,
+            long terrainData);
+        [DllImport("engine")]
+        public static extern void TerrainData_Set_Custom_PropDetailPrototypes(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void TerrainData_Set_Custom_PropTreeInstances(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void TerrainData_Set_Custom_PropTreePrototypes(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern void TerrainData_Set_Custom_PropSplatPrototypes(
+            long monoThisPointer,
+            long paramValue);
+        [DllImport("engine")]
+        public static extern long TerrainData_CUSTOM_GetAlphamapTexture(
+            long monoThisPointer,
+            int index);
+        [DllImport("engine")]
+        public static extern void TerrainData_Get_Custom_PropHeightmapScale(
+            int ret,
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long TerrainData_CUSTOM_GetHeights(
+            long monoThisPointer,
+            Int32 xBase,
+            Int32 yBase,
+            Int32 width,
+            Int32 height);
+        [DllImport("engine")]
+        public static extern long TerrainData_CUSTOM_GetSupportedLayers(
+            long monoThisPointer,
+            Int32 xBase,
+            Int32 yBase,
+            Int32 totalWidth,
+            Int32 totalHeight);
+        [DllImport("engine")]
+        public static extern long TerrainData_CUSTOM_GetAlphamaps(
+            long monoThisPointer,
+            Int32 x,
+            Int32 y,
+            Int32 width,
+            Int32 height);
+        [DllImport("engine")]
+        public static extern bool TerrainData_CUSTOM_HasTreeInstances(
+            long monoThisPointer);
 
         // TextAsset
         [DllImport("engine")]
         public static extern long TextAsset_Get_Custom_PropBytes(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern string TextAsset_Get_Custom_PropText(
             long monoThisPointer);
 
         // TextGenerator
@@ -7685,6 +10297,12 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long TextMesh_Get_Custom_PropFont(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern string TextMesh_Get_Custom_PropText(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool TextMesh_Get_Custom_PropRichText(
+            long monoThisPointer);
 
         // Texture
         [DllImport("engine")]
@@ -7807,6 +10425,42 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Texture2D_CUSTOM_EncodeToPNG(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void Texture2D_CUSTOM_LoadRawTextureData(
+            long monoThisPointer,
+            long data);
+        [DllImport("engine")]
+        public static extern long Texture2D_CUSTOM_GetPixels32(
+            long monoThisPointer,
+            int miplevel);
+        [DllImport("engine")]
+        public static extern long Texture2D_CUSTOM_EncodeToJPG(
+            long monoThisPointer,
+            int quality);
+        [DllImport("engine")]
+        public static extern bool Texture2D_CUSTOM_LoadImage(
+            long monoThisPointer,
+            long data);
+        [DllImport("engine")]
+        public static extern bool Texture2D_CUSTOM_Internal_ResizeWH(
+            long monoThisPointer,
+            int width,
+            int height);
+        [DllImport("engine")]
+        public static extern void Texture2D_CUSTOM_SetPixels32(
+            long monoThisPointer,
+            long colors,
+            int miplevel);
+        [DllImport("engine")]
+        public static extern long Texture2D_Get_Custom_PropWhiteTexture();
+        [DllImport("engine")]
+        public static extern long Texture2D_Get_Custom_PropBlackTexture();
+        [DllImport("engine")]
+        public static extern void Texture2D_CUSTOM_GetPixel(
+            int ret,
+            long monoThisPointer,
+            Int32 x,
+            Int32 y);
 
         // Texture3D
         [DllImport("engine")]
@@ -7827,6 +10481,15 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int Texture3D_Get_Custom_PropFormat(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Texture3D_CUSTOM_GetPixels(
+            long monoThisPointer,
+            int miplevel);
+        [DllImport("engine")]
+        public static extern void Texture3D_CUSTOM_SetPixels(
+            long monoThisPointer,
+            long colors,
+            int miplevel);
 
         // Tile
         [DllImport("engine")]
@@ -7853,6 +10516,37 @@ public static partial class InternalCalls {
         public static extern void Tile_CUSTOM_UpdateBadgeNumber(
             int tileId,
             float number);
+        [DllImport("engine")]
+        public static extern long Tile_CUSTOM_GetAllSecondaryTiles();
+        [DllImport("engine")]
+        public static extern string Tile_CUSTOM_GetTemplate(
+            Int32 templ);
+        [DllImport("engine")]
+        public static extern string Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTile(
+            long sargs,
+            long bargs,
+            int backgroundColor,
+            int foregroundText);
+        [DllImport("engine")]
+        public static extern string Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTilePoint(
+            long sargs,
+            long bargs,
+            int backgroundColor,
+            int foregroundText,
+            int pos);
+        [DllImport("engine")]
+        public static extern string Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTileArea(
+            long sargs,
+            long bargs,
+            int backgroundColor,
+            int foregroundText,
+            int area);
+        [DllImport("engine")]
+        public static extern bool Tile_CUSTOM_HasUserConsent(
+            int tileId);
+        [DllImport("engine")]
+        public static extern bool Tile_CUSTOM_Exists(
+            int tileId);
 
         // Time
         [DllImport("engine")]
@@ -7910,6 +10604,23 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern int Toast_CUSTOM_CreateToastXml(
             IntPtr xml);
+        [DllImport("engine")]
+        public static extern Int32 Toast_CUSTOM_CreateToastImageAndText(
+            int image,
+            int text);
+        [DllImport("engine")]
+        public static extern string Toast_CUSTOM_GetTemplate(
+            Int32 templ);
+        [DllImport("engine")]
+        public static extern string Toast_CUSTOM_GetArguments(
+            Int32 id);
+        [DllImport("engine")]
+        public static extern bool Toast_CUSTOM_GetDismissed(
+            int id,
+            bool byUser);
+        [DllImport("engine")]
+        public static extern bool Toast_CUSTOM_GetActivated(
+            int id);
 
         // TouchScreenKeyboard
         [DllImport("engine")]
@@ -7931,6 +10642,20 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern string TouchScreenKeyboard_Get_Custom_PropText(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern bool TouchScreenKeyboard_Get_Custom_PropHideInput();
+        [DllImport("engine")]
+        public static extern bool TouchScreenKeyboard_Get_Custom_PropVisible();
+        [DllImport("engine")]
+        public static extern void TouchScreenKeyboard_Set_Custom_PropHideInput(
+            bool paramValue);
+        [DllImport("engine")]
+        public static extern void TouchScreenKeyboard_Set_Custom_PropText(
+            long monoThisPointer,
+            int paramValue);
+        [DllImport("engine")]
+        public static extern bool TouchScreenKeyboard_CUSTOM_IsSupported(
+            int platform);
 
         // TrailRenderer
         [DllImport("engine")]
@@ -7958,6 +10683,9 @@ public static partial class InternalCalls {
         public static extern void TrailRenderer_Set_Custom_PropAutodestruct(
             long monoThisPointer,
             bool paramValue);
+        [DllImport("engine")]
+        public static extern bool TrailRenderer_Get_Custom_PropAutodestruct(
+            long monoThisPointer);
 
         // Transform
         [DllImport("engine")]
@@ -8100,6 +10828,32 @@ public static partial class InternalCalls {
         [DllImport("engine")]
         public static extern long Transform_Get_Custom_PropRoot(
             long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long Transform_CUSTOM_Find(
+            long monoThisPointer,
+            int name);
+        [DllImport("engine")]
+        public static extern long Transform_CUSTOM_GetChild(
+            long monoThisPointer,
+            int index);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternal(
+            long monoThisPointer,
+            int axis,
+            float angle);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_RotateAround(
+            long monoThisPointer,
+            int axis,
+            float angle);
+        [DllImport("engine")]
+        public static extern void Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(
+            long monoThisPointer,
+            int axis,
+            float angle);
+        [DllImport("engine")]
+        public static extern bool Transform_Get_Custom_PropHasChanged(
+            long monoThisPointer);
 
         // Tree
         [DllImport("engine")]
@@ -8206,6 +10960,12 @@ public static partial class InternalCalls {
         public static extern void WWW_Set_Custom_PropThreadPriority(
             long monoThisPointer,
             int paramValue);
+        [DllImport("engine")]
+        public static extern float WWW_Get_Custom_PropProgress(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern float WWW_Get_Custom_PropUploadProgress(
+            long monoThisPointer);
 
         // WebCamTexture
         [DllImport("engine")]
@@ -8250,6 +11010,38 @@ public static partial class InternalCalls {
             long monoThisPointer);
         [DllImport("engine")]
         public static extern int WebCamTexture_Get_Custom_PropVideoRotationAngle(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern long WebCamTexture_Get_Custom_PropDevices();
+        [DllImport("engine")]
+        public static extern void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(
+            long monoThisPointer,
+            int scriptingDevice,
+            Int32 requestedWidth,
+            Int32 requestedHeight,
+            Int32 maxFramerate);
+        [DllImport("engine")]
+        public static extern string WebCamTexture_Get_Custom_PropDeviceName(
+            long monoThisPointer);
+        [DllImport("engine")]
+        public static extern void WebCamTexture_CUSTOM_GetPixel(
+            int ret,
+            long monoThisPointer,
+            Int32 x,
+            Int32 y);
+        [DllImport("engine")]
+        public static extern long WebCamTexture_CUSTOM_GetPixels(
+            long monoThisPointer,
+            Int32 x,
+            Int32 y,
+            Int32 blockWidth,
+            Int32 blockHeight);
+        [DllImport("engine")]
+        public static extern long WebCamTexture_CUSTOM_GetPixels32(
+            long monoThisPointer,
+            long colors);
+        [DllImport("engine")]
+        public static extern void WebCamTexture_CUSTOM_INTERNAL_CALL_Play(
             long monoThisPointer);
 
         // WheelCollider
@@ -8373,6 +11165,10 @@ public static partial class InternalCalls {
         public static extern void WheelJoint2D_Set_Custom_PropUseMotor(
             long monoThisPointer,
             bool paramValue);
+        [DllImport("engine")]
+        public static extern float WheelJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(
+            long monoThisPointer,
+            float timeStep);
 
         // WindZone
         [DllImport("engine")]

@@ -43,4 +43,26 @@ namespace UnityEngine
         public int nameHash, userNameHash;
         public float normalizedTime;
     }
+
+    public struct Bounds { public Vector3 center, extents; }
+
+    public struct OffMeshLinkData
+    {
+        public int valid, activated, instanceID, linkType;
+        public Vector3 startPos, endPos;
+    }
+
+    public struct Touch
+    {
+        public int fingerId;
+        public Vector3 position, deltaPosition;
+        public float deltaTime;
+        public int tapCount, phase;
+    }
+
+    public struct AccelerationEvent
+    {
+        public Vector3 acceleration;
+        public float deltaTime;
+    }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using UnityEngine;
 using Xunit;
 using static UnityEngineProxy.Tests.Engine;
@@ -76,6 +78,19 @@ namespace UnityEngineProxy.Tests
 
             Assert.IsType<OffMeshLinkData>(InternalCalls.NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternal(Obj(1)));
             Assert.Equal("1", Args("NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternal")[1]);
+        }
+
+        [Fact]
+        public void EveryEngineEntryBindsToTheNativeEngine()
+        {
+            var entries = typeof(InternalCalls).GetNestedType("PInvokeCalls", BindingFlags.NonPublic)
+                .GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+            Assert.NotEmpty(entries);
+            foreach (var entry in entries)
+            {
+                Assert.True(entry.Attributes.HasFlag(MethodAttributes.PinvokeImpl), entry.Name + " names no native library");
+                Marshal.Prelink(entry);
+            }
         }
     }
 }

@@ -21,14 +21,14 @@ namespace UnityEngineProxy
             {
                 // The handle is taken inside the pinned block, so the object stays reachable and
                 // the chars stay fixed for the whole call.
-                long instance_pointer_self = GCHandledObjects.ObjectToGCHandle(self);
+                long gchSelf = GCHandledObjects.ObjectToGCHandle(self);
                 // The char pointer is passed as an int, the width the native entry point takes. It
                 // stays valid only until the fixed block ends, so native code must copy the text
                 // rather than keep the address.
-                PInvokeCalls.AnimationEvent_Set_Custom_PropFunctionName(instance_pointer_self, (int)paramPtr_paramValue);
+                PInvokeCalls.AnimationEvent_Set_Custom_PropFunctionName(gchSelf, (int)paramPtr_paramValue);
                 // The handle is freed before the pin is dropped. Native code must not keep the
                 // handle value after this call returns.
-                GCHandledObjects.FreeGCHandledObject(instance_pointer_self);
+                GCHandledObjects.FreeGCHandledObject(gchSelf);
             }
         }
         /// <summary>
@@ -37,9 +37,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AnimationEvent_Set_Custom_PropMessageOptions(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationEvent_Set_Custom_PropMessageOptions(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationEvent_Set_Custom_PropMessageOptions(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// This wrapper does no range check on index. A negative or out-of-range value reaches
@@ -47,33 +47,33 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AnimationCurve_CUSTOM_RemoveKey(object self, Int32 index)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationCurve_CUSTOM_RemoveKey(instance_ptr_self, index);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationCurve_CUSTOM_RemoveKey(gchSelf, index);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void AnimationCurve_Set_Custom_PropPreWrapMode(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationCurve_Set_Custom_PropPreWrapMode(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationCurve_Set_Custom_PropPreWrapMode(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void AnimationCurve_Set_Custom_PropPostWrapMode(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationCurve_Set_Custom_PropPostWrapMode(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationCurve_Set_Custom_PropPostWrapMode(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void AnimationState_Set_Custom_PropWrapMode(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationState_Set_Custom_PropWrapMode(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationState_Set_Custom_PropWrapMode(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void AnimationState_Set_Custom_PropLayer(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationState_Set_Custom_PropLayer(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationState_Set_Custom_PropLayer(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// mix is not wrapped in a GC handle. It goes over as the cached native pointer of a
@@ -82,24 +82,24 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AnimationState_CUSTOM_RemoveMixingTransform(object self, object mix)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationState_CUSTOM_RemoveMixingTransform(instance_ptr_self, mix == null ? 0 : ((UnityEngine.Object)mix).m_CachedPtr);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationState_CUSTOM_RemoveMixingTransform(gchSelf, mix == null ? 0 : ((UnityEngine.Object)mix).m_CachedPtr);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static unsafe void AnimationState_Set_Custom_PropName(object self, String paramValue)
         {
             fixed (char *paramPtr_paramValue = paramValue)
             {
-                long instance_pointer_self = GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.AnimationState_Set_Custom_PropName(instance_pointer_self, (int)paramPtr_paramValue);
-                GCHandledObjects.FreeGCHandledObject(instance_pointer_self);
+                long gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+                PInvokeCalls.AnimationState_Set_Custom_PropName(gchSelf, (int)paramPtr_paramValue);
+                GCHandledObjects.FreeGCHandledObject(gchSelf);
             }
         }
         public static void AnimationState_Set_Custom_PropBlendMode(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AnimationState_Set_Custom_PropBlendMode(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AnimationState_Set_Custom_PropBlendMode(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// The new game object is bound to the managed mono object through the handle. The name
@@ -109,9 +109,9 @@ namespace UnityEngineProxy
         {
             fixed (char *paramPtr_name = name)
             {
-                long instance_pointer_mono = GCHandledObjects.ObjectToGCHandle(mono);
-                PInvokeCalls.GameObject_CUSTOM_Internal_CreateGameObject(instance_pointer_mono, (int)paramPtr_name);
-                GCHandledObjects.FreeGCHandledObject(instance_pointer_mono);
+                long gchMono = GCHandledObjects.ObjectToGCHandle(mono);
+                PInvokeCalls.GameObject_CUSTOM_Internal_CreateGameObject(gchMono, (int)paramPtr_name);
+                GCHandledObjects.FreeGCHandledObject(gchMono);
             }
         }
         /// <summary>
@@ -140,9 +140,9 @@ namespace UnityEngineProxy
         {
             fixed (char *paramPtr_name = name)
             {
-                long instance_pointer__font = GCHandledObjects.ObjectToGCHandle(_font);
-                PInvokeCalls.Font_CUSTOM_Internal_CreateFont(instance_pointer__font, (int)paramPtr_name);
-                GCHandledObjects.FreeGCHandledObject(instance_pointer__font);
+                long gchFont = GCHandledObjects.ObjectToGCHandle(_font);
+                PInvokeCalls.Font_CUSTOM_Internal_CreateFont(gchFont, (int)paramPtr_name);
+                GCHandledObjects.FreeGCHandledObject(gchFont);
             }
         }
         /// <summary>
@@ -151,9 +151,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyleState_CUSTOM_SetBackgroundInternal(object self, object paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyleState_CUSTOM_SetBackgroundInternal(instance_ptr_self, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyleState_CUSTOM_SetBackgroundInternal(gchSelf, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// This getter returns nothing. Apart from the handle, the int argument is the only value
@@ -161,69 +161,69 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyleState_CUSTOM_INTERNAL_get_textColor(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyleState_CUSTOM_INTERNAL_get_textColor(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyleState_CUSTOM_INTERNAL_get_textColor(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// This is the set counterpart of the call above and takes the same kind of int argument.
         /// </summary>
         public static void GUIStyleState_CUSTOM_INTERNAL_set_textColor(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyleState_CUSTOM_INTERNAL_set_textColor(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyleState_CUSTOM_INTERNAL_set_textColor(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void RectOffset_Set_Custom_PropLeft(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.RectOffset_Set_Custom_PropLeft(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.RectOffset_Set_Custom_PropLeft(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void RectOffset_Set_Custom_PropRight(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.RectOffset_Set_Custom_PropRight(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.RectOffset_Set_Custom_PropRight(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void RectOffset_Set_Custom_PropTop(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.RectOffset_Set_Custom_PropTop(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.RectOffset_Set_Custom_PropTop(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void RectOffset_Set_Custom_PropBottom(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.RectOffset_Set_Custom_PropBottom(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.RectOffset_Set_Custom_PropBottom(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static unsafe void GUIStyle_Set_Custom_PropName(object self, String paramValue)
         {
             fixed (char *paramPtr_paramValue = paramValue)
             {
-                long instance_pointer_self = GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.GUIStyle_Set_Custom_PropName(instance_pointer_self, (int)paramPtr_paramValue);
-                GCHandledObjects.FreeGCHandledObject(instance_pointer_self);
+                long gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+                PInvokeCalls.GUIStyle_Set_Custom_PropName(gchSelf, (int)paramPtr_paramValue);
+                GCHandledObjects.FreeGCHandledObject(gchSelf);
             }
         }
         public static void GUIStyle_Set_Custom_PropImagePosition(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropImagePosition(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropImagePosition(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void GUIStyle_Set_Custom_PropAlignment(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropAlignment(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropAlignment(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void GUIStyle_Set_Custom_PropClipping(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropClipping(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropClipping(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// As with textColor, the get and set pair take the same int argument shape and return
@@ -231,15 +231,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyle_CUSTOM_INTERNAL_get_contentOffset(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_get_contentOffset(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_get_contentOffset(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void GUIStyle_CUSTOM_INTERNAL_set_contentOffset(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_set_contentOffset(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_set_contentOffset(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// These are the clip-offset get and set pair. They follow the same void-returning,
@@ -247,15 +247,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffset(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffset(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffset(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffset(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffset(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffset(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// The font is sent by cached native pointer, and a null font becomes 0. A non-null
@@ -263,21 +263,21 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyle_CUSTOM_SetFontInternal(object self, object paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_CUSTOM_SetFontInternal(instance_ptr_self, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_CUSTOM_SetFontInternal(gchSelf, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void GUIStyle_Set_Custom_PropFontSize(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropFontSize(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropFontSize(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void GUIStyle_Set_Custom_PropFontStyle(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropFontStyle(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropFontStyle(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// The handle wraps content, not a style instance. arguments is an int forwarded without
@@ -285,9 +285,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyle_CUSTOM_Internal_Draw(object content, int arguments)
         {
-            var instance_ptr_content = GCHandledObjects.ObjectToGCHandle(content);
-            PInvokeCalls.GUIStyle_CUSTOM_Internal_Draw(instance_ptr_content, arguments);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_content);
+            var gchContent = GCHandledObjects.ObjectToGCHandle(content);
+            PInvokeCalls.GUIStyle_CUSTOM_Internal_Draw(gchContent, arguments);
+            GCHandledObjects.FreeGCHandledObject(gchContent);
         }
         /// <summary>
         /// This is the same shape as Internal_Draw: content goes over as a temporary handle and
@@ -295,9 +295,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyle_CUSTOM_Internal_DrawWithTextSelection(object content, int arguments)
         {
-            var instance_ptr_content = GCHandledObjects.ObjectToGCHandle(content);
-            PInvokeCalls.GUIStyle_CUSTOM_Internal_DrawWithTextSelection(instance_ptr_content, arguments);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_content);
+            var gchContent = GCHandledObjects.ObjectToGCHandle(content);
+            PInvokeCalls.GUIStyle_CUSTOM_Internal_DrawWithTextSelection(gchContent, arguments);
+            GCHandledObjects.FreeGCHandledObject(gchContent);
         }
         /// <summary>
         /// A null text value reaches native code as a 0 pointer, the same as for every pinned
@@ -307,9 +307,9 @@ namespace UnityEngineProxy
         {
             fixed (char *paramPtr_paramValue = paramValue)
             {
-                long instance_pointer_self = GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.TouchScreenKeyboard_Set_Custom_PropText(instance_pointer_self, (int)paramPtr_paramValue);
-                GCHandledObjects.FreeGCHandledObject(instance_pointer_self);
+                long gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+                PInvokeCalls.TouchScreenKeyboard_Set_Custom_PropText(gchSelf, (int)paramPtr_paramValue);
+                GCHandledObjects.FreeGCHandledObject(gchSelf);
             }
         }
         /// <summary>
@@ -318,15 +318,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Event_CUSTOM_InitPtr(object self, Int32 ptr)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_CUSTOM_InitPtr(instance_ptr_self, ptr);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_CUSTOM_InitPtr(gchSelf, ptr);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void Event_Set_Custom_PropType(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_Set_Custom_PropType(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_Set_Custom_PropType(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// The mouse position travels as an int argument, not as a vector value. The matching get
@@ -334,9 +334,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePosition(object self, int paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePosition(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePosition(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// This get call returns void, so whatever it yields comes back through the int argument,
@@ -344,39 +344,39 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Event_CUSTOM_Internal_GetMousePosition(object self, int paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_CUSTOM_Internal_GetMousePosition(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_CUSTOM_Internal_GetMousePosition(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDelta(object self, int paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDelta(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDelta(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void Event_CUSTOM_Internal_GetMouseDelta(object self, int paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_CUSTOM_Internal_GetMouseDelta(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_CUSTOM_Internal_GetMouseDelta(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void Event_Set_Custom_PropButton(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_Set_Custom_PropButton(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_Set_Custom_PropButton(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void Event_Set_Custom_PropModifiers(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_Set_Custom_PropModifiers(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_Set_Custom_PropModifiers(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         public static void Event_Set_Custom_PropClickCount(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_Set_Custom_PropClickCount(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_Set_Custom_PropClickCount(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// The command name is pinned only for this call. Native code must copy it if it needs the
@@ -386,16 +386,16 @@ namespace UnityEngineProxy
         {
             fixed (char *paramPtr_paramValue = paramValue)
             {
-                long instance_pointer_self = GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.Event_Set_Custom_PropCommandName(instance_pointer_self, (int)paramPtr_paramValue);
-                GCHandledObjects.FreeGCHandledObject(instance_pointer_self);
+                long gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+                PInvokeCalls.Event_Set_Custom_PropCommandName(gchSelf, (int)paramPtr_paramValue);
+                GCHandledObjects.FreeGCHandledObject(gchSelf);
             }
         }
         public static void Event_Set_Custom_PropKeyCode(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Event_Set_Custom_PropKeyCode(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Event_Set_Custom_PropKeyCode(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// The array handle is made inside the pinned block, so both the objects and the name are
@@ -416,9 +416,9 @@ namespace UnityEngineProxy
         {
             fixed (char *paramPtr_contents = contents)
             {
-                long instance_pointer_mono = GCHandledObjects.ObjectToGCHandle(mono);
-                PInvokeCalls.Material_CUSTOM_Internal_CreateWithString(instance_pointer_mono, (int)paramPtr_contents);
-                GCHandledObjects.FreeGCHandledObject(instance_pointer_mono);
+                long gchMono = GCHandledObjects.ObjectToGCHandle(mono);
+                PInvokeCalls.Material_CUSTOM_Internal_CreateWithString(gchMono, (int)paramPtr_contents);
+                GCHandledObjects.FreeGCHandledObject(gchMono);
             }
         }
         /// <summary>
@@ -427,24 +427,24 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Material_CUSTOM_Internal_CreateWithShader(object mono, object shader)
         {
-            var instance_ptr_mono = GCHandledObjects.ObjectToGCHandle(mono);
-            PInvokeCalls.Material_CUSTOM_Internal_CreateWithShader(instance_ptr_mono, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_mono);
+            var gchMono = GCHandledObjects.ObjectToGCHandle(mono);
+            PInvokeCalls.Material_CUSTOM_Internal_CreateWithShader(gchMono, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr);
+            GCHandledObjects.FreeGCHandledObject(gchMono);
         }
         /// <summary>
         /// The source material is passed the same way: cached pointer, or 0 when null.
         /// </summary>
         public static void Material_CUSTOM_Internal_CreateWithMaterial(object mono, object source)
         {
-            var instance_ptr_mono = GCHandledObjects.ObjectToGCHandle(mono);
-            PInvokeCalls.Material_CUSTOM_Internal_CreateWithMaterial(instance_ptr_mono, source == null ? 0 : ((UnityEngine.Object)source).m_CachedPtr);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_mono);
+            var gchMono = GCHandledObjects.ObjectToGCHandle(mono);
+            PInvokeCalls.Material_CUSTOM_Internal_CreateWithMaterial(gchMono, source == null ? 0 : ((UnityEngine.Object)source).m_CachedPtr);
+            GCHandledObjects.FreeGCHandledObject(gchMono);
         }
         public static void AsyncOperation_Set_Custom_PropPriority(object self, Int32 paramValue)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AsyncOperation_Set_Custom_PropPriority(instance_ptr_self, paramValue);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AsyncOperation_Set_Custom_PropPriority(gchSelf, paramValue);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
         }
         /// <summary>
         /// The return value is read into a local before the handle is freed. The float is a plain
@@ -452,16 +452,16 @@ namespace UnityEngineProxy
         /// </summary>
         public static float WWW_Get_Custom_PropProgress(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.WWW_Get_Custom_PropProgress(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.WWW_Get_Custom_PropProgress(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float WWW_Get_Custom_PropUploadProgress(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.WWW_Get_Custom_PropUploadProgress(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.WWW_Get_Custom_PropUploadProgress(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         /// <summary>
@@ -469,107 +469,107 @@ namespace UnityEngineProxy
         /// </summary>
         public static float AnimationEvent_Get_Custom_PropFloatParameter(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationEvent_Get_Custom_PropFloatParameter(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationEvent_Get_Custom_PropFloatParameter(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AnimationEvent_Get_Custom_PropTime(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationEvent_Get_Custom_PropTime(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationEvent_Get_Custom_PropTime(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropWeight(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropWeight(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropWeight(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropTime(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropTime(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropTime(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropNormalizedTime(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedTime(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedTime(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropSpeed(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropSpeed(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropSpeed(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropNormalizedSpeed(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedSpeed(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedSpeed(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropLength(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropLength(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AnimationState_Get_Custom_PropLength(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float GUIStyle_Get_Custom_PropFixedWidth(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedWidth(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedWidth(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float GUIStyle_Get_Custom_PropFixedHeight(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedHeight(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedHeight(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float Event_Get_Custom_PropPressure(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.Event_Get_Custom_PropPressure(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.Event_Get_Custom_PropPressure(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float AsyncOperation_Get_Custom_PropProgress(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.AsyncOperation_Get_Custom_PropProgress(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.AsyncOperation_Get_Custom_PropProgress(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float Compass_Get_Custom_PropMagneticHeading(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.Compass_Get_Custom_PropMagneticHeading(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.Compass_Get_Custom_PropMagneticHeading(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float Compass_Get_Custom_PropTrueHeading(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.Compass_Get_Custom_PropTrueHeading(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.Compass_Get_Custom_PropTrueHeading(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         public static float Compass_Get_Custom_PropHeadingAccuracy(object self)
         {
-            var instance_ptr_self = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal = PInvokeCalls.Compass_Get_Custom_PropHeadingAccuracy(instance_ptr_self);
-            GCHandledObjects.FreeGCHandledObject(instance_ptr_self);
+            var gchSelf = GCHandledObjects.ObjectToGCHandle(self);
+            var retVal = PInvokeCalls.Compass_Get_Custom_PropHeadingAccuracy(gchSelf);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return retVal;
         }
         /// <summary>

@@ -9,35 +9,35 @@ namespace UnityEngineProxy
 		{
 			// The object is wrapped in a GC handle for the duration of the native call and
 			// released right after it. The handle is freed only on normal return.
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddColor(selfProxy, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddColor(gchSelf, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddMatrix(System.Object self, System.Int32 nameID, System.Int32 paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddMatrix(selfProxy, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddMatrix(gchSelf, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void MaterialPropertyBlock_CUSTOM_AddTexture(System.Object self, System.Int32 nameID, System.Object paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
+			long gchSelf = self.ObjectToGCHandle();
 			// The texture goes as its cached native pointer, and a null texture is sent as 0. The
 			// property block itself goes as a GC handle, which is released after the call.
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddTexture(selfProxy, nameID, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddTexture(gchSelf, nameID, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void GUIStyle_CUSTOM_AssignStyleState(System.Object self, System.Int32 idx, System.Int32 srcStyleState)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.GUIStyle_CUSTOM_AssignStyleState(selfProxy, idx, srcStyleState);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.GUIStyle_CUSTOM_AssignStyleState(gchSelf, idx, srcStyleState);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void GUIStyle_CUSTOM_AssignRectOffset(System.Object self, System.Int32 idx, System.Int32 srcRectOffset)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.GUIStyle_CUSTOM_AssignRectOffset(selfProxy, idx, srcRectOffset);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.GUIStyle_CUSTOM_AssignRectOffset(gchSelf, idx, srcRectOffset);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AudioSource_CUSTOM_Play(System.Object self, System.UInt64 delay)
 		{
@@ -76,9 +76,9 @@ namespace UnityEngineProxy
 		{
 			// Only content is wrapped in a handle. The target is already an integer and is passed
 			// through unchanged.
-			long contentProxy = content.ObjectToGCHandle();
-			PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(target, contentProxy, minWidth, maxWidth);
-			GCHandledObjects.FreeGCHandledObject(contentProxy);
+			long gchContent = content.ObjectToGCHandle();
+			PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(target, gchContent, minWidth, maxWidth);
+			GCHandledObjects.FreeGCHandledObject(gchContent);
 		}
 		public static System.Object Microphone_CUSTOM_Start(System.String deviceName, System.Boolean loop, System.Int32 lengthSec, System.Int32 frequency)
 		{
@@ -108,9 +108,9 @@ namespace UnityEngineProxy
 					// Self is passed as a GC handle rather than a cached native pointer. The
 					// handle is freed straight after the call, so native code must not keep it
 					// beyond this call.
-					long selfProxy = self.ObjectToGCHandle();
-					PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(selfProxy, (int)scriptingDeviceFixed, requestedWidth, requestedHeight, maxFramerate);
-					GCHandledObjects.FreeGCHandledObject(selfProxy);
+					long gchSelf = self.ObjectToGCHandle();
+					PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(gchSelf, (int)scriptingDeviceFixed, requestedWidth, requestedHeight, maxFramerate);
+					GCHandledObjects.FreeGCHandledObject(gchSelf);
 				}
 			}
 		}
@@ -118,78 +118,78 @@ namespace UnityEngineProxy
 		{
 			// Native string getters may return null. Each getter here replaces null with the empty
 			// string, so callers never receive null from these properties.
-			System.Object retProxy = PInvokeCalls.WebCamTexture_Get_Custom_PropDeviceName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.WebCamTexture_Get_Custom_PropDeviceName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object GameObject_Get_Custom_PropTag(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.GameObject_Get_Custom_PropTag(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.GameObject_Get_Custom_PropTag(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Animator_CUSTOM_GetStats(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.Animator_CUSTOM_GetStats(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Animator_CUSTOM_GetStats(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Canvas_Get_Custom_PropSortingLayerName(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.Canvas_Get_Custom_PropSortingLayerName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Canvas_Get_Custom_PropSortingLayerName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object LayerMask_CUSTOM_LayerToName(System.Int32 layer)
 		{
-			System.Object retProxy = PInvokeCalls.LayerMask_CUSTOM_LayerToName(layer);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.LayerMask_CUSTOM_LayerToName(layer);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Renderer_Get_Custom_PropSortingLayerName(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.Renderer_Get_Custom_PropSortingLayerName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Renderer_Get_Custom_PropSortingLayerName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object TextMesh_Get_Custom_PropText(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.TextMesh_Get_Custom_PropText(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.TextMesh_Get_Custom_PropText(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object GUIText_Get_Custom_PropText(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.GUIText_Get_Custom_PropText(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.GUIText_Get_Custom_PropText(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object TextAsset_Get_Custom_PropText(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.TextAsset_Get_Custom_PropText(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.TextAsset_Get_Custom_PropText(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Object_Get_Custom_PropName(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.Object_Get_Custom_PropName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Object_Get_Custom_PropName(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Object_CUSTOM_ToString(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.Object_CUSTOM_ToString(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Object_CUSTOM_ToString(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Component_Get_Custom_PropTag(System.Object self)
 		{
-			System.Object retProxy = PInvokeCalls.Component_Get_Custom_PropTag(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Component_Get_Custom_PropTag(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Tile_CUSTOM_GetTemplate(System.Int32 templ)
 		{
-			System.Object retProxy = PInvokeCalls.Tile_CUSTOM_GetTemplate(templ);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Tile_CUSTOM_GetTemplate(templ);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Toast_CUSTOM_GetTemplate(System.Int32 templ)
 		{
-			System.Object retProxy = PInvokeCalls.Toast_CUSTOM_GetTemplate(templ);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Toast_CUSTOM_GetTemplate(templ);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object Toast_CUSTOM_GetArguments(System.Int32 id)
 		{
-			System.Object retProxy = PInvokeCalls.Toast_CUSTOM_GetArguments(id);
-			return retProxy != null ? retProxy : "";
+			System.Object retVal = PInvokeCalls.Toast_CUSTOM_GetArguments(id);
+			return retVal != null ? retVal : "";
 		}
 		public static System.Object WebCamTexture_CUSTOM_GetPixel(System.Object self, System.Int32 x, System.Int32 y)
 		{
@@ -269,11 +269,11 @@ namespace UnityEngineProxy
 		public static System.Object MonoBehaviour_CUSTOM_StartCoroutine_Auto(System.Object self, System.Object routine)
 		{
 			// The coroutine object is pinned only for the duration of the call.
-			long routineProxy = routine.ObjectToGCHandle();
+			long gchRoutine = routine.ObjectToGCHandle();
 			// The returned handle is converted to an object before the routine handle is freed on
 			// the next line, so the result is obtained while the routine is still held.
-			System.Object retVal = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine_Auto(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, routineProxy));
-			GCHandledObjects.FreeGCHandledObject(routineProxy);
+			System.Object retVal = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine_Auto(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, gchRoutine));
+			GCHandledObjects.FreeGCHandledObject(gchRoutine);
 			return retVal;
 		}
 		public static System.Object AnimatorOverrideController_CUSTOM_Internal_GetClipByName(System.Object self, System.String name, System.Boolean returnEffectiveClip)
@@ -297,63 +297,63 @@ namespace UnityEngineProxy
 		}
 		public static void AnimationEvent_Set_Custom_PropFloatParameter(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationEvent_Set_Custom_PropFloatParameter(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationEvent_Set_Custom_PropFloatParameter(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AnimationEvent_Set_Custom_PropTime(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationEvent_Set_Custom_PropTime(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationEvent_Set_Custom_PropTime(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AnimationState_Set_Custom_PropWeight(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationState_Set_Custom_PropWeight(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationState_Set_Custom_PropWeight(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AnimationState_Set_Custom_PropTime(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationState_Set_Custom_PropTime(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationState_Set_Custom_PropTime(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AnimationState_Set_Custom_PropNormalizedTime(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedTime(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedTime(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AnimationState_Set_Custom_PropSpeed(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationState_Set_Custom_PropSpeed(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationState_Set_Custom_PropSpeed(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AnimationState_Set_Custom_PropNormalizedSpeed(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedSpeed(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedSpeed(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void GUIStyle_Set_Custom_PropFixedWidth(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.GUIStyle_Set_Custom_PropFixedWidth(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.GUIStyle_Set_Custom_PropFixedWidth(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void GUIStyle_Set_Custom_PropFixedHeight(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.GUIStyle_Set_Custom_PropFixedHeight(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.GUIStyle_Set_Custom_PropFixedHeight(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void Event_Set_Custom_PropPressure(System.Object self, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.Event_Set_Custom_PropPressure(selfProxy, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.Event_Set_Custom_PropPressure(gchSelf, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void SparseTexture_CUSTOM_UpdateTile(System.Object self, System.Int32 tileX, System.Int32 tileY, System.Int32 miplevel, System.Object data)
 		{
@@ -367,131 +367,131 @@ namespace UnityEngineProxy
 		{
 			// The curve is held as a handle while Evaluate runs, and the result is copied out
 			// before the handle is freed.
-			long selfProxy = self.ObjectToGCHandle();
-			System.Single retVal = PInvokeCalls.AnimationCurve_CUSTOM_Evaluate(selfProxy, time);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			System.Single retVal = PInvokeCalls.AnimationCurve_CUSTOM_Evaluate(gchSelf, time);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 			return retVal;
 		}
 		public static System.Int32 AnimationCurve_CUSTOM_AddKey(System.Object self, System.Single time, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			System.Int32 retVal = PInvokeCalls.AnimationCurve_CUSTOM_AddKey(selfProxy, time, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			System.Int32 retVal = PInvokeCalls.AnimationCurve_CUSTOM_AddKey(gchSelf, time, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 			return retVal;
 		}
 		public static System.Int32 AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(System.Object self, System.Int32 key)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			System.Int32 retVal = PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(selfProxy, key);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			System.Int32 retVal = PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(gchSelf, key);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 			return retVal;
 		}
 		public static System.Int32 GUIStyle_CUSTOM_GetStyleStatePtr(System.Object self, System.Int32 idx)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			System.Int32 retVal = PInvokeCalls.GUIStyle_CUSTOM_GetStyleStatePtr(selfProxy, idx);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			System.Int32 retVal = PInvokeCalls.GUIStyle_CUSTOM_GetStyleStatePtr(gchSelf, idx);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 			return retVal;
 		}
 		public static System.Int32 GUIStyle_CUSTOM_GetRectOffsetPtr(System.Object self, System.Int32 idx)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			System.Int32 retVal = PInvokeCalls.GUIStyle_CUSTOM_GetRectOffsetPtr(selfProxy, idx);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			System.Int32 retVal = PInvokeCalls.GUIStyle_CUSTOM_GetRectOffsetPtr(gchSelf, idx);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 			return retVal;
 		}
 		public static System.Int32 Event_CUSTOM_GetTypeForControl(System.Object self, System.Int32 controlID)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			System.Int32 retVal = PInvokeCalls.Event_CUSTOM_GetTypeForControl(selfProxy, controlID);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			System.Int32 retVal = PInvokeCalls.Event_CUSTOM_GetTypeForControl(gchSelf, controlID);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 			return retVal;
 		}
 		public static System.Int32 AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(System.Object self, System.Int32 index, System.Int32 key)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			System.Int32 retVal = PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(selfProxy, index, key);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			System.Int32 retVal = PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(gchSelf, index, key);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 			return retVal;
 		}
 		public static void AnimationCurve_CUSTOM_SetKeys(System.Object self, System.Object keys)
 		{
-			long selfProxy = self.ObjectToGCHandle();
+			long gchSelf = self.ObjectToGCHandle();
 			// The keys array becomes a handle, while self is freed after the call.
-			PInvokeCalls.AnimationCurve_CUSTOM_SetKeys(selfProxy, keys.ArrayToGCHandle());
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			PInvokeCalls.AnimationCurve_CUSTOM_SetKeys(gchSelf, keys.ArrayToGCHandle());
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void AnimationCurve_CUSTOM_Init(System.Object self, System.Object keys)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationCurve_CUSTOM_Init(selfProxy, keys.ArrayToGCHandle());
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationCurve_CUSTOM_Init(gchSelf, keys.ArrayToGCHandle());
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void StaticBatchingUtility_CUSTOM_InternalCombineIndices(System.Object submeshes, System.Object combinedMesh)
 		{
 			// The combined mesh is passed as a handle and freed after the call, and the submeshes
 			// array goes as an array handle.
-			long combinedMeshProxy = combinedMesh.ObjectToGCHandle();
-			PInvokeCalls.StaticBatchingUtility_CUSTOM_InternalCombineIndices(submeshes.ArrayToGCHandle(), combinedMeshProxy);
-			GCHandledObjects.FreeGCHandledObject(combinedMeshProxy);
+			long gchCombinedMesh = combinedMesh.ObjectToGCHandle();
+			PInvokeCalls.StaticBatchingUtility_CUSTOM_InternalCombineIndices(submeshes.ArrayToGCHandle(), gchCombinedMesh);
+			GCHandledObjects.FreeGCHandledObject(gchCombinedMesh);
 		}
 		public static void Gradient_Set_Custom_PropColorKeys(System.Object self, System.Object paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.Gradient_Set_Custom_PropColorKeys(selfProxy, paramValue.ArrayToGCHandle());
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.Gradient_Set_Custom_PropColorKeys(gchSelf, paramValue.ArrayToGCHandle());
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void Gradient_Set_Custom_PropAlphaKeys(System.Object self, System.Object paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.Gradient_Set_Custom_PropAlphaKeys(selfProxy, paramValue.ArrayToGCHandle());
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.Gradient_Set_Custom_PropAlphaKeys(gchSelf, paramValue.ArrayToGCHandle());
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void GUIStyle_CUSTOM_InitCopy(System.Object self, System.Object other)
 		{
 			// Both objects get their own handle. They are freed in the same order after the native
 			// copy finishes, so both are alive throughout the call.
-			long selfProxy = self.ObjectToGCHandle();
-			long otherProxy = other.ObjectToGCHandle();
-			PInvokeCalls.GUIStyle_CUSTOM_InitCopy(selfProxy, otherProxy);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
-			GCHandledObjects.FreeGCHandledObject(otherProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			long gchOther = other.ObjectToGCHandle();
+			PInvokeCalls.GUIStyle_CUSTOM_InitCopy(gchSelf, gchOther);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
+			GCHandledObjects.FreeGCHandledObject(gchOther);
 		}
 		public static void Event_CUSTOM_InitCopy(System.Object self, System.Object other)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			long otherProxy = other.ObjectToGCHandle();
-			PInvokeCalls.Event_CUSTOM_InitCopy(selfProxy, otherProxy);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
-			GCHandledObjects.FreeGCHandledObject(otherProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			long gchOther = other.ObjectToGCHandle();
+			PInvokeCalls.Event_CUSTOM_InitCopy(gchSelf, gchOther);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
+			GCHandledObjects.FreeGCHandledObject(gchOther);
 		}
 		public static void Debug_CUSTOM_Internal_LogException(System.Object exception, System.Object obj)
 		{
 			// The exception and the context object are each wrapped in a handle and freed after
 			// logging.
-			long exceptionProxy = exception.ObjectToGCHandle();
-			long objProxy = obj.ObjectToGCHandle();
-			PInvokeCalls.Debug_CUSTOM_Internal_LogException(exceptionProxy, objProxy);
-			GCHandledObjects.FreeGCHandledObject(exceptionProxy);
-			GCHandledObjects.FreeGCHandledObject(objProxy);
+			long gchException = exception.ObjectToGCHandle();
+			long gchObj = obj.ObjectToGCHandle();
+			PInvokeCalls.Debug_CUSTOM_Internal_LogException(gchException, gchObj);
+			GCHandledObjects.FreeGCHandledObject(gchException);
+			GCHandledObjects.FreeGCHandledObject(gchObj);
 		}
 		public static void AnimationCurve_CUSTOM_SmoothTangents(System.Object self, System.Int32 index, System.Single weight)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.AnimationCurve_CUSTOM_SmoothTangents(selfProxy, index, weight);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.AnimationCurve_CUSTOM_SmoothTangents(gchSelf, index, weight);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void MaterialPropertyBlock_CUSTOM_SetFloat(System.Object self, System.Int32 nameID, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetFloat(selfProxy, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetFloat(gchSelf, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void MaterialPropertyBlock_CUSTOM_AddFloat(System.Object self, System.Int32 nameID, System.Single paramValue)
 		{
-			long selfProxy = self.ObjectToGCHandle();
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddFloat(selfProxy, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			long gchSelf = self.ObjectToGCHandle();
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddFloat(gchSelf, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static void Animation_CUSTOM_CrossFade(System.Object self, System.String animation, System.Single fadeLength, System.Int32 mode)
 		{
@@ -562,11 +562,11 @@ namespace UnityEngineProxy
 		}
 		public static void AnimationState_CUSTOM_AddMixingTransform(System.Object self, System.Object mix, System.Boolean recursive)
 		{
-			long selfProxy = self.ObjectToGCHandle();
+			long gchSelf = self.ObjectToGCHandle();
 			// AnimationState is passed by handle, while the mixing transform goes as its native
 			// pointer, with null mapping to 0.
-			PInvokeCalls.AnimationState_CUSTOM_AddMixingTransform(selfProxy, mix == null ? 0 : ((UnityEngine.Object)mix).m_CachedPtr, recursive);
-			GCHandledObjects.FreeGCHandledObject(selfProxy);
+			PInvokeCalls.AnimationState_CUSTOM_AddMixingTransform(gchSelf, mix == null ? 0 : ((UnityEngine.Object)mix).m_CachedPtr, recursive);
+			GCHandledObjects.FreeGCHandledObject(gchSelf);
 		}
 		public static System.Object GameObject_CUSTOM_GetComponentsInternal(System.Object self, System.Type type, System.Boolean isGenericTypeArray, System.Boolean recursive, System.Boolean includeInactive, System.Boolean reverse)
 		{
@@ -583,9 +583,9 @@ namespace UnityEngineProxy
 				// the pinned region, so both remain valid for the whole call.
 				fixed(System.Char *methodNameFixed = methodName) 
 				{
-					long paramValueProxy = paramValue.ObjectToGCHandle();
-					PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodNameFixed, paramValueProxy, options);
-					GCHandledObjects.FreeGCHandledObject(paramValueProxy);
+					long gchParamValue = paramValue.ObjectToGCHandle();
+					PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodNameFixed, gchParamValue, options);
+					GCHandledObjects.FreeGCHandledObject(gchParamValue);
 				}
 			}
 		}

@@ -665,16 +665,16 @@ namespace UnityEngineProxy
             // Unlike the getters that read m_CachedPtr, this method wraps self in a new GC handle,
             // so self need not derive from UnityEngine.Object. Each call creates exactly one
             // handle and frees exactly one.
-            long self__proxy__handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
+            long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
             // The native call writes its result through the address of the local. The local lives
             // on the stack, so the address stays fixed for the whole call with no pinning, and the
             // call fills it before the method reads it back.
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds((((int)&returnvalue__final)), self__proxy__handle, ((position)));
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds((((int)&returnvalue__final)), gchSelf, ((position)));
             // The handle is freed only after the native call returns, because the native side gets
             // the handle rather than a pointer and must be able to resolve it for the whole call.
             // Moving this line above the call would hand over a released handle. An exception
             // thrown by the call skips this line, since there is no try/finally.
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject (self__proxy__handle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
             // The Vector3 struct is boxed on return because the signature is typed as object.
             // Callers must unbox it as Vector3 and not as another struct.
             return returnvalue__final;
@@ -687,12 +687,12 @@ namespace UnityEngineProxy
         public static unsafe object AnimationCurve_CUSTOM_GetKey_Internal(object self, int index)
         {
             global::UnityEngine.Keyframe returnvalue__final;
-            long self__proxy__handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
+            long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
             // Same order as in the other handle-based methods: the address of the output local,
             // then the handle, then the index. The handle is freed only after the call has filled
             // returnvalue__final.
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_GetKey_Internal((((int)&returnvalue__final)), self__proxy__handle, ((index)));
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject (self__proxy__handle);
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_GetKey_Internal((((int)&returnvalue__final)), gchSelf, ((index)));
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
             return returnvalue__final;
         }
 
@@ -704,9 +704,9 @@ namespace UnityEngineProxy
         public static unsafe object MaterialPropertyBlock_CUSTOM_GetVector(object self, int nameID)
         {
             global::UnityEngine.Vector4 returnvalue__final;
-            long self__proxy__handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVector((((int)&returnvalue__final)), self__proxy__handle, ((nameID)));
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject (self__proxy__handle);
+            long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVector((((int)&returnvalue__final)), gchSelf, ((nameID)));
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
             return returnvalue__final;
         }
 
@@ -718,9 +718,9 @@ namespace UnityEngineProxy
         public static unsafe object MaterialPropertyBlock_CUSTOM_GetMatrix(object self, int nameID)
         {
             global::UnityEngine.Matrix4x4 returnvalue__final;
-            long self__proxy__handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrix((((int)&returnvalue__final)), self__proxy__handle, ((nameID)));
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject (self__proxy__handle);
+            long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrix((((int)&returnvalue__final)), gchSelf, ((nameID)));
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
             return returnvalue__final;
         }
 
@@ -731,9 +731,9 @@ namespace UnityEngineProxy
         public static unsafe object RectOffset_CUSTOM_INTERNAL_CALL_Add(object self, int rect)
         {
             global::UnityEngine.Rect returnvalue__final;
-            long self__proxy__handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add((((int)&returnvalue__final)), self__proxy__handle, ((rect)));
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject (self__proxy__handle);
+            long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add((((int)&returnvalue__final)), gchSelf, ((rect)));
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
             return returnvalue__final;
         }
 
@@ -744,9 +744,9 @@ namespace UnityEngineProxy
         public static unsafe object RectOffset_CUSTOM_INTERNAL_CALL_Remove(object self, int rect)
         {
             global::UnityEngine.Rect returnvalue__final;
-            long self__proxy__handle = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Remove((((int)&returnvalue__final)), self__proxy__handle, ((rect)));
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject (self__proxy__handle);
+            long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Remove((((int)&returnvalue__final)), gchSelf, ((rect)));
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
             return returnvalue__final;
         }
     }

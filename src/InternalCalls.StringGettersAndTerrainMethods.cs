@@ -20,16 +20,16 @@ namespace UnityEngineProxy {
             fixed (char* pmethodName = methodName) {
                 // The handle is taken inside the pinned block so that the name and the parameter
                 // both stay valid during the call.
-                long paramValuePointer =
+                long gchParamValue =
                     GCHandledObjects.ObjectToGCHandle(paramValue);
                 PInvokeCalls.GameObject_CUSTOM_SendMessage(
                     self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
                     (Int32)pmethodName,
-                    paramValuePointer,
+                    gchParamValue,
                     options);
                 // The handle is freed only after the native call returns; freeing it earlier would
                 // leave native code reading a dead handle.
-                GCHandledObjects.FreeGCHandledObject(paramValuePointer);
+                GCHandledObjects.FreeGCHandledObject(gchParamValue);
             }
         }
 
@@ -42,14 +42,14 @@ namespace UnityEngineProxy {
             System.Object parameter,
             Int32 options) {
             fixed (char* pmethodName = methodName) {
-                long parameterPointer =
+                long gchParameter =
                     GCHandledObjects.ObjectToGCHandle(parameter);
                 PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(
                     self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
                     (Int32)pmethodName,
-                    parameterPointer,
+                    gchParameter,
                     options);
-                GCHandledObjects.FreeGCHandledObject(parameterPointer);
+                GCHandledObjects.FreeGCHandledObject(gchParameter);
             }
         }
 
@@ -62,14 +62,14 @@ namespace UnityEngineProxy {
             System.Object paramValue,
             Int32 options) {
             fixed (char* pmethodName = methodName) {
-                long paramValuePointer =
+                long gchParamValue =
                     GCHandledObjects.ObjectToGCHandle(paramValue);
                 PInvokeCalls.Component_CUSTOM_SendMessageUpwards(
                     self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
                     (Int32)pmethodName,
-                    paramValuePointer,
+                    gchParamValue,
                     options);
-                GCHandledObjects.FreeGCHandledObject(paramValuePointer);
+                GCHandledObjects.FreeGCHandledObject(gchParamValue);
             }
         }
 
@@ -82,14 +82,14 @@ namespace UnityEngineProxy {
             System.Object paramValue,
             Int32 options) {
             fixed (char* pmethodName = methodName) {
-                long paramValuePointer =
+                long gchParamValue =
                     GCHandledObjects.ObjectToGCHandle(paramValue);
                 PInvokeCalls.Component_CUSTOM_SendMessage(
                     self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
                     (Int32)pmethodName,
-                    paramValuePointer,
+                    gchParamValue,
                     options);
-                GCHandledObjects.FreeGCHandledObject(paramValuePointer);
+                GCHandledObjects.FreeGCHandledObject(gchParamValue);
             }
         }
 
@@ -102,14 +102,14 @@ namespace UnityEngineProxy {
             System.Object parameter,
             Int32 options) {
             fixed (char* pmethodName = methodName) {
-                long parameterPointer =
+                long gchParameter =
                     GCHandledObjects.ObjectToGCHandle(parameter);
                 PInvokeCalls.Component_CUSTOM_BroadcastMessage(
                     self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
                     (Int32)pmethodName,
-                    parameterPointer,
+                    gchParameter,
                     options);
-                GCHandledObjects.FreeGCHandledObject(parameterPointer);
+                GCHandledObjects.FreeGCHandledObject(gchParameter);
             }
         }
 
@@ -811,11 +811,11 @@ namespace UnityEngineProxy {
         public static float MaterialPropertyBlock_CUSTOM_GetFloat(
             System.Object self,
             int nameID) {
-            long selfPtr = GCHandledObjects.ObjectToGCHandle(self);
+            long gchSelf = GCHandledObjects.ObjectToGCHandle(self);
             var ret = PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloat(
-                selfPtr,
+                gchSelf,
                 nameID);
-            GCHandledObjects.FreeGCHandledObject(selfPtr);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
             return ret;
         }
         public static System.Object MaterialPropertyBlock_CUSTOM_GetTexture(
@@ -823,13 +823,13 @@ namespace UnityEngineProxy {
             int nameID) {
             // The handle for self is freed only after the result handle has been converted, so
             // self stays valid until then.
-            long selfPtr = GCHandledObjects.ObjectToGCHandle(self);
+            long gchSelf = GCHandledObjects.ObjectToGCHandle(self);
             var ret =
                 GCHandledObjects.GCHandleToObject(
                 PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetTexture(
-                    selfPtr,
+                    gchSelf,
                     nameID));
-            GCHandledObjects.FreeGCHandledObject(selfPtr);
+            GCHandledObjects.FreeGCHandledObject(gchSelf);
 
             return ret;
         }
@@ -854,14 +854,14 @@ namespace UnityEngineProxy {
             System.Object camera) {
             // properties may be a plain managed object, so it goes through a handle that is
             // released once drawing returns.
-            long propertiesPtr = GCHandledObjects.ObjectToGCHandle(properties);
+            long gchProperties = GCHandledObjects.ObjectToGCHandle(properties);
             PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshTR(
                 arguments,
-                propertiesPtr,
+                gchProperties,
                 material != null ? ((UnityEngine.Object)material).m_CachedPtr : 0,
                 mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : 0,
                 camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : 0);
-            GCHandledObjects.FreeGCHandledObject(propertiesPtr);
+            GCHandledObjects.FreeGCHandledObject(gchProperties);
         }
         public static void Graphics_CUSTOM_Internal_DrawMeshMatrix(
             int arguments,
@@ -869,14 +869,14 @@ namespace UnityEngineProxy {
             System.Object material,
             System.Object mesh,
             System.Object camera) {
-            long propertiesPtr = GCHandledObjects.ObjectToGCHandle(properties);
+            long gchProperties = GCHandledObjects.ObjectToGCHandle(properties);
             PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshMatrix(
                 arguments,
-                propertiesPtr,
+                gchProperties,
                 material != null ? ((UnityEngine.Object)material).m_CachedPtr : 0,
                 mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : 0,
                 camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : 0);
-            GCHandledObjects.FreeGCHandledObject(propertiesPtr);
+            GCHandledObjects.FreeGCHandledObject(gchProperties);
         }
         /// <summary>
         /// A null source, destination or material becomes pointer 0.
@@ -939,13 +939,13 @@ namespace UnityEngineProxy {
             string name,
             System.Object buffer) {
             fixed (char* pname = name) {
-                long bufferPtr = GCHandledObjects.ObjectToGCHandle(buffer);
+                long gchBuffer = GCHandledObjects.ObjectToGCHandle(buffer);
                 PInvokeCalls.ComputeShader_CUSTOM_SetBuffer(
                     self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
                     kernelIndex,
                     (Int32)pname,
-                    bufferPtr);
-                GCHandledObjects.FreeGCHandledObject(bufferPtr);
+                    gchBuffer);
+                GCHandledObjects.FreeGCHandledObject(gchBuffer);
             }
         }
         /// <summary>

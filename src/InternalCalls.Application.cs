@@ -12,8 +12,7 @@ namespace UnityEngineProxy
         {
             fixed (char* __monoLevelName_ptr = monoLevelName)
             {
-                var __unity_to_return = GCHandledObjects.GCHandleToObject(PInvokeCalls.Application_CUSTOM_LoadLevelAsync((int)__monoLevelName_ptr,index,additive,mustCompleteNextFrame));
-                return __unity_to_return;
+                return GCHandledObjects.GCHandleToObject(PInvokeCalls.Application_CUSTOM_LoadLevelAsync((int)__monoLevelName_ptr,index,additive,mustCompleteNextFrame));
             }
         }
         /// <summary>

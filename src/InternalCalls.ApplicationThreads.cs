@@ -10,9 +10,9 @@ namespace UnityEngineProxy
         public static  bool Application_CUSTOM_InternalTryInvokeOnAppThread(object item,bool waitUntilDone)
         {
             var __item_gc_handle = GCHandledObjects.ObjectToGCHandle(item);
-            var __unity_to_return = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnAppThread(__item_gc_handle,waitUntilDone);
+            var result = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnAppThread(__item_gc_handle,waitUntilDone);
             GCHandledObjects.FreeGCHandledObject(__item_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// Same as the app-thread version, but the item is sent to the UI thread.
@@ -20,9 +20,9 @@ namespace UnityEngineProxy
         public static  bool Application_CUSTOM_InternalTryInvokeOnUIThread(object item,bool waitUntilDone)
         {
             var __item_gc_handle = GCHandledObjects.ObjectToGCHandle(item);
-            var __unity_to_return = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnUIThread(__item_gc_handle,waitUntilDone);
+            var result = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnUIThread(__item_gc_handle,waitUntilDone);
             GCHandledObjects.FreeGCHandledObject(__item_gc_handle);
-            return __unity_to_return;
+            return result;
         }
     }
 }

@@ -16,13 +16,11 @@ namespace UnityEngineProxy
         {
             // The Int32 arguments are forwarded exactly as received; this wrapper does no
             // conversion or range check on them.
-            var ret_ = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTest(origin, direction, distance, layermask);
-            return ret_;
+            return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTest(origin, direction, distance, layermask);
         }
         public static bool Physics_CUSTOM_INTERNAL_CALL_CheckCapsule(Int32 start, Int32 end, float radius, Int32 layermask)
         {
-            var ret_ = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckCapsule(start, end, radius, layermask);
-            return ret_;
+            return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckCapsule(start, end, radius, layermask);
         }
         /// <summary>
         /// A null self is sent as 0 rather than throwing here, so the native side decides what a
@@ -33,13 +31,11 @@ namespace UnityEngineProxy
         {
             // The hit argument is already an Int32 when it arrives, so whatever it refers to must
             // stay valid until this call returns.
-            var ret_ = PInvokeCalls.NavMeshAgent_CUSTOM_SamplePathPosition((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, passableMask, maxDistance, hit);
-            return ret_;
+            return PInvokeCalls.NavMeshAgent_CUSTOM_SamplePathPosition((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, passableMask, maxDistance, hit);
         }
         public static bool NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(Int32 sourcePosition, Int32 hit, float maxDistance, Int32 allowedMask)
         {
-            var ret_ = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(sourcePosition, hit, maxDistance, allowedMask);
-            return ret_;
+            return PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(sourcePosition, hit, maxDistance, allowedMask);
         }
         /// <summary>
         /// The native call returns a handle rather than an array. It is turned into a managed
@@ -69,8 +65,7 @@ namespace UnityEngineProxy
         }
         public static bool Physics_CUSTOM_INTERNAL_CALL_CheckSphere(Int32 position, float radius, Int32 layerMask)
         {
-            var ret_ = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckSphere(position, radius, layerMask);
-            return ret_;
+            return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckSphere(position, radius, layerMask);
         }
         /// <summary>
         /// These colliders are passed as GC handles rather than m_CachedPtr values, unlike most
@@ -182,38 +177,31 @@ namespace UnityEngineProxy
         }
         public static bool Physics_CUSTOM_GetIgnoreLayerCollision(Int32 layer1, Int32 layer2)
         {
-            var ret_ = PInvokeCalls.Physics_CUSTOM_GetIgnoreLayerCollision(layer1, layer2);
-            return ret_;
+            return PInvokeCalls.Physics_CUSTOM_GetIgnoreLayerCollision(layer1, layer2);
         }
         public static bool WheelCollider_CUSTOM_GetGroundHit(object self, Int32 hit)
         {
-            var ret_ = PInvokeCalls.WheelCollider_CUSTOM_GetGroundHit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
-            return ret_;
+            return PInvokeCalls.WheelCollider_CUSTOM_GetGroundHit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
         }
         public static bool CharacterController_CUSTOM_INTERNAL_CALL_SimpleMove(object self, Int32 speed)
         {
-            var ret_ = PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_SimpleMove((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, speed);
-            return ret_;
+            return PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_SimpleMove((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, speed);
         }
         public static bool Physics2D_CUSTOM_GetIgnoreLayerCollision(Int32 layer1, Int32 layer2)
         {
-            var ret_ = PInvokeCalls.Physics2D_CUSTOM_GetIgnoreLayerCollision(layer1, layer2);
-            return ret_;
+            return PInvokeCalls.Physics2D_CUSTOM_GetIgnoreLayerCollision(layer1, layer2);
         }
         public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination(object self, Int32 target)
         {
-            var ret_ = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, target);
-            return ret_;
+            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, target);
         }
         public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp(object self, Int32 newPosition)
         {
-            var ret_ = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, newPosition);
-            return ret_;
+            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, newPosition);
         }
         public static bool NavMeshAgent_CUSTOM_FindClosestEdge(object self, Int32 hit)
         {
-            var ret_ = PInvokeCalls.NavMeshAgent_CUSTOM_FindClosestEdge((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
-            return ret_;
+            return PInvokeCalls.NavMeshAgent_CUSTOM_FindClosestEdge((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
         }
         /// <summary>
         /// The result is read and returned while still inside the fixed block. The string therefore
@@ -223,18 +211,12 @@ namespace UnityEngineProxy
         {
             fixed (char* name_ = name)
             {
-                var ret_ = PInvokeCalls.Animation_CUSTOM_IsPlaying((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
-                // The value is copied before leaving the block so that nothing after the pin is
-                // released depends on the string address.
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.Animation_CUSTOM_IsPlaying((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         public static bool Animation_CUSTOM_PlayDefaultAnimation(object self, Int32 mode)
         {
-            var ret_ = PInvokeCalls.Animation_CUSTOM_PlayDefaultAnimation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, mode);
-            return ret_;
+            return PInvokeCalls.Animation_CUSTOM_PlayDefaultAnimation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, mode);
         }
         /// <summary>
         /// The tag is compared by native code through its pinned address, not by managed string
@@ -244,16 +226,12 @@ namespace UnityEngineProxy
         {
             fixed (char* tag_ = tag)
             {
-                var ret_ = PInvokeCalls.GameObject_CUSTOM_CompareTag((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.GameObject_CUSTOM_CompareTag((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
             }
         }
         public static bool Animator_CUSTOM_IsInTransition(object self, Int32 layerIndex)
         {
-            var ret_ = PInvokeCalls.Animator_CUSTOM_IsInTransition((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
-            return ret_;
+            return PInvokeCalls.Animator_CUSTOM_IsInTransition((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
         }
         /// <summary>
         /// Both self and transform are reduced to m_CachedPtr; passing a non-UnityEngine.Object as
@@ -261,13 +239,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Animator_CUSTOM_IsControlled(object self, object transform)
         {
-            var ret_ = PInvokeCalls.Animator_CUSTOM_IsControlled((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? (Int32)0 : ((UnityEngine.Object)transform).m_CachedPtr);
-            return ret_;
+            return PInvokeCalls.Animator_CUSTOM_IsControlled((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? (Int32)0 : ((UnityEngine.Object)transform).m_CachedPtr);
         }
         public static bool Animator_CUSTOM_IsBoneTransform(object self, object transform)
         {
-            var ret_ = PInvokeCalls.Animator_CUSTOM_IsBoneTransform((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? (Int32)0 : ((UnityEngine.Object)transform).m_CachedPtr);
-            return ret_;
+            return PInvokeCalls.Animator_CUSTOM_IsBoneTransform((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? (Int32)0 : ((UnityEngine.Object)transform).m_CachedPtr);
         }
         /// <summary>
         /// This getter pairs with Animator_CUSTOM_SetBoolString and uses the same pin-then-call
@@ -277,68 +253,52 @@ namespace UnityEngineProxy
         {
             fixed (char* name_ = name)
             {
-                var ret_ = PInvokeCalls.Animator_CUSTOM_GetBoolString((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.Animator_CUSTOM_GetBoolString((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         public static bool Animator_CUSTOM_GetBoolID(object self, Int32 id)
         {
-            var ret_ = PInvokeCalls.Animator_CUSTOM_GetBoolID((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, id);
-            return ret_;
+            return PInvokeCalls.Animator_CUSTOM_GetBoolID((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, id);
         }
         public static unsafe bool Animator_CUSTOM_IsParameterControlledByCurveString(object self, string name)
         {
             fixed (char* name_ = name)
             {
-                var ret_ = PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveString((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveString((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         public static bool Animator_CUSTOM_IsParameterControlledByCurveID(object self, Int32 id)
         {
-            var ret_ = PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveID((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, id);
-            return ret_;
+            return PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveID((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, id);
         }
         /// <summary>
         /// avatar plays the role self plays elsewhere; null is sent as 0.
         /// </summary>
         public static bool HumanTrait_CUSTOM_HasCollider(object avatar, Int32 i)
         {
-            var ret_ = PInvokeCalls.HumanTrait_CUSTOM_HasCollider((avatar == null) ? (Int32)0 : ((UnityEngine.Object)avatar).m_CachedPtr, i);
-            return ret_;
+            return PInvokeCalls.HumanTrait_CUSTOM_HasCollider((avatar == null) ? (Int32)0 : ((UnityEngine.Object)avatar).m_CachedPtr, i);
         }
         public static bool TerrainData_CUSTOM_HasUser(object self, object user)
         {
-            var ret_ = PInvokeCalls.TerrainData_CUSTOM_HasUser((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (user == null) ? (Int32)0 : ((UnityEngine.Object)user).m_CachedPtr);
-            return ret_;
+            return PInvokeCalls.TerrainData_CUSTOM_HasUser((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (user == null) ? (Int32)0 : ((UnityEngine.Object)user).m_CachedPtr);
         }
         public static bool Terrain_CUSTOM_Internal_GetCastShadows(object self, Int32 terrainInstance)
         {
-            var ret_ = PInvokeCalls.Terrain_CUSTOM_Internal_GetCastShadows((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
-            return ret_;
+            return PInvokeCalls.Terrain_CUSTOM_Internal_GetCastShadows((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
         }
         public static bool Terrain_CUSTOM_Internal_GetDrawTreesAndFoliage(object self, Int32 terrainInstance)
         {
-            var ret_ = PInvokeCalls.Terrain_CUSTOM_Internal_GetDrawTreesAndFoliage((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
-            return ret_;
+            return PInvokeCalls.Terrain_CUSTOM_Internal_GetDrawTreesAndFoliage((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
         }
         public static bool Terrain_CUSTOM_Internal_GetCollectDetailPatches(object self, Int32 terrainInstance)
         {
-            var ret_ = PInvokeCalls.Terrain_CUSTOM_Internal_GetCollectDetailPatches((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
-            return ret_;
+            return PInvokeCalls.Terrain_CUSTOM_Internal_GetCollectDetailPatches((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
         }
         public static unsafe bool AssetBundle_CUSTOM_Contains(object self, string name)
         {
             fixed (char* name_ = name)
             {
-                var ret_ = PInvokeCalls.AssetBundle_CUSTOM_Contains((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.AssetBundle_CUSTOM_Contains((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         /// <summary>
@@ -347,23 +307,19 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Matrix4x4_CUSTOM_INTERNAL_CALL_Invert(Int32 inMatrix, Int32 dest)
         {
-            var ret_ = PInvokeCalls.Matrix4x4_CUSTOM_INTERNAL_CALL_Invert(inMatrix, dest);
-            return ret_;
+            return PInvokeCalls.Matrix4x4_CUSTOM_INTERNAL_CALL_Invert(inMatrix, dest);
         }
         public static bool Bounds_CUSTOM_INTERNAL_CALL_Internal_Contains(Int32 m, Int32 point)
         {
-            var ret_ = PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_Contains(m, point);
-            return ret_;
+            return PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_Contains(m, point);
         }
         public static bool Material_CUSTOM_HasProperty(object self, Int32 nameID)
         {
-            var ret_ = PInvokeCalls.Material_CUSTOM_HasProperty((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, nameID);
-            return ret_;
+            return PInvokeCalls.Material_CUSTOM_HasProperty((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, nameID);
         }
         public static bool Material_CUSTOM_SetPass(object self, Int32 pass)
         {
-            var ret_ = PInvokeCalls.Material_CUSTOM_SetPass((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, pass);
-            return ret_;
+            return PInvokeCalls.Material_CUSTOM_SetPass((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, pass);
         }
         /// <summary>
         /// url is pinned while the cache is queried, and a null url is sent as 0.
@@ -372,10 +328,7 @@ namespace UnityEngineProxy
         {
             fixed (char* url_ = url)
             {
-                var ret_ = PInvokeCalls.Caching_CUSTOM_IsVersionCached((Int32)url_, version);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.Caching_CUSTOM_IsVersionCached((Int32)url_, version);
             }
         }
         /// <summary>
@@ -386,16 +339,12 @@ namespace UnityEngineProxy
         {
             fixed (char* url_ = url)
             {
-                var ret_ = PInvokeCalls.Caching_CUSTOM_MarkAsUsed((Int32)url_, version);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.Caching_CUSTOM_MarkAsUsed((Int32)url_, version);
             }
         }
         public static bool Camera_CUSTOM_IsFiltered(object self, object go)
         {
-            var ret_ = PInvokeCalls.Camera_CUSTOM_IsFiltered((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (go == null) ? (Int32)0 : ((UnityEngine.Object)go).m_CachedPtr);
-            return ret_;
+            return PInvokeCalls.Camera_CUSTOM_IsFiltered((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (go == null) ? (Int32)0 : ((UnityEngine.Object)go).m_CachedPtr);
         }
         /// <summary>
         /// methodName is pinned and passed by address, so the lookup happens natively by name.
@@ -404,26 +353,19 @@ namespace UnityEngineProxy
         {
             fixed (char* methodName_ = methodName)
             {
-                var ret_ = PInvokeCalls.MonoBehaviour_CUSTOM_IsInvoking((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)methodName_);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.MonoBehaviour_CUSTOM_IsInvoking((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)methodName_);
             }
         }
         public static unsafe bool Component_CUSTOM_CompareTag(object self, string tag)
         {
             fixed (char* tag_ = tag)
             {
-                var ret_ = PInvokeCalls.Component_CUSTOM_CompareTag((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.Component_CUSTOM_CompareTag((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
             }
         }
         public static bool Transform_CUSTOM_IsChildOf(object self, object parent)
         {
-            var ret_ = PInvokeCalls.Transform_CUSTOM_IsChildOf((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (parent == null) ? (Int32)0 : ((UnityEngine.Object)parent).m_CachedPtr);
-            return ret_;
+            return PInvokeCalls.Transform_CUSTOM_IsChildOf((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (parent == null) ? (Int32)0 : ((UnityEngine.Object)parent).m_CachedPtr);
         }
         /// <summary>
         /// The key stays pinned until the native result has been copied out. The bool reports
@@ -433,10 +375,7 @@ namespace UnityEngineProxy
         {
             fixed (char* key_ = key)
             {
-                var ret_ = PInvokeCalls.PlayerPrefs_CUSTOM_TrySetInt((Int32)key_, paramValue);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.PlayerPrefs_CUSTOM_TrySetInt((Int32)key_, paramValue);
             }
         }
         /// <summary>
@@ -447,10 +386,7 @@ namespace UnityEngineProxy
         {
             fixed (char* key_ = key, paramValue_ = paramValue)
             {
-                var ret_ = PInvokeCalls.PlayerPrefs_CUSTOM_TrySetSetString((Int32)key_, (Int32)paramValue_);
-                var return_ = ret_;
-
-                return return_;
+                return PInvokeCalls.PlayerPrefs_CUSTOM_TrySetSetString((Int32)key_, (Int32)paramValue_);
             }
         }
         /// <summary>

@@ -11,8 +11,7 @@ namespace UnityEngineProxy
         {
             fixed (char* __name_ptr = name, __domain_ptr = domain, __signature_ptr = signature)
             {
-                var __unity_to_return = PInvokeCalls.Caching_CUSTOM_Authorize((int)__name_ptr,(int)__domain_ptr,size,expiration,(int)__signature_ptr);
-                return __unity_to_return;
+                return PInvokeCalls.Caching_CUSTOM_Authorize((int)__name_ptr,(int)__domain_ptr,size,expiration,(int)__signature_ptr);
             }
         }
         /// <summary>
@@ -20,18 +19,15 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  long Caching_Get_Custom_PropSpaceFree()
         {
-            var __unity_to_return = PInvokeCalls.Caching_Get_Custom_PropSpaceFree();
-            return __unity_to_return;
+            return PInvokeCalls.Caching_Get_Custom_PropSpaceFree();
         }
         public unsafe static  long Caching_Get_Custom_PropMaximumAvailableDiskSpace()
         {
-            var __unity_to_return = PInvokeCalls.Caching_Get_Custom_PropMaximumAvailableDiskSpace();
-            return __unity_to_return;
+            return PInvokeCalls.Caching_Get_Custom_PropMaximumAvailableDiskSpace();
         }
         public unsafe static  long Caching_Get_Custom_PropSpaceOccupied()
         {
-            var __unity_to_return = PInvokeCalls.Caching_Get_Custom_PropSpaceOccupied();
-            return __unity_to_return;
+            return PInvokeCalls.Caching_Get_Custom_PropSpaceOccupied();
         }
         /// <summary>
         /// The new limit is forwarded unchanged.

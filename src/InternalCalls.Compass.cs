@@ -10,9 +10,9 @@ namespace UnityEngineProxy
         public unsafe static  double Compass_Get_Custom_PropTimestamp(object self)
         {
             var __self_gc_handle = GCHandledObjects.ObjectToGCHandle(self);
-            var __unity_to_return = PInvokeCalls.Compass_Get_Custom_PropTimestamp(__self_gc_handle);
+            var result = PInvokeCalls.Compass_Get_Custom_PropTimestamp(__self_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__self_gc_handle);
-            return __unity_to_return;
+            return result;
         }
     }
 }

@@ -10,9 +10,9 @@ namespace UnityEngineProxy
         public static  char Event_Get_Custom_PropCharacter(object self)
         {
             var __self_gc_handle = GCHandledObjects.ObjectToGCHandle(self);
-            var __unity_to_return = (char)PInvokeCalls.Event_Get_Custom_PropCharacter(__self_gc_handle);
+            var result = (char)PInvokeCalls.Event_Get_Custom_PropCharacter(__self_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__self_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// The Event is passed by handle, which is freed after the set.

@@ -197,9 +197,7 @@ namespace UnityEngineProxy
                 {
                     var ret = PInvokeCalls.Animator_CUSTOM_GetFloatString(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                                 (int)name_tmp);
-                    var funcRet = ret;
-
-                    return funcRet;
+                    return ret;
                 }
             }
         }
@@ -605,9 +603,7 @@ namespace UnityEngineProxy
             var ret = PInvokeCalls.AudioClip_CUSTOM_Construct_Internal();
             // A single engine object comes back as a handle number and is turned into its managed
             // object. What a zero handle maps to depends on GCHandleToObject.
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Microphone_Get_Custom_PropDevices()
@@ -615,65 +611,49 @@ namespace UnityEngineProxy
             var ret = PInvokeCalls.Microphone_Get_Custom_PropDevices();
             // Getters that return collections use the pinned-array conversion, while getters that
             // return a single object use GCHandleToObject. Keep that split when adding getters.
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object WebCamTexture_Get_Custom_PropDevices()
         {
             var ret = PInvokeCalls.WebCamTexture_Get_Custom_PropDevices();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object HumanTrait_Get_Custom_PropMuscleName()
         {
             var ret = PInvokeCalls.HumanTrait_Get_Custom_PropMuscleName();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object HumanTrait_Get_Custom_PropBoneName()
         {
             var ret = PInvokeCalls.HumanTrait_Get_Custom_PropBoneName();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object Terrain_Get_Custom_PropActiveTerrain()
         {
             var ret = PInvokeCalls.Terrain_Get_Custom_PropActiveTerrain();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Terrain_Get_Custom_PropActiveTerrains()
         {
             var ret = PInvokeCalls.Terrain_Get_Custom_PropActiveTerrains();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object Canvas_CUSTOM_GetDefaultCanvasMaterial()
         {
             var ret = PInvokeCalls.Canvas_CUSTOM_GetDefaultCanvasMaterial();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Canvas_CUSTOM_GetDefaultCanvasTextMaterial()
         {
             var ret = PInvokeCalls.Canvas_CUSTOM_GetDefaultCanvasTextMaterial();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Resources_CUSTOM_UnloadUnusedAssets()
@@ -681,145 +661,109 @@ namespace UnityEngineProxy
             var ret = PInvokeCalls.Resources_CUSTOM_UnloadUnusedAssets();
             // The native result is treated as an object handle, not as a number, even though the
             // call is an action rather than a getter.
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object CrashReport_CUSTOM_GetReports()
         {
             var ret = PInvokeCalls.CrashReport_CUSTOM_GetReports();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object RenderSettings_Get_Custom_PropSkybox()
         {
             var ret = PInvokeCalls.RenderSettings_Get_Custom_PropSkybox();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object QualitySettings_Get_Custom_PropNames()
         {
             var ret = PInvokeCalls.QualitySettings_Get_Custom_PropNames();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object LightmapSettings_Get_Custom_PropLightmaps()
         {
             var ret = PInvokeCalls.LightmapSettings_Get_Custom_PropLightmaps();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object LightmapSettings_Get_Custom_PropLightProbes()
         {
             var ret = PInvokeCalls.LightmapSettings_Get_Custom_PropLightProbes();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Screen_Get_Custom_PropResolutions()
         {
             var ret = PInvokeCalls.Screen_Get_Custom_PropResolutions();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object Texture2D_Get_Custom_PropWhiteTexture()
         {
             var ret = PInvokeCalls.Texture2D_Get_Custom_PropWhiteTexture();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Texture2D_Get_Custom_PropBlackTexture()
         {
             var ret = PInvokeCalls.Texture2D_Get_Custom_PropBlackTexture();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object RenderTexture_Get_Custom_PropActive()
         {
             var ret = PInvokeCalls.RenderTexture_Get_Custom_PropActive();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object GUI_Get_Custom_PropBlendMaterial()
         {
             var ret = PInvokeCalls.GUI_Get_Custom_PropBlendMaterial();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object GUI_Get_Custom_PropBlitMaterial()
         {
             var ret = PInvokeCalls.GUI_Get_Custom_PropBlitMaterial();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Caching_Get_Custom_PropIndex()
         {
             var ret = PInvokeCalls.Caching_Get_Custom_PropIndex();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object Camera_Get_Custom_PropMain()
         {
             var ret = PInvokeCalls.Camera_Get_Custom_PropMain();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Camera_Get_Custom_PropCurrent()
         {
             var ret = PInvokeCalls.Camera_Get_Custom_PropCurrent();
-            var funcRet = GCHandledObjects.GCHandleToObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToObject(ret);
         }
 
         public static System.Object Camera_Get_Custom_PropAllCameras()
         {
             var ret = PInvokeCalls.Camera_Get_Custom_PropAllCameras();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object Input_CUSTOM_GetJoystickNames()
         {
             var ret = PInvokeCalls.Input_CUSTOM_GetJoystickNames();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static System.Object Tile_CUSTOM_GetAllSecondaryTiles()
         {
             var ret = PInvokeCalls.Tile_CUSTOM_GetAllSecondaryTiles();
-            var funcRet = GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-
-            return funcRet;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         public static void AudioClip_CUSTOM_Init_Internal(System.Object self, string name, int lengthSamples, int channels, int frequency, bool _3D, bool stream)

@@ -10,16 +10,14 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  bool Font_CUSTOM_HasCharacter(object self,char c)
         {
-            var __unity_to_return = PInvokeCalls.Font_CUSTOM_HasCharacter(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,c);
-            return __unity_to_return;
+            return PInvokeCalls.Font_CUSTOM_HasCharacter(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,c);
         }
         /// <summary>
         /// info is the address of a struct the native side fills in, and the bool reports success.
         /// </summary>
         public unsafe static  bool Font_CUSTOM_GetCharacterInfo(object self,char ch,int info,int size,int style)
         {
-            var __unity_to_return = PInvokeCalls.Font_CUSTOM_GetCharacterInfo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,ch,info,size,style);
-            return __unity_to_return;
+            return PInvokeCalls.Font_CUSTOM_GetCharacterInfo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,ch,info,size,style);
         }
     }
 }

@@ -39,9 +39,9 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrix(int proj,bool renderIntoTexture)
         {
-            UnityEngine.Matrix4x4 __unity_to_return;
-            PInvokeCalls.GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrix((int)&__unity_to_return,proj,renderIntoTexture);
-            return __unity_to_return;
+            UnityEngine.Matrix4x4 result;
+            PInvokeCalls.GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrix((int)&result,proj,renderIntoTexture);
+            return result;
         }
         /// <summary>
         /// backgroundColor is the address of a colour struct, not a packed colour value.

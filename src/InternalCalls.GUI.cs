@@ -11,9 +11,9 @@ namespace UnityEngineProxy
         public static  bool GUI_CUSTOM_INTERNAL_CALL_DoButton(int position,object content,int style)
         {
             var __content_gc_handle = GCHandledObjects.ObjectToGCHandle(content);
-            var __unity_to_return = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoButton(position,__content_gc_handle,style);
+            var result = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoButton(position,__content_gc_handle,style);
             GCHandledObjects.FreeGCHandledObject(__content_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// The button state is sent as paramValue, and the new state comes back as the return
@@ -22,9 +22,9 @@ namespace UnityEngineProxy
         public static  bool GUI_CUSTOM_INTERNAL_CALL_DoToggle(int position,int id,bool paramValue,object content,int style)
         {
             var __content_gc_handle = GCHandledObjects.ObjectToGCHandle(content);
-            var __unity_to_return = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoToggle(position,id,paramValue,__content_gc_handle,style);
+            var result = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoToggle(position,id,paramValue,__content_gc_handle,style);
             GCHandledObjects.FreeGCHandledObject(__content_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// Four handles are made before the call and all four are freed after it, so the window
@@ -32,18 +32,18 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object GUI_CUSTOM_INTERNAL_CALL_DoModalWindow(int id,int clientRect,object func,object content,object style,object skin)
         {
-            UnityEngine.Rect __unity_to_return;
+            UnityEngine.Rect result;
             var __func_gc_handle = GCHandledObjects.ObjectToGCHandle(func);
             var __content_gc_handle = GCHandledObjects.ObjectToGCHandle(content);
             var __style_gc_handle = GCHandledObjects.ObjectToGCHandle(style);
             var __skin_gc_handle = GCHandledObjects.ObjectToGCHandle(skin);
             // The native side writes the resulting rect into the local through its address.
-            PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoModalWindow((int)&__unity_to_return,id,clientRect,__func_gc_handle,__content_gc_handle,__style_gc_handle,__skin_gc_handle);
+            PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoModalWindow((int)&result,id,clientRect,__func_gc_handle,__content_gc_handle,__style_gc_handle,__skin_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__func_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__content_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__style_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__skin_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// This entry is the same as DoModalWindow plus forceRectOnLayout, and it frees its handles
@@ -51,25 +51,24 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object GUI_CUSTOM_INTERNAL_CALL_DoWindow(int id,int clientRect,object func,object title,object style,object skin,bool forceRectOnLayout)
         {
-            UnityEngine.Rect __unity_to_return;
+            UnityEngine.Rect result;
             var __func_gc_handle = GCHandledObjects.ObjectToGCHandle(func);
             var __title_gc_handle = GCHandledObjects.ObjectToGCHandle(title);
             var __style_gc_handle = GCHandledObjects.ObjectToGCHandle(style);
             var __skin_gc_handle = GCHandledObjects.ObjectToGCHandle(skin);
-            PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoWindow((int)&__unity_to_return,id,clientRect,__func_gc_handle,__title_gc_handle,__style_gc_handle,__skin_gc_handle,forceRectOnLayout);
+            PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoWindow((int)&result,id,clientRect,__func_gc_handle,__title_gc_handle,__style_gc_handle,__skin_gc_handle,forceRectOnLayout);
             GCHandledObjects.FreeGCHandledObject(__func_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__title_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__style_gc_handle);
             GCHandledObjects.FreeGCHandledObject(__skin_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// rect is the address of a rect struct; the id is the native return value.
         /// </summary>
         public static  int GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(int hint,int focusType,int rect)
         {
-            var __unity_to_return = PInvokeCalls.GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(hint,focusType,rect);
-            return __unity_to_return;
+            return PInvokeCalls.GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(hint,focusType,rect);
         }
         /// <summary>
         /// All three rect and offset arguments are addresses of caller-owned structs.
@@ -115,9 +114,9 @@ namespace UnityEngineProxy
         public static  int GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(int target,int position,object content,int cursorPixelPosition)
         {
             var __content_gc_handle = GCHandledObjects.ObjectToGCHandle(content);
-            var __unity_to_return = PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(target,position,__content_gc_handle,cursorPixelPosition);
+            var result = PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(target,position,__content_gc_handle,cursorPixelPosition);
             GCHandledObjects.FreeGCHandledObject(__content_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// The string is pinned for the call only, so the native side must not keep the pointer; a
@@ -127,8 +126,7 @@ namespace UnityEngineProxy
         {
             fixed (char* __text_ptr = text)
             {
-                var __unity_to_return = PInvokeCalls.GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(target,(int)__text_ptr,width);
-                return __unity_to_return;
+                return PInvokeCalls.GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(target,(int)__text_ptr,width);
             }
         }
         /// <summary>
@@ -137,9 +135,9 @@ namespace UnityEngineProxy
         public unsafe static  float GUIStyle_CUSTOM_Internal_CalcHeight(int target,object content,float width)
         {
             var __content_gc_handle = GCHandledObjects.ObjectToGCHandle(content);
-            var __unity_to_return = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target,__content_gc_handle,width);
+            var result = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target,__content_gc_handle,width);
             GCHandledObjects.FreeGCHandledObject(__content_gc_handle);
-            return __unity_to_return;
+            return result;
         }
     }
 }

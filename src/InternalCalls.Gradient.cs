@@ -10,11 +10,11 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object Gradient_CUSTOM_Evaluate(object self,float time)
         {
-            UnityEngine.Color __unity_to_return;
+            UnityEngine.Color result;
             var __self_gc_handle = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Gradient_CUSTOM_Evaluate((int)&__unity_to_return,__self_gc_handle,time);
+            PInvokeCalls.Gradient_CUSTOM_Evaluate((int)&result,__self_gc_handle,time);
             GCHandledObjects.FreeGCHandledObject(__self_gc_handle);
-            return __unity_to_return;
+            return result;
         }
         /// <summary>
         /// Only the self handle is freed here; the two key arrays go through ArrayToGCHandle.

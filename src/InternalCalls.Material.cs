@@ -13,8 +13,8 @@ namespace UnityEngineProxy
         {
             fixed (char* __tag_ptr = tag, __defaultValue_ptr = defaultValue)
             {
-                object __unity_to_return = PInvokeCalls.Material_CUSTOM_GetTag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,(int)__tag_ptr,searchFallbacks,(int)__defaultValue_ptr);
-                return __unity_to_return == null ? "" : __unity_to_return;
+                object result = PInvokeCalls.Material_CUSTOM_GetTag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,(int)__tag_ptr,searchFallbacks,(int)__defaultValue_ptr);
+                return result == null ? "" : result;
             }
         }
     }

@@ -9,21 +9,18 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  float Mathf_CUSTOM_GammaToLinearSpace(float paramValue)
         {
-            var __unity_to_return = PInvokeCalls.Mathf_CUSTOM_GammaToLinearSpace(paramValue);
-            return __unity_to_return;
+            return PInvokeCalls.Mathf_CUSTOM_GammaToLinearSpace(paramValue);
         }
         public unsafe static  float Mathf_CUSTOM_LinearToGammaSpace(float paramValue)
         {
-            var __unity_to_return = PInvokeCalls.Mathf_CUSTOM_LinearToGammaSpace(paramValue);
-            return __unity_to_return;
+            return PInvokeCalls.Mathf_CUSTOM_LinearToGammaSpace(paramValue);
         }
         /// <summary>
         /// No marshalling is needed, since both inputs and the result are floats.
         /// </summary>
         public unsafe static  float Mathf_CUSTOM_PerlinNoise(float x,float y)
         {
-            var __unity_to_return = PInvokeCalls.Mathf_CUSTOM_PerlinNoise(x,y);
-            return __unity_to_return;
+            return PInvokeCalls.Mathf_CUSTOM_PerlinNoise(x,y);
         }
     }
 }

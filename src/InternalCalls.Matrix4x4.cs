@@ -10,18 +10,18 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object Matrix4x4_CUSTOM_Ortho(float left,float right,float bottom,float top,float zNear,float zFar)
         {
-            UnityEngine.Matrix4x4 __unity_to_return;
-            PInvokeCalls.Matrix4x4_CUSTOM_Ortho((int)&__unity_to_return,left,right,bottom,top,zNear,zFar);
-            return __unity_to_return;
+            UnityEngine.Matrix4x4 result;
+            PInvokeCalls.Matrix4x4_CUSTOM_Ortho((int)&result,left,right,bottom,top,zNear,zFar);
+            return result;
         }
         /// <summary>
         /// zNear and zFar are not checked here before the native call.
         /// </summary>
         public unsafe static  object Matrix4x4_CUSTOM_Perspective(float fov,float aspect,float zNear,float zFar)
         {
-            UnityEngine.Matrix4x4 __unity_to_return;
-            PInvokeCalls.Matrix4x4_CUSTOM_Perspective((int)&__unity_to_return,fov,aspect,zNear,zFar);
-            return __unity_to_return;
+            UnityEngine.Matrix4x4 result;
+            PInvokeCalls.Matrix4x4_CUSTOM_Perspective((int)&result,fov,aspect,zNear,zFar);
+            return result;
         }
     }
 }

@@ -14,9 +14,9 @@ namespace UnityEngineProxy
             fixed (char* __methodName_ptr = methodName)
             {
                 var __paramValue_gc_handle = GCHandledObjects.ObjectToGCHandle(paramValue);
-                var __unity_to_return = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,(int)__methodName_ptr,__paramValue_gc_handle));
+                var result = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,(int)__methodName_ptr,__paramValue_gc_handle));
                 GCHandledObjects.FreeGCHandledObject(__paramValue_gc_handle);
-                return __unity_to_return;
+                return result;
             }
         }
     }

@@ -12,26 +12,22 @@ namespace UnityEngineProxy
             // must be a UnityEngine.Object, or the cast throws InvalidCastException before native
             // code is reached. The native pointer is taken from m_CachedPtr, so no GC handle is
             // created or freed here.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectTransform_Get_Custom_PropDrivenByObject((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectTransform_Get_Custom_PropDrivenByObject((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Canvas_Get_Custom_PropWorldCamera(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropWorldCamera((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropWorldCamera((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object CanvasRenderer_CUSTOM_GetMaterial(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_GetMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_GetMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object AssetBundle_Get_Custom_PropMainAsset(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.AssetBundle_Get_Custom_PropMainAsset((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.AssetBundle_Get_Custom_PropMainAsset((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -47,8 +43,7 @@ namespace UnityEngineProxy
             {
                 // The pinned address is passed as an int. If className is null, fixed yields a
                 // null pointer, so the native side receives 0.
-                object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstance(((int)p_className))));
-                return returnvalue__final;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstance(((int)p_className)));
             }
         }
 
@@ -58,8 +53,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ScriptableObject_CUSTOM_CreateInstanceFromType(System.Type type)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstanceFromType(WinRTBridge.TypeInformation.GetTypeIdFromType(type))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstanceFromType(WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
 
         /// <summary>
@@ -69,20 +63,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Resources_CUSTOM_FindObjectsOfTypeAll(System.Type type)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Resources_CUSTOM_FindObjectsOfTypeAll(WinRTBridge.TypeInformation.GetTypeIdFromType(type))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Resources_CUSTOM_FindObjectsOfTypeAll(WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
 
         public static object MeshFilter_Get_Custom_PropMesh(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object MeshFilter_Get_Custom_PropSharedMesh(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropSharedMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropSharedMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -93,62 +84,52 @@ namespace UnityEngineProxy
         {
             // The vertex data comes back as an array, so it goes through the pinned-array
             // conversion. The same applies to the other Mesh array getters below.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropVertices((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropVertices((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropNormals(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropNormals((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropNormals((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropTangents(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTangents((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTangents((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropUv(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropUv2(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv2((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv2((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropColors(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropColors32(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors32((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors32((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropTriangles(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTriangles((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTriangles((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropBoneWeights(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBoneWeights((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBoneWeights((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Mesh_Get_Custom_PropBindposes(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBindposes((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBindposes((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -157,44 +138,37 @@ namespace UnityEngineProxy
         public static object SkinnedMeshRenderer_Get_Custom_PropBones(object self)
         {
             // Bones come back as an array, while RootBone below comes back as a single object.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropBones((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropBones((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object SkinnedMeshRenderer_Get_Custom_PropRootBone(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropRootBone((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropRootBone((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object SkinnedMeshRenderer_Get_Custom_PropSharedMesh(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropSharedMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropSharedMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object LensFlare_Get_Custom_PropFlare(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LensFlare_Get_Custom_PropFlare((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LensFlare_Get_Custom_PropFlare((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Renderer_Get_Custom_PropStaticBatchRootTransform(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropStaticBatchRootTransform((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropStaticBatchRootTransform((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Renderer_Get_Custom_PropMaterial(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Renderer_Get_Custom_PropSharedMaterial(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropSharedMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropSharedMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -204,74 +178,63 @@ namespace UnityEngineProxy
         {
             // The plural getters here use the array conversion, while the singular Material
             // getters use the object conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropSharedMaterials((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropSharedMaterials((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Renderer_Get_Custom_PropMaterials(object self)
         {
             // Same as SharedMaterials, but calls the Materials entry.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropMaterials((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropMaterials((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Renderer_Get_Custom_PropLightProbeAnchor(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropLightProbeAnchor((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropLightProbeAnchor((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Projector_Get_Custom_PropMaterial(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Projector_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Projector_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Skybox_Get_Custom_PropMaterial(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Skybox_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Skybox_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object TextMesh_Get_Custom_PropFont(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropFont((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropFont((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object ParticleEmitter_Get_Custom_PropParticles(object self)
         {
             // Particles come back as an array and use the pinned-array conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropParticles((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropParticles((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object ParticleAnimator_Get_Custom_PropColorAnimation(object self)
         {
             // The color animation comes back as an array.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleAnimator_Get_Custom_PropColorAnimation((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleAnimator_Get_Custom_PropColorAnimation((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object ParticleRenderer_Get_Custom_PropUvTiles(object self)
         {
             // The UV tiles come back as an array.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleRenderer_Get_Custom_PropUvTiles((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleRenderer_Get_Custom_PropUvTiles((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object LightProbes_Get_Custom_PropPositions(object self)
         {
             // Positions come back as an array and use the pinned-array conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LightProbes_Get_Custom_PropPositions((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LightProbes_Get_Custom_PropPositions((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object LightProbes_Get_Custom_PropCoefficients(object self)
         {
             // Coefficients come back as an array and use the pinned-array conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LightProbes_Get_Custom_PropCoefficients((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LightProbes_Get_Custom_PropCoefficients((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -281,14 +244,12 @@ namespace UnityEngineProxy
         {
             // The encoded output is an array, so it uses the pinned-array conversion, as the other
             // array getters do.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Texture2D_CUSTOM_EncodeToPNG((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Texture2D_CUSTOM_EncodeToPNG((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object GUITexture_Get_Custom_PropTexture(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUITexture_Get_Custom_PropTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUITexture_Get_Custom_PropTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -298,76 +259,65 @@ namespace UnityEngineProxy
         {
             // Although Border might look like a value, this uses the single-object conversion, so
             // the native side returns it as a handle.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUITexture_Get_Custom_PropBorder((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUITexture_Get_Custom_PropBorder((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object GUIText_Get_Custom_PropMaterial(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object GUIText_Get_Custom_PropFont(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropFont((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropFont((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Font_Get_Custom_PropMaterial(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Font_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Font_Get_Custom_PropMaterial((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Font_Get_Custom_PropFontNames(object self)
         {
             // Font names come back as an array and use the pinned-array conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Font_Get_Custom_PropFontNames((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Font_Get_Custom_PropFontNames((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Font_Get_Custom_PropCharacterInfo(object self)
         {
             // Character info comes back as an array and uses the pinned-array conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Font_Get_Custom_PropCharacterInfo((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Font_Get_Custom_PropCharacterInfo((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object GUIUtility_CUSTOM_Internal_GetDefaultSkin(int skinMode)
         {
             // This takes a plain int, with no object pointer and no null check. The value is
             // passed straight through.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_GetDefaultSkin(skinMode)));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_GetDefaultSkin(skinMode));
         }
 
         public static object GUIUtility_CUSTOM_Internal_GetBuiltinSkin(int skin)
         {
             // The skin value is passed through unchanged, and the result is converted as a single
             // object.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_GetBuiltinSkin(skin)));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_GetBuiltinSkin(skin));
         }
 
         public static object LightProbeGroup_Get_Custom_PropProbePositions(object self)
         {
             // Probe positions come back as an array and use the pinned-array conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LightProbeGroup_Get_Custom_PropProbePositions((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.LightProbeGroup_Get_Custom_PropProbePositions((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object ParticleSystem_CUSTOM_InstanceIDToCollider(int instanceID)
         {
             // The instance id is passed directly, so no managed object is involved on the way in.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_InstanceIDToCollider(instanceID)));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_InstanceIDToCollider(instanceID));
         }
 
         public static object ParticleSystemRenderer_Get_Custom_PropMesh(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystemRenderer_Get_Custom_PropMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystemRenderer_Get_Custom_PropMesh((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -376,8 +326,7 @@ namespace UnityEngineProxy
         public static object TextAsset_Get_Custom_PropBytes(object self)
         {
             // The byte contents are converted as an array.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.TextAsset_Get_Custom_PropBytes((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.TextAsset_Get_Custom_PropBytes((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -390,8 +339,7 @@ namespace UnityEngineProxy
             // the fixed block.
             fixed (char* p_name = name)
             {
-                object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Shader_CUSTOM_Find(((int)p_name))));
-                return returnvalue__final;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Shader_CUSTOM_Find(((int)p_name)));
             }
         }
 
@@ -402,15 +350,13 @@ namespace UnityEngineProxy
         {
             fixed (char* p_name = name)
             {
-                object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Shader_CUSTOM_FindBuiltin(((int)p_name))));
-                return returnvalue__final;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Shader_CUSTOM_FindBuiltin(((int)p_name)));
             }
         }
 
         public static object Material_Get_Custom_PropShader(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Material_Get_Custom_PropShader((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Material_Get_Custom_PropShader((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -420,35 +366,30 @@ namespace UnityEngineProxy
         {
             // Keywords come back as an array, unlike the shader getter above, which returns a
             // single object.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Material_Get_Custom_PropShaderKeywords((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Material_Get_Custom_PropShaderKeywords((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Sprite_Get_Custom_PropTexture(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Sprite_Get_Custom_PropTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Sprite_Get_Custom_PropTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object SpriteRenderer_CUSTOM_GetSprite_INTERNAL(object self)
         {
             // Despite the _INTERNAL suffix, the call follows the usual getter pattern.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SpriteRenderer_CUSTOM_GetSprite_INTERNAL((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.SpriteRenderer_CUSTOM_GetSprite_INTERNAL((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Application_CUSTOM_RequestUserAuthorization(int mode)
         {
             // The mode int goes straight to native code. The result comes back as a single object
             // through its handle.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(mode)));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(mode));
         }
 
         public static object Camera_Get_Custom_PropTargetTexture(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Camera_Get_Custom_PropTargetTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Camera_Get_Custom_PropTargetTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -457,8 +398,7 @@ namespace UnityEngineProxy
         public static object Camera_Get_Custom_PropLayerCullDistances(object self)
         {
             // Cull distances come back as an array and use the pinned-array conversion.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Camera_Get_Custom_PropLayerCullDistances((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Camera_Get_Custom_PropLayerCullDistances((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -469,31 +409,27 @@ namespace UnityEngineProxy
         {
             // The parameter is named data, but it is handled exactly like self elsewhere: null
             // becomes pointer 0, and anything else must be a UnityEngine.Object.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_Internal_CloneSingle((data == null ? 0L : ((global::UnityEngine.Object)data).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_Internal_CloneSingle((data == null ? 0L : ((global::UnityEngine.Object)data).m_CachedPtr)));
         }
 
         public static object Object_CUSTOM_FindObjectsOfType(System.Type type)
         {
             // Like the other Find methods that take a Type, this passes a type id and converts the
             // result as an array.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_FindObjectsOfType(WinRTBridge.TypeInformation.GetTypeIdFromType(type))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_FindObjectsOfType(WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
 
         public static object Object_CUSTOM_FindSceneObjectsOfType(System.Type type)
         {
             // Passes a type id and converts the result as an array, like FindObjectsOfType.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_FindSceneObjectsOfType(WinRTBridge.TypeInformation.GetTypeIdFromType(type))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_FindSceneObjectsOfType(WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
 
         public static object Object_CUSTOM_FindObjectsOfTypeIncludingAssets(System.Type type)
         {
             // Passes a type id and converts the result as an array, like the other type-based Find
             // methods.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_FindObjectsOfTypeIncludingAssets(WinRTBridge.TypeInformation.GetTypeIdFromType(type))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Object_CUSTOM_FindObjectsOfTypeIncludingAssets(WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
 
         /// <summary>
@@ -503,104 +439,87 @@ namespace UnityEngineProxy
         {
             // Uses the same pointer-based pattern as the property getters. Only the native entry
             // name differs.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_CUSTOM_InternalGetTransform((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_CUSTOM_InternalGetTransform((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropRigidbody(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropRigidbody((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropRigidbody((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropRigidbody2D(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropRigidbody2D((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropRigidbody2D((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropCamera(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropCamera((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropCamera((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropLight(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropLight((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropLight((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropAnimation(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropAnimation((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropAnimation((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropConstantForce(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropConstantForce((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropConstantForce((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropRenderer(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropRenderer((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropRenderer((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropAudio(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropAudio((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropAudio((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropGuiText(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropGuiText((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropGuiText((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropGuiElement(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropGuiElement((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropGuiElement((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropGuiTexture(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropGuiTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropGuiTexture((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropCollider(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropCollider((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropCollider((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropCollider2D(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropCollider2D((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropCollider2D((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropHingeJoint(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropHingeJoint((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropHingeJoint((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropParticleEmitter(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropParticleEmitter((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropParticleEmitter((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Component_Get_Custom_PropParticleSystem(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropParticleSystem((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_Get_Custom_PropParticleSystem((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -609,34 +528,29 @@ namespace UnityEngineProxy
         public static object Component_CUSTOM_InternalGetGameObject(object self)
         {
             // Returns the owning game object through the same pointer-to-handle pattern.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_CUSTOM_InternalGetGameObject((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Component_CUSTOM_InternalGetGameObject((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Light_Get_Custom_PropCookie(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Light_Get_Custom_PropCookie((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Light_Get_Custom_PropCookie((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Light_Get_Custom_PropFlare(object self)
         {
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Light_Get_Custom_PropFlare((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Light_Get_Custom_PropFlare((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Transform_Get_Custom_PropParentInternal(object self)
         {
             // Passes the cached native pointer and returns the parent as a single object.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Transform_Get_Custom_PropParentInternal((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Transform_Get_Custom_PropParentInternal((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         public static object Transform_Get_Custom_PropRoot(object self)
         {
             // Passes the cached native pointer and returns the root as a single object.
-            object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Transform_Get_Custom_PropRoot((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr))));
-            return returnvalue__final;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.Transform_Get_Custom_PropRoot((self == null ? 0L : ((global::UnityEngine.Object)self).m_CachedPtr)));
         }
 
         /// <summary>
@@ -649,8 +563,7 @@ namespace UnityEngineProxy
             // goes through the pinned-array conversion.
             fixed (char* p_path = path)
             {
-                object returnvalue__final = (WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.File_CUSTOM_ReadAllBytes(((int)p_path))));
-                return returnvalue__final;
+                return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject (global::UnityEngineProxy.InternalCalls.PInvokeCalls.File_CUSTOM_ReadAllBytes(((int)p_path)));
             }
         }
 
@@ -661,7 +574,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(object self, int position)
         {
-            global::UnityEngine.Vector3 returnvalue__final;
+            global::UnityEngine.Vector3 result;
             // Unlike the getters that read m_CachedPtr, this method wraps self in a new GC handle,
             // so self need not derive from UnityEngine.Object. Each call creates exactly one
             // handle and frees exactly one.
@@ -669,7 +582,7 @@ namespace UnityEngineProxy
             // The native call writes its result through the address of the local. The local lives
             // on the stack, so the address stays fixed for the whole call with no pinning, and the
             // call fills it before the method reads it back.
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds((((int)&returnvalue__final)), gchSelf, ((position)));
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds((((int)&result)), gchSelf, ((position)));
             // The handle is freed only after the native call returns, because the native side gets
             // the handle rather than a pointer and must be able to resolve it for the whole call.
             // Moving this line above the call would hand over a released handle. An exception
@@ -677,7 +590,7 @@ namespace UnityEngineProxy
             WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
             // The Vector3 struct is boxed on return because the signature is typed as object.
             // Callers must unbox it as Vector3 and not as another struct.
-            return returnvalue__final;
+            return result;
         }
 
         /// <summary>
@@ -686,14 +599,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object AnimationCurve_CUSTOM_GetKey_Internal(object self, int index)
         {
-            global::UnityEngine.Keyframe returnvalue__final;
+            global::UnityEngine.Keyframe result;
             long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
             // Same order as in the other handle-based methods: the address of the output local,
             // then the handle, then the index. The handle is freed only after the call has filled
-            // returnvalue__final.
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_GetKey_Internal((((int)&returnvalue__final)), gchSelf, ((index)));
+            // result.
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_GetKey_Internal((((int)&result)), gchSelf, ((index)));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
-            return returnvalue__final;
+            return result;
         }
 
         /// <summary>
@@ -703,11 +616,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object MaterialPropertyBlock_CUSTOM_GetVector(object self, int nameID)
         {
-            global::UnityEngine.Vector4 returnvalue__final;
+            global::UnityEngine.Vector4 result;
             long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVector((((int)&returnvalue__final)), gchSelf, ((nameID)));
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVector((((int)&result)), gchSelf, ((nameID)));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
-            return returnvalue__final;
+            return result;
         }
 
         /// <summary>
@@ -717,11 +630,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object MaterialPropertyBlock_CUSTOM_GetMatrix(object self, int nameID)
         {
-            global::UnityEngine.Matrix4x4 returnvalue__final;
+            global::UnityEngine.Matrix4x4 result;
             long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrix((((int)&returnvalue__final)), gchSelf, ((nameID)));
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrix((((int)&result)), gchSelf, ((nameID)));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
-            return returnvalue__final;
+            return result;
         }
 
         /// <summary>
@@ -730,11 +643,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object RectOffset_CUSTOM_INTERNAL_CALL_Add(object self, int rect)
         {
-            global::UnityEngine.Rect returnvalue__final;
+            global::UnityEngine.Rect result;
             long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add((((int)&returnvalue__final)), gchSelf, ((rect)));
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add((((int)&result)), gchSelf, ((rect)));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
-            return returnvalue__final;
+            return result;
         }
 
         /// <summary>
@@ -743,11 +656,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object RectOffset_CUSTOM_INTERNAL_CALL_Remove(object self, int rect)
         {
-            global::UnityEngine.Rect returnvalue__final;
+            global::UnityEngine.Rect result;
             long gchSelf = WinRTBridge.GCHandledObjects.ObjectToGCHandle (self);
-            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Remove((((int)&returnvalue__final)), gchSelf, ((rect)));
+            global::UnityEngineProxy.InternalCalls.PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Remove((((int)&result)), gchSelf, ((rect)));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject (gchSelf);
-            return returnvalue__final;
+            return result;
         }
     }
 }

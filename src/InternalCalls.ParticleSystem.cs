@@ -10,8 +10,7 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  uint ParticleSystem_Get_Custom_PropRandomSeed(object self)
         {
-            var __unity_to_return = PInvokeCalls.ParticleSystem_Get_Custom_PropRandomSeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return __unity_to_return;
+            return PInvokeCalls.ParticleSystem_Get_Custom_PropRandomSeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         public unsafe static void ParticleSystem_Set_Custom_PropRandomSeed(object self,uint paramValue)
         {
@@ -22,16 +21,14 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  int ParticleSystem_CUSTOM_GetParticles(object self,object particles)
         {
-            var __unity_to_return = PInvokeCalls.ParticleSystem_CUSTOM_GetParticles(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,GCHandledObjects.ArrayToGCHandle(particles));
-            return __unity_to_return;
+            return PInvokeCalls.ParticleSystem_CUSTOM_GetParticles(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,GCHandledObjects.ArrayToGCHandle(particles));
         }
         /// <summary>
         /// go may be null and is then sent as zero; events are written into the array.
         /// </summary>
         public unsafe static  int ParticleSystem_CUSTOM_GetCollisionEvents(object self,object go,object collisionEvents)
         {
-            var __unity_to_return = PInvokeCalls.ParticleSystem_CUSTOM_GetCollisionEvents(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0,GCHandledObjects.ArrayToGCHandle(collisionEvents));
-            return __unity_to_return;
+            return PInvokeCalls.ParticleSystem_CUSTOM_GetCollisionEvents(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0,GCHandledObjects.ArrayToGCHandle(collisionEvents));
         }
         /// <summary>
         /// t and restart are forwarded unchanged.

@@ -11,8 +11,7 @@ namespace UnityEngineProxy
         {
             fixed (char* __key_ptr = key)
             {
-                var __unity_to_return = PInvokeCalls.PlayerPrefs_CUSTOM_TrySetFloat((int)__key_ptr,paramValue);
-                return __unity_to_return;
+                return PInvokeCalls.PlayerPrefs_CUSTOM_TrySetFloat((int)__key_ptr,paramValue);
             }
         }
     }

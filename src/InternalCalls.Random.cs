@@ -9,8 +9,7 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  float Random_CUSTOM_Range(float min,float max)
         {
-            var __unity_to_return = PInvokeCalls.Random_CUSTOM_Range(min,max);
-            return __unity_to_return;
+            return PInvokeCalls.Random_CUSTOM_Range(min,max);
         }
     }
 }

@@ -10,9 +10,9 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static object Random_Get_Custom_PropRotationUniform()
         {
-            UnityEngine.Quaternion __unity_to_return;
-            PInvokeCalls.Random_Get_Custom_PropRotationUniform((int)&__unity_to_return);
-            return __unity_to_return;
+            UnityEngine.Quaternion result;
+            PInvokeCalls.Random_Get_Custom_PropRotationUniform((int)&result);
+            return result;
         }
         /// <summary>
         /// from and to are addresses of caller-owned structs, passed as ints; t is forwarded
@@ -20,21 +20,21 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object Quaternion_CUSTOM_INTERNAL_CALL_Slerp(int from,int to,float t)
         {
-            UnityEngine.Quaternion __unity_to_return;
-            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_Slerp((int)&__unity_to_return,from,to,t);
-            return __unity_to_return;
+            UnityEngine.Quaternion result;
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_Slerp((int)&result,from,to,t);
+            return result;
         }
         public unsafe static  object Quaternion_CUSTOM_INTERNAL_CALL_Lerp(int from,int to,float t)
         {
-            UnityEngine.Quaternion __unity_to_return;
-            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_Lerp((int)&__unity_to_return,from,to,t);
-            return __unity_to_return;
+            UnityEngine.Quaternion result;
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_Lerp((int)&result,from,to,t);
+            return result;
         }
         public unsafe static  object Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerp(int from,int to,float t)
         {
-            UnityEngine.Quaternion __unity_to_return;
-            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerp((int)&__unity_to_return,from,to,t);
-            return __unity_to_return;
+            UnityEngine.Quaternion result;
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerp((int)&result,from,to,t);
+            return result;
         }
         /// <summary>
         /// axis is the address of a vector owned by the caller; the result comes back through the
@@ -42,9 +42,9 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis(float angle,int axis)
         {
-            UnityEngine.Quaternion __unity_to_return;
-            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis((int)&__unity_to_return,angle,axis);
-            return __unity_to_return;
+            UnityEngine.Quaternion result;
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis((int)&result,angle,axis);
+            return result;
         }
         /// <summary>
         /// The argument order here is axis then angle, the reverse of AngleAxis, and it matches the
@@ -52,9 +52,9 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle(int axis,float angle)
         {
-            UnityEngine.Quaternion __unity_to_return;
-            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle((int)&__unity_to_return,axis,angle);
-            return __unity_to_return;
+            UnityEngine.Quaternion result;
+            PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle((int)&result,axis,angle);
+            return result;
         }
     }
 }

@@ -10,8 +10,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static  object Sprite_CUSTOM_INTERNAL_CALL_Create(object texture,int rect,int pivot,float pixelsPerUnit,uint extrude,int meshType,int border)
         {
-            var __unity_to_return = GCHandledObjects.GCHandleToObject(PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create(texture != null ? ((UnityEngine.Object)texture).m_CachedPtr : 0,rect,pivot,pixelsPerUnit,extrude,meshType,border));
-            return __unity_to_return;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create(texture != null ? ((UnityEngine.Object)texture).m_CachedPtr : 0,rect,pivot,pixelsPerUnit,extrude,meshType,border));
         }
     }
 }

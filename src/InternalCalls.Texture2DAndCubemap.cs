@@ -36,16 +36,14 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  bool Texture2D_CUSTOM_Resize(object self,int width,int height,int format,bool hasMipMap)
         {
-            var __unity_to_return = PInvokeCalls.Texture2D_CUSTOM_Resize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,width,height,format,hasMipMap);
-            return __unity_to_return;
+            return PInvokeCalls.Texture2D_CUSTOM_Resize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,width,height,format,hasMipMap);
         }
         /// <summary>
         /// The native result is a handle, turned back into a managed array before it is returned.
         /// </summary>
         public unsafe static object Texture2D_CUSTOM_PackTextures(object self,object textures,int padding,int maximumAtlasSize,bool makeNoLongerReadable)
         {
-            var __unity_to_return = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Texture2D_CUSTOM_PackTextures(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,GCHandledObjects.ArrayToGCHandle(textures),padding,maximumAtlasSize,makeNoLongerReadable));
-            return __unity_to_return;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Texture2D_CUSTOM_PackTextures(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,GCHandledObjects.ArrayToGCHandle(textures),padding,maximumAtlasSize,makeNoLongerReadable));
         }
         /// <summary>
         /// The handle for mono lives only for this call, as in the other Internal_Create entries.

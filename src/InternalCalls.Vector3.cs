@@ -9,18 +9,18 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static  object Vector3_CUSTOM_INTERNAL_CALL_Slerp(int from,int to,float t)
         {
-            UnityEngine.Vector3 __unity_to_return;
-            PInvokeCalls.Vector3_CUSTOM_INTERNAL_CALL_Slerp((int)&__unity_to_return,from,to,t);
-            return __unity_to_return;
+            UnityEngine.Vector3 result;
+            PInvokeCalls.Vector3_CUSTOM_INTERNAL_CALL_Slerp((int)&result,from,to,t);
+            return result;
         }
         /// <summary>
         /// Both limits are forwarded unchanged, with no clamping here.
         /// </summary>
         public unsafe static  object Vector3_CUSTOM_INTERNAL_CALL_RotateTowards(int current,int target,float maxRadiansDelta,float maxMagnitudeDelta)
         {
-            UnityEngine.Vector3 __unity_to_return;
-            PInvokeCalls.Vector3_CUSTOM_INTERNAL_CALL_RotateTowards((int)&__unity_to_return,current,target,maxRadiansDelta,maxMagnitudeDelta);
-            return __unity_to_return;
+            UnityEngine.Vector3 result;
+            PInvokeCalls.Vector3_CUSTOM_INTERNAL_CALL_RotateTowards((int)&result,current,target,maxRadiansDelta,maxMagnitudeDelta);
+            return result;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace UnityEngineProxy
         {
             // The hit argument is already an Int32 when it arrives, so whatever it refers to must
             // stay valid until this call returns.
-            return PInvokeCalls.NavMeshAgent_CUSTOM_SamplePathPosition((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, passableMask, maxDistance, hit);
+            return PInvokeCalls.NavMeshAgent_CUSTOM_SamplePathPosition((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, passableMask, maxDistance, hit);
         }
         public static bool NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(Int32 sourcePosition, Int32 hit, float maxDistance, Int32 allowedMask)
         {
@@ -119,7 +119,7 @@ namespace UnityEngineProxy
             {
                 // The pointer is cast to Int32 to match the native signature; the pin is released
                 // as soon as this call returns.
-                PInvokeCalls.Animator_CUSTOM_SetBoolString((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_, paramValue);
+                PInvokeCalls.Animator_CUSTOM_SetBoolString((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_, paramValue);
             }
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animator_CUSTOM_SetBoolID(object self, Int32 id, bool paramValue)
         {
-            PInvokeCalls.Animator_CUSTOM_SetBoolID((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, id, paramValue);
+            PInvokeCalls.Animator_CUSTOM_SetBoolID((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, id, paramValue);
         }
         /// <summary>
         /// terrainInstance is forwarded alongside self; both must describe the same terrain for the
@@ -136,15 +136,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_CUSTOM_Internal_SetCastShadows(object self, Int32 terrainInstance, bool paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetCastShadows((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance, paramValue);
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetCastShadows((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance, paramValue);
         }
         public static void Terrain_CUSTOM_Internal_SetDrawTreesAndFoliage(object self, Int32 terrainInstance, bool paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetDrawTreesAndFoliage((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance, paramValue);
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetDrawTreesAndFoliage((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance, paramValue);
         }
         public static void Terrain_CUSTOM_Internal_SetCollectDetailPatches(object self, Int32 terrainInstance, bool paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetCollectDetailPatches((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance, paramValue);
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetCollectDetailPatches((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance, paramValue);
         }
         /// <summary>
         /// The icon name is pinned only for the duration of the draw call, so native code must not
@@ -163,7 +163,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Transform_CUSTOM_SetParent(object self, object parent, bool worldPositionStays)
         {
-            PInvokeCalls.Transform_CUSTOM_SetParent((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (parent == null) ? (Int32)0 : ((UnityEngine.Object)parent).m_CachedPtr, worldPositionStays);
+            PInvokeCalls.Transform_CUSTOM_SetParent((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (parent == null) ? 0 : ((UnityEngine.Object)parent).m_CachedPtr, worldPositionStays);
         }
         /// <summary>
         /// relativeFilePath is pinned across the launch call; a null path reaches native code as 0.
@@ -181,11 +181,11 @@ namespace UnityEngineProxy
         }
         public static bool WheelCollider_CUSTOM_GetGroundHit(object self, Int32 hit)
         {
-            return PInvokeCalls.WheelCollider_CUSTOM_GetGroundHit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
+            return PInvokeCalls.WheelCollider_CUSTOM_GetGroundHit((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
         }
         public static bool CharacterController_CUSTOM_INTERNAL_CALL_SimpleMove(object self, Int32 speed)
         {
-            return PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_SimpleMove((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, speed);
+            return PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_SimpleMove((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, speed);
         }
         public static bool Physics2D_CUSTOM_GetIgnoreLayerCollision(Int32 layer1, Int32 layer2)
         {
@@ -193,15 +193,15 @@ namespace UnityEngineProxy
         }
         public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination(object self, Int32 target)
         {
-            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, target);
+            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, target);
         }
         public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp(object self, Int32 newPosition)
         {
-            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, newPosition);
+            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, newPosition);
         }
         public static bool NavMeshAgent_CUSTOM_FindClosestEdge(object self, Int32 hit)
         {
-            return PInvokeCalls.NavMeshAgent_CUSTOM_FindClosestEdge((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
+            return PInvokeCalls.NavMeshAgent_CUSTOM_FindClosestEdge((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, hit);
         }
         /// <summary>
         /// The result is read and returned while still inside the fixed block. The string therefore
@@ -211,12 +211,12 @@ namespace UnityEngineProxy
         {
             fixed (char* name_ = name)
             {
-                return PInvokeCalls.Animation_CUSTOM_IsPlaying((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
+                return PInvokeCalls.Animation_CUSTOM_IsPlaying((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         public static bool Animation_CUSTOM_PlayDefaultAnimation(object self, Int32 mode)
         {
-            return PInvokeCalls.Animation_CUSTOM_PlayDefaultAnimation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, mode);
+            return PInvokeCalls.Animation_CUSTOM_PlayDefaultAnimation((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, mode);
         }
         /// <summary>
         /// The tag is compared by native code through its pinned address, not by managed string
@@ -226,12 +226,12 @@ namespace UnityEngineProxy
         {
             fixed (char* tag_ = tag)
             {
-                return PInvokeCalls.GameObject_CUSTOM_CompareTag((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
+                return PInvokeCalls.GameObject_CUSTOM_CompareTag((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
             }
         }
         public static bool Animator_CUSTOM_IsInTransition(object self, Int32 layerIndex)
         {
-            return PInvokeCalls.Animator_CUSTOM_IsInTransition((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
+            return PInvokeCalls.Animator_CUSTOM_IsInTransition((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
         }
         /// <summary>
         /// Both self and transform are reduced to m_CachedPtr; passing a non-UnityEngine.Object as
@@ -239,11 +239,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Animator_CUSTOM_IsControlled(object self, object transform)
         {
-            return PInvokeCalls.Animator_CUSTOM_IsControlled((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? (Int32)0 : ((UnityEngine.Object)transform).m_CachedPtr);
+            return PInvokeCalls.Animator_CUSTOM_IsControlled((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? 0 : ((UnityEngine.Object)transform).m_CachedPtr);
         }
         public static bool Animator_CUSTOM_IsBoneTransform(object self, object transform)
         {
-            return PInvokeCalls.Animator_CUSTOM_IsBoneTransform((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? (Int32)0 : ((UnityEngine.Object)transform).m_CachedPtr);
+            return PInvokeCalls.Animator_CUSTOM_IsBoneTransform((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (transform == null) ? 0 : ((UnityEngine.Object)transform).m_CachedPtr);
         }
         /// <summary>
         /// This getter pairs with Animator_CUSTOM_SetBoolString and uses the same pin-then-call
@@ -253,52 +253,52 @@ namespace UnityEngineProxy
         {
             fixed (char* name_ = name)
             {
-                return PInvokeCalls.Animator_CUSTOM_GetBoolString((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
+                return PInvokeCalls.Animator_CUSTOM_GetBoolString((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         public static bool Animator_CUSTOM_GetBoolID(object self, Int32 id)
         {
-            return PInvokeCalls.Animator_CUSTOM_GetBoolID((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, id);
+            return PInvokeCalls.Animator_CUSTOM_GetBoolID((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, id);
         }
         public static unsafe bool Animator_CUSTOM_IsParameterControlledByCurveString(object self, string name)
         {
             fixed (char* name_ = name)
             {
-                return PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveString((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
+                return PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveString((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         public static bool Animator_CUSTOM_IsParameterControlledByCurveID(object self, Int32 id)
         {
-            return PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveID((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, id);
+            return PInvokeCalls.Animator_CUSTOM_IsParameterControlledByCurveID((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, id);
         }
         /// <summary>
         /// avatar plays the role self plays elsewhere; null is sent as 0.
         /// </summary>
         public static bool HumanTrait_CUSTOM_HasCollider(object avatar, Int32 i)
         {
-            return PInvokeCalls.HumanTrait_CUSTOM_HasCollider((avatar == null) ? (Int32)0 : ((UnityEngine.Object)avatar).m_CachedPtr, i);
+            return PInvokeCalls.HumanTrait_CUSTOM_HasCollider((avatar == null) ? 0 : ((UnityEngine.Object)avatar).m_CachedPtr, i);
         }
         public static bool TerrainData_CUSTOM_HasUser(object self, object user)
         {
-            return PInvokeCalls.TerrainData_CUSTOM_HasUser((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (user == null) ? (Int32)0 : ((UnityEngine.Object)user).m_CachedPtr);
+            return PInvokeCalls.TerrainData_CUSTOM_HasUser((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (user == null) ? 0 : ((UnityEngine.Object)user).m_CachedPtr);
         }
         public static bool Terrain_CUSTOM_Internal_GetCastShadows(object self, Int32 terrainInstance)
         {
-            return PInvokeCalls.Terrain_CUSTOM_Internal_GetCastShadows((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
+            return PInvokeCalls.Terrain_CUSTOM_Internal_GetCastShadows((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
         }
         public static bool Terrain_CUSTOM_Internal_GetDrawTreesAndFoliage(object self, Int32 terrainInstance)
         {
-            return PInvokeCalls.Terrain_CUSTOM_Internal_GetDrawTreesAndFoliage((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
+            return PInvokeCalls.Terrain_CUSTOM_Internal_GetDrawTreesAndFoliage((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
         }
         public static bool Terrain_CUSTOM_Internal_GetCollectDetailPatches(object self, Int32 terrainInstance)
         {
-            return PInvokeCalls.Terrain_CUSTOM_Internal_GetCollectDetailPatches((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
+            return PInvokeCalls.Terrain_CUSTOM_Internal_GetCollectDetailPatches((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, terrainInstance);
         }
         public static unsafe bool AssetBundle_CUSTOM_Contains(object self, string name)
         {
             fixed (char* name_ = name)
             {
-                return PInvokeCalls.AssetBundle_CUSTOM_Contains((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
+                return PInvokeCalls.AssetBundle_CUSTOM_Contains((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)name_);
             }
         }
         /// <summary>
@@ -315,11 +315,11 @@ namespace UnityEngineProxy
         }
         public static bool Material_CUSTOM_HasProperty(object self, Int32 nameID)
         {
-            return PInvokeCalls.Material_CUSTOM_HasProperty((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, nameID);
+            return PInvokeCalls.Material_CUSTOM_HasProperty((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, nameID);
         }
         public static bool Material_CUSTOM_SetPass(object self, Int32 pass)
         {
-            return PInvokeCalls.Material_CUSTOM_SetPass((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, pass);
+            return PInvokeCalls.Material_CUSTOM_SetPass((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, pass);
         }
         /// <summary>
         /// url is pinned while the cache is queried, and a null url is sent as 0.
@@ -344,7 +344,7 @@ namespace UnityEngineProxy
         }
         public static bool Camera_CUSTOM_IsFiltered(object self, object go)
         {
-            return PInvokeCalls.Camera_CUSTOM_IsFiltered((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (go == null) ? (Int32)0 : ((UnityEngine.Object)go).m_CachedPtr);
+            return PInvokeCalls.Camera_CUSTOM_IsFiltered((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (go == null) ? 0 : ((UnityEngine.Object)go).m_CachedPtr);
         }
         /// <summary>
         /// methodName is pinned and passed by address, so the lookup happens natively by name.
@@ -353,19 +353,19 @@ namespace UnityEngineProxy
         {
             fixed (char* methodName_ = methodName)
             {
-                return PInvokeCalls.MonoBehaviour_CUSTOM_IsInvoking((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)methodName_);
+                return PInvokeCalls.MonoBehaviour_CUSTOM_IsInvoking((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)methodName_);
             }
         }
         public static unsafe bool Component_CUSTOM_CompareTag(object self, string tag)
         {
             fixed (char* tag_ = tag)
             {
-                return PInvokeCalls.Component_CUSTOM_CompareTag((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
+                return PInvokeCalls.Component_CUSTOM_CompareTag((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (Int32)tag_);
             }
         }
         public static bool Transform_CUSTOM_IsChildOf(object self, object parent)
         {
-            return PInvokeCalls.Transform_CUSTOM_IsChildOf((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (parent == null) ? (Int32)0 : ((UnityEngine.Object)parent).m_CachedPtr);
+            return PInvokeCalls.Transform_CUSTOM_IsChildOf((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (parent == null) ? 0 : ((UnityEngine.Object)parent).m_CachedPtr);
         }
         /// <summary>
         /// The key stays pinned until the native result has been copied out. The bool reports
@@ -395,7 +395,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Rigidbody_CUSTOM_INTERNAL_get_velocity(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_velocity((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_velocity((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         /// <summary>
         /// The setter mirrors the getter above, taking the same object pointer and an Int32
@@ -403,70 +403,70 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Rigidbody_CUSTOM_INTERNAL_set_velocity(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_velocity((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_velocity((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_get_angularVelocity(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_angularVelocity((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_angularVelocity((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_set_angularVelocity(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_angularVelocity((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_angularVelocity((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         /// <summary>
         /// The constraints value is forwarded as an Int32 without validation on this side.
         /// </summary>
         public static void Rigidbody_Set_Custom_PropConstraints(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_Set_Custom_PropConstraints((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_Set_Custom_PropConstraints((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_Set_Custom_PropCollisionDetectionMode(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_Set_Custom_PropCollisionDetectionMode((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_Set_Custom_PropCollisionDetectionMode((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_get_centerOfMass(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_centerOfMass((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_centerOfMass((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_set_centerOfMass(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_centerOfMass((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_centerOfMass((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_get_worldCenterOfMass(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_worldCenterOfMass((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_worldCenterOfMass((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_get_inertiaTensorRotation(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_inertiaTensorRotation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_inertiaTensorRotation((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_set_inertiaTensorRotation(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_inertiaTensorRotation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_inertiaTensorRotation((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_get_inertiaTensor(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_inertiaTensor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_inertiaTensor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_set_inertiaTensor(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_inertiaTensor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_inertiaTensor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_get_position(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_position((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_position((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_set_position(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_position((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_position((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_get_rotation(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_rotation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_get_rotation((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_set_rotation(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_rotation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_set_rotation((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         /// <summary>
         /// position is passed through unchanged; any meaning beyond an Int32 is defined on the
@@ -474,26 +474,26 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_MovePosition(object self, Int32 position)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_MovePosition((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, position);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_MovePosition((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, position);
         }
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_MoveRotation(object self, Int32 rot)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_MoveRotation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, rot);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_MoveRotation((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, rot);
         }
         public static void Rigidbody_Set_Custom_PropInterpolation(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_Set_Custom_PropInterpolation((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_Set_Custom_PropInterpolation((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Rigidbody_Set_Custom_PropSolverIterationCount(object self, Int32 paramValue)
         {
-            PInvokeCalls.Rigidbody_Set_Custom_PropSolverIterationCount((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Rigidbody_Set_Custom_PropSolverIterationCount((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         /// <summary>
         /// The connected body may be null, which is sent as 0 just like a null self.
         /// </summary>
         public static void Joint_Set_Custom_PropConnectedBody(object self, object paramValue)
         {
-            PInvokeCalls.Joint_Set_Custom_PropConnectedBody((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, (paramValue == null) ? (Int32)0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
+            PInvokeCalls.Joint_Set_Custom_PropConnectedBody((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (paramValue == null) ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
         /// <summary>
         /// Joint accessors follow the Rigidbody pattern: the object pointer plus one Int32, with no
@@ -501,27 +501,27 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Joint_CUSTOM_INTERNAL_get_axis(object self, Int32 paramValue)
         {
-            PInvokeCalls.Joint_CUSTOM_INTERNAL_get_axis((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Joint_CUSTOM_INTERNAL_get_axis((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Joint_CUSTOM_INTERNAL_set_axis(object self, Int32 paramValue)
         {
-            PInvokeCalls.Joint_CUSTOM_INTERNAL_set_axis((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Joint_CUSTOM_INTERNAL_set_axis((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Joint_CUSTOM_INTERNAL_get_anchor(object self, Int32 paramValue)
         {
-            PInvokeCalls.Joint_CUSTOM_INTERNAL_get_anchor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Joint_CUSTOM_INTERNAL_get_anchor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Joint_CUSTOM_INTERNAL_set_anchor(object self, Int32 paramValue)
         {
-            PInvokeCalls.Joint_CUSTOM_INTERNAL_set_anchor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Joint_CUSTOM_INTERNAL_set_anchor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Joint_CUSTOM_INTERNAL_get_connectedAnchor(object self, Int32 paramValue)
         {
-            PInvokeCalls.Joint_CUSTOM_INTERNAL_get_connectedAnchor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Joint_CUSTOM_INTERNAL_get_connectedAnchor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void Joint_CUSTOM_INTERNAL_set_connectedAnchor(object self, Int32 paramValue)
         {
-            PInvokeCalls.Joint_CUSTOM_INTERNAL_set_connectedAnchor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.Joint_CUSTOM_INTERNAL_set_connectedAnchor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         /// <summary>
         /// Each HingeJoint motor, limits and spring accessor comes as a get/set pair sharing one
@@ -529,27 +529,27 @@ namespace UnityEngineProxy
         /// </summary>
         public static void HingeJoint_CUSTOM_INTERNAL_get_motor(object self, Int32 paramValue)
         {
-            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_get_motor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_get_motor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void HingeJoint_CUSTOM_INTERNAL_set_motor(object self, Int32 paramValue)
         {
-            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_set_motor((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_set_motor((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void HingeJoint_CUSTOM_INTERNAL_get_limits(object self, Int32 paramValue)
         {
-            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_get_limits((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_get_limits((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void HingeJoint_CUSTOM_INTERNAL_set_limits(object self, Int32 paramValue)
         {
-            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_set_limits((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_set_limits((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void HingeJoint_CUSTOM_INTERNAL_get_spring(object self, Int32 paramValue)
         {
-            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_get_spring((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_get_spring((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void HingeJoint_CUSTOM_INTERNAL_set_spring(object self, Int32 paramValue)
         {
-            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_set_spring((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.HingeJoint_CUSTOM_INTERNAL_set_spring((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         /// <summary>
         /// Each CharacterJoint accessor also comes as a get/set pair. For every one of them, a null
@@ -557,35 +557,35 @@ namespace UnityEngineProxy
         /// </summary>
         public static void CharacterJoint_CUSTOM_INTERNAL_get_swingAxis(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swingAxis((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swingAxis((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void CharacterJoint_CUSTOM_INTERNAL_set_swingAxis(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swingAxis((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swingAxis((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         public static void CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit(object self, Int32 paramValue)
         {
-            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit((self == null) ? (Int32)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
     }
 }

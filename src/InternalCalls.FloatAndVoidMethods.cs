@@ -17,7 +17,7 @@ namespace UnityEngineProxy
                     // The self argument is sent as its cached native pointer cast to int. A null
                     // self becomes 0, and the native side gets no managed check. An object that is
                     // not a UnityEngine.Object throws InvalidCastException here.
-                    PInvokeCalls.Animator_CUSTOM_SetFloatString(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+                    PInvokeCalls.Animator_CUSTOM_SetFloatString(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         (int)name_tmp,
                         paramValue);
                 }
@@ -27,70 +27,70 @@ namespace UnityEngineProxy
         public static void Animator_CUSTOM_SetFloatID(System.Object self, int id, float paramValue)
         {
             // ID-based overloads skip pinning because the key is already an int.
-            PInvokeCalls.Animator_CUSTOM_SetFloatID(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Animator_CUSTOM_SetFloatID(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 id,
                 paramValue);
         }
 
         public static void Avatar_CUSTOM_SetParameter(System.Object self, int parameterId, float paramValue)
         {
-            PInvokeCalls.Avatar_CUSTOM_SetParameter(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Avatar_CUSTOM_SetParameter(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 parameterId,
                 paramValue);
         }
 
         public static void Terrain_CUSTOM_Internal_SetTreeDistance(System.Object self, int terrainInstance, float paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetTreeDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetTreeDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 terrainInstance,
                 paramValue);
         }
 
         public static void Terrain_CUSTOM_Internal_SetTreeBillboardDistance(System.Object self, int terrainInstance, float paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetTreeBillboardDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetTreeBillboardDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 terrainInstance,
                 paramValue);
         }
 
         public static void Terrain_CUSTOM_Internal_SetTreeCrossFadeLength(System.Object self, int terrainInstance, float paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetTreeCrossFadeLength(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetTreeCrossFadeLength(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 terrainInstance,
                 paramValue);
         }
 
         public static void Terrain_CUSTOM_Internal_SetDetailObjectDistance(System.Object self, int terrainInstance, float paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetDetailObjectDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetDetailObjectDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 terrainInstance,
                 paramValue);
         }
 
         public static void Terrain_CUSTOM_Internal_SetDetailObjectDensity(System.Object self, int terrainInstance, float paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetDetailObjectDensity(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetDetailObjectDensity(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 terrainInstance,
                 paramValue);
         }
 
         public static void Terrain_CUSTOM_Internal_SetHeightmapPixelError(System.Object self, int terrainInstance, float paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetHeightmapPixelError(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetHeightmapPixelError(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 terrainInstance,
                 paramValue);
         }
 
         public static void Terrain_CUSTOM_Internal_SetBasemapDistance(System.Object self, int terrainInstance, float paramValue)
         {
-            PInvokeCalls.Terrain_CUSTOM_Internal_SetBasemapDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Terrain_CUSTOM_Internal_SetBasemapDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 terrainInstance,
                 paramValue);
         }
 
         public static void SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(System.Object self, int index, float paramValue)
         {
-            PInvokeCalls.SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 index,
                 paramValue);
         }
@@ -99,7 +99,7 @@ namespace UnityEngineProxy
         {
             // nameID is passed unchanged. Mapping from a property name to this ID happens
             // elsewhere.
-            PInvokeCalls.Material_CUSTOM_SetFloat(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Material_CUSTOM_SetFloat(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 nameID,
                 paramValue);
         }
@@ -112,7 +112,7 @@ namespace UnityEngineProxy
                 // valid only until the call returns.
                 fixed (char* name_tmp = name)
                 {
-                    PInvokeCalls.ComputeShader_CUSTOM_SetFloat(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+                    PInvokeCalls.ComputeShader_CUSTOM_SetFloat(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         (int)name_tmp,
                         val);
                 }
@@ -127,7 +127,7 @@ namespace UnityEngineProxy
                 // used later, the native side must copy it before returning.
                 fixed (char* methodName_tmp = methodName)
                 {
-                    PInvokeCalls.MonoBehaviour_CUSTOM_Invoke(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+                    PInvokeCalls.MonoBehaviour_CUSTOM_Invoke(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         (int)methodName_tmp,
                         time);
                 }
@@ -138,21 +138,21 @@ namespace UnityEngineProxy
         {
             // axis is an int that the caller has prepared, not a vector, and it is passed through
             // as it is.
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternal(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternal(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 axis,
                 angle);
         }
 
         public static void Transform_CUSTOM_INTERNAL_CALL_RotateAround(System.Object self, int axis, float angle)
         {
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAround(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAround(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 axis,
                 angle);
         }
 
         public static void Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(System.Object self, int axis, float angle)
         {
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 axis,
                 angle);
         }
@@ -161,28 +161,28 @@ namespace UnityEngineProxy
         {
             // Getter pattern: self becomes a pointer, or 0 for null, and the native float is
             // returned untouched, including any NaN.
-            var ret = PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         layer);
             return ret;
         }
 
         public static float Animator_CUSTOM_GetIKPositionWeight(System.Object self, int goal)
         {
-            var ret = PInvokeCalls.Animator_CUSTOM_GetIKPositionWeight(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Animator_CUSTOM_GetIKPositionWeight(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         goal);
             return ret;
         }
 
         public static float Animator_CUSTOM_GetIKRotationWeight(System.Object self, int goal)
         {
-            var ret = PInvokeCalls.Animator_CUSTOM_GetIKRotationWeight(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Animator_CUSTOM_GetIKRotationWeight(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         goal);
             return ret;
         }
 
         public static float Animator_CUSTOM_GetLayerWeight(System.Object self, int layerIndex)
         {
-            var ret = PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         layerIndex);
             return ret;
         }
@@ -195,7 +195,7 @@ namespace UnityEngineProxy
                 // block, and the pin is released on exit.
                 fixed (char* name_tmp = name)
                 {
-                    var ret = PInvokeCalls.Animator_CUSTOM_GetFloatString(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+                    var ret = PInvokeCalls.Animator_CUSTOM_GetFloatString(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                                 (int)name_tmp);
                     return ret;
                 }
@@ -204,70 +204,70 @@ namespace UnityEngineProxy
 
         public static float Animator_CUSTOM_GetFloatID(System.Object self, int id)
         {
-            var ret = PInvokeCalls.Animator_CUSTOM_GetFloatID(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Animator_CUSTOM_GetFloatID(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         id);
             return ret;
         }
 
         public static float Avatar_CUSTOM_GetAxisLength(System.Object self, int humanId)
         {
-            var ret = PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         humanId);
             return ret;
         }
 
         public static float Terrain_CUSTOM_Internal_GetTreeDistance(System.Object self, int terrainInstance)
         {
-            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetTreeDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetTreeDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         terrainInstance);
             return ret;
         }
 
         public static float Terrain_CUSTOM_Internal_GetTreeBillboardDistance(System.Object self, int terrainInstance)
         {
-            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetTreeBillboardDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetTreeBillboardDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         terrainInstance);
             return ret;
         }
 
         public static float Terrain_CUSTOM_Internal_GetTreeCrossFadeLength(System.Object self, int terrainInstance)
         {
-            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetTreeCrossFadeLength(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetTreeCrossFadeLength(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         terrainInstance);
             return ret;
         }
 
         public static float Terrain_CUSTOM_Internal_GetDetailObjectDistance(System.Object self, int terrainInstance)
         {
-            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetDetailObjectDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetDetailObjectDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         terrainInstance);
             return ret;
         }
 
         public static float Terrain_CUSTOM_Internal_GetDetailObjectDensity(System.Object self, int terrainInstance)
         {
-            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetDetailObjectDensity(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetDetailObjectDensity(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         terrainInstance);
             return ret;
         }
 
         public static float Terrain_CUSTOM_Internal_GetHeightmapPixelError(System.Object self, int terrainInstance)
         {
-            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetHeightmapPixelError(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetHeightmapPixelError(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         terrainInstance);
             return ret;
         }
 
         public static float Terrain_CUSTOM_Internal_GetBasemapDistance(System.Object self, int terrainInstance)
         {
-            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetBasemapDistance(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Terrain_CUSTOM_Internal_GetBasemapDistance(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         terrainInstance);
             return ret;
         }
 
         public static float SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(System.Object self, int index)
         {
-            var ret = PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         index);
             return ret;
         }
@@ -285,7 +285,7 @@ namespace UnityEngineProxy
 
         public static float Material_CUSTOM_GetFloat(System.Object self, int nameID)
         {
-            var ret = PInvokeCalls.Material_CUSTOM_GetFloat(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            var ret = PInvokeCalls.Material_CUSTOM_GetFloat(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         nameID);
             return ret;
         }
@@ -489,7 +489,7 @@ namespace UnityEngineProxy
         {
             // data crosses as an array handle that this method does not free. Its lifetime is left
             // to GCHandledObjects, unlike the handles from ObjectToGCHandle above.
-            PInvokeCalls.AudioClip_CUSTOM_GetData(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.AudioClip_CUSTOM_GetData(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(data),
                 offsetSamples);
         }
@@ -497,14 +497,14 @@ namespace UnityEngineProxy
         public static void AudioClip_CUSTOM_SetData(System.Object self, System.Object data, int offsetSamples)
         {
             // Same array-handle rule as GetData: no free step appears after this call.
-            PInvokeCalls.AudioClip_CUSTOM_SetData(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.AudioClip_CUSTOM_SetData(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(data),
                 offsetSamples);
         }
 
         public static void AudioSource_CUSTOM_GetOutputDataHelper(System.Object self, System.Object samples, int channel)
         {
-            PInvokeCalls.AudioSource_CUSTOM_GetOutputDataHelper(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.AudioSource_CUSTOM_GetOutputDataHelper(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(samples),
                 channel);
         }
@@ -513,21 +513,21 @@ namespace UnityEngineProxy
         {
             // size is passed separately from the array. Nothing here compares it with the array's
             // length.
-            PInvokeCalls.CanvasRenderer_CUSTOM_SetVerticesInternalArray(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.CanvasRenderer_CUSTOM_SetVerticesInternalArray(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(vertices),
                 size);
         }
 
         public static void Mesh_CUSTOM_SetTriangles(System.Object self, System.Object triangles, int submesh)
         {
-            PInvokeCalls.Mesh_CUSTOM_SetTriangles(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Mesh_CUSTOM_SetTriangles(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(triangles),
                 submesh);
         }
 
         public static void Mesh_CUSTOM_SetTriangleStrip(System.Object self, System.Object triangles, int submesh)
         {
-            PInvokeCalls.Mesh_CUSTOM_SetTriangleStrip(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Mesh_CUSTOM_SetTriangleStrip(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(triangles),
                 submesh);
         }
@@ -548,14 +548,14 @@ namespace UnityEngineProxy
 
         public static void Texture2D_CUSTOM_SetPixels32(System.Object self, System.Object colors, int miplevel)
         {
-            PInvokeCalls.Texture2D_CUSTOM_SetPixels32(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Texture2D_CUSTOM_SetPixels32(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(colors),
                 miplevel);
         }
 
         public static void Texture3D_CUSTOM_SetPixels(System.Object self, System.Object colors, int miplevel)
         {
-            PInvokeCalls.Texture3D_CUSTOM_SetPixels(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Texture3D_CUSTOM_SetPixels(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(colors),
                 miplevel);
         }
@@ -585,7 +585,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_CUSTOM_SetParticles(System.Object self, System.Object particles, int size)
         {
             // As with SetVerticesInternalArray, size is sent unchecked alongside the array handle.
-            PInvokeCalls.ParticleSystem_CUSTOM_SetParticles(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.ParticleSystem_CUSTOM_SetParticles(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(particles),
                 size);
         }
@@ -593,7 +593,7 @@ namespace UnityEngineProxy
         public static void Camera_CUSTOM_SetTargetBuffersMRTImpl(System.Object self, System.Object color, int depth)
         {
             // color is an array handle, while depth is a plain int passed through unchanged.
-            PInvokeCalls.Camera_CUSTOM_SetTargetBuffersMRTImpl(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+            PInvokeCalls.Camera_CUSTOM_SetTargetBuffersMRTImpl(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                 GCHandledObjects.ArrayToGCHandle(color),
                 depth);
         }
@@ -775,7 +775,7 @@ namespace UnityEngineProxy
                 // checked here.
                 fixed (char* name_tmp = name)
                 {
-                    PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? (int)0 : (int)((UnityEngine.Object)self).m_CachedPtr,
+                    PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? 0 : (int)((UnityEngine.Object)self).m_CachedPtr,
                         (int)name_tmp,
                         lengthSamples,
                         channels,
@@ -832,7 +832,7 @@ namespace UnityEngineProxy
             long self_gchandle = GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetTexture(self_gchandle,
                 nameID,
-                paramValue == null ? (int)0 : (int)((UnityEngine.Object)paramValue).m_CachedPtr);
+                paramValue == null ? 0 : (int)((UnityEngine.Object)paramValue).m_CachedPtr);
             GCHandledObjects.FreeGCHandledObject(self_gchandle);
         }
 

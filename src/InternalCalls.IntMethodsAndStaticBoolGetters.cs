@@ -15,8 +15,8 @@ namespace UnityEngineProxy
 		{
 			// A handle is created even when col is null. Whatever ObjectToGCHandle yields for null
 			// is what native code receives.
-			var col_GCHandle = GCHandledObjects.ObjectToGCHandle((object)col);
-			var ReturnValue = PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_Internal_Raycast(col_GCHandle, ray, hitInfo, (float)distance);
+			var col_GCHandle = GCHandledObjects.ObjectToGCHandle(col);
+			var ReturnValue = PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_Internal_Raycast(col_GCHandle, ray, hitInfo, distance);
 			// The result is read into ReturnValue before the handle is freed, so freeing cannot
 			// affect what the caller gets back.
 			GCHandledObjects.FreeGCHandledObject(col_GCHandle);
@@ -28,7 +28,7 @@ namespace UnityEngineProxy
 		{
 			// Only the collider needs a handle here. The output, uv, point, face and index values
 			// are already integers and go straight through.
-			var col_GCHandle = GCHandledObjects.ObjectToGCHandle((object)col);
+			var col_GCHandle = GCHandledObjects.ObjectToGCHandle(col);
 			PInvokeCalls.RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoord(output, col_GCHandle, uv, point, face, index);
 			// The handle is freed only after the native call returns, because native code may
 			// dereference it during the call.
@@ -56,7 +56,7 @@ namespace UnityEngineProxy
 				// The fixed statement pins the string so the GC cannot move it while native code
 				// reads the characters. If name is null, the language yields a null pointer, which
 				// is passed on as 0.
-				fixed(char *usedname = (System.String)name)
+				fixed(char *usedname = name)
 				{
 					// The call must stay inside the fixed block, because the pointer is only valid
 					// while the string is pinned.
@@ -137,7 +137,7 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed(char *usedblendShapeName = (System.String)blendShapeName)
+				fixed(char *usedblendShapeName = blendShapeName)
 				{
 					// Moving this call outside the fixed block would hand native code a pointer to
 					// memory the GC is free to relocate.
@@ -161,7 +161,7 @@ namespace UnityEngineProxy
 			{
 				// Pins the kernel name only while FindKernel runs. A null name arrives as a 0
 				// pointer.
-				fixed(char *usedname = (System.String)name)
+				fixed(char *usedname = name)
 				{
 					var ret = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)usedname);
 					return ret;
@@ -191,7 +191,7 @@ namespace UnityEngineProxy
 			{
 				// The key is pinned only for the lookup. The defaultValue is passed by value and
 				// needs no pinning.
-				fixed(char *usedkey = (System.String)key)
+				fixed(char *usedkey = key)
 				{
 					var ret = PInvokeCalls.PlayerPrefs_CUSTOM_GetInt((int)usedkey, defaultValue);
 					return ret;
@@ -208,11 +208,11 @@ namespace UnityEngineProxy
 		{	
 			unsafe
 			{
-				fixed(char *usedimage = (System.String)image)
+				fixed(char *usedimage = image)
 				{
 					// The inner fixed keeps image pinned while text is also pinned. Both pointers
 					// are valid only inside this block.
-					fixed(char *usedtext = (System.String)text)
+					fixed(char *usedtext = text)
 					{
 						// The return value is captured before either string is unpinned.
 						var ret = PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText((int)usedimage, (int)usedtext);
@@ -225,7 +225,7 @@ namespace UnityEngineProxy
 		public static void InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPosition(System.Object self, System.Int32 force, System.Int32 position, System.Single radius, System.Int32 mode)
 		{
 			// The radius is already a float. The cast only makes the native signature match.
-			PInvokeCalls.InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPosition(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, force, position, (float)radius, mode);
+			PInvokeCalls.InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPosition(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, force, position, radius, mode);
 		}
 
 
@@ -240,7 +240,7 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void InteractiveCloth_CUSTOM_AttachToCollider(System.Object self, System.Object collider, System.Boolean tearable, System.Boolean twoWayInteraction)
 		{
-			var collider_GCHandle = GCHandledObjects.ObjectToGCHandle((object)collider);
+			var collider_GCHandle = GCHandledObjects.ObjectToGCHandle(collider);
 			PInvokeCalls.InteractiveCloth_CUSTOM_AttachToCollider(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, collider_GCHandle, tearable, twoWayInteraction);
 			GCHandledObjects.FreeGCHandledObject(collider_GCHandle);
 		}
@@ -250,37 +250,37 @@ namespace UnityEngineProxy
 			// The combine array is passed as an array handle built inline. This is the pattern for
 			// every Set_Custom_Prop method below that takes an array, and no free call follows it
 			// here.
-			PInvokeCalls.Mesh_CUSTOM_CombineMeshes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)combine), mergeSubMeshes, useMatrices);
+			PInvokeCalls.Mesh_CUSTOM_CombineMeshes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(combine), mergeSubMeshes, useMatrices);
 		}
 
 		public static void InteractiveCloth_CUSTOM_DetachFromCollider(System.Object self, System.Object collider)
 		{
 			// The collider handle lives only for the detach call, mirroring AttachToCollider.
-			var collider_GCHandle = GCHandledObjects.ObjectToGCHandle((object)collider);
+			var collider_GCHandle = GCHandledObjects.ObjectToGCHandle(collider);
 			PInvokeCalls.InteractiveCloth_CUSTOM_DetachFromCollider(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, collider_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(collider_GCHandle);
 		}
 
 		public static void SkinnedCloth_Set_Custom_PropCoefficients(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.SkinnedCloth_Set_Custom_PropCoefficients(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.SkinnedCloth_Set_Custom_PropCoefficients(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void EdgeCollider2D_Set_Custom_PropPoints(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.EdgeCollider2D_Set_Custom_PropPoints(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.EdgeCollider2D_Set_Custom_PropPoints(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void PolygonCollider2D_Set_Custom_PropPoints(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.PolygonCollider2D_Set_Custom_PropPoints(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.PolygonCollider2D_Set_Custom_PropPoints(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void NavMeshAgent_CUSTOM_CopyPathTo(System.Object self, System.Object path)
 		{
 			// The path object is the destination native code writes into. Its handle must stay
 			// valid until CopyPathTo returns, so the free comes after the call.
-			var path_GCHandle = GCHandledObjects.ObjectToGCHandle((object)path);
+			var path_GCHandle = GCHandledObjects.ObjectToGCHandle(path);
 			PInvokeCalls.NavMeshAgent_CUSTOM_CopyPathTo(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, path_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(path_GCHandle);
 		}
@@ -290,7 +290,7 @@ namespace UnityEngineProxy
 		{
 			// The event object is exposed to native code only during AddEvent. Native code must
 			// copy out anything it needs before returning.
-			var evt_GCHandle = GCHandledObjects.ObjectToGCHandle((object)evt);
+			var evt_GCHandle = GCHandledObjects.ObjectToGCHandle(evt);
 			PInvokeCalls.AnimationClip_CUSTOM_AddEvent(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, evt_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(evt_GCHandle);
 		}
@@ -298,101 +298,101 @@ namespace UnityEngineProxy
 		public static void AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(System.Object go, System.Object exposedTransforms)
 		{
 			// A null go is sent as 0, and exposedTransforms goes as an array handle.
-			PInvokeCalls.AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(go == null ? 0 : ((UnityEngine.Object)go).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)exposedTransforms));
+			PInvokeCalls.AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(go == null ? 0 : ((UnityEngine.Object)go).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(exposedTransforms));
 		}
 
 		public static void TerrainData_CUSTOM_Internal_Create(System.Object self, System.Object terrainData)
 		{
 			// Here self goes by native pointer, while the TerrainData being created goes by
 			// handle, because it is the managed object native code fills in.
-			var terrainData_GCHandle = GCHandledObjects.ObjectToGCHandle((object)terrainData);
+			var terrainData_GCHandle = GCHandledObjects.ObjectToGCHandle(terrainData);
 			PInvokeCalls.TerrainData_CUSTOM_Internal_Create(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, terrainData_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(terrainData_GCHandle);
 		}
 
 		public static void TerrainData_Set_Custom_PropDetailPrototypes(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.TerrainData_Set_Custom_PropDetailPrototypes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.TerrainData_Set_Custom_PropDetailPrototypes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void TerrainData_Set_Custom_PropTreeInstances(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.TerrainData_Set_Custom_PropTreeInstances(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.TerrainData_Set_Custom_PropTreeInstances(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void TerrainData_Set_Custom_PropTreePrototypes(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.TerrainData_Set_Custom_PropTreePrototypes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.TerrainData_Set_Custom_PropTreePrototypes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void TerrainData_Set_Custom_PropSplatPrototypes(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.TerrainData_Set_Custom_PropSplatPrototypes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.TerrainData_Set_Custom_PropSplatPrototypes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropVertices(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropVertices(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropVertices(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropNormals(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropNormals(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropNormals(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropTangents(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropTangents(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropTangents(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropUv(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropUv(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropUv(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropUv2(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropUv2(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropUv2(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 		public static void Mesh_Set_Custom_PropColors(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropColors(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropColors(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropColors32(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropColors32(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropColors32(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropTriangles(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropTriangles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropTriangles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropBoneWeights(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropBoneWeights(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropBoneWeights(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_Set_Custom_PropBindposes(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Mesh_Set_Custom_PropBindposes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Mesh_Set_Custom_PropBindposes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void SkinnedMeshRenderer_Set_Custom_PropBones(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.SkinnedMeshRenderer_Set_Custom_PropBones(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.SkinnedMeshRenderer_Set_Custom_PropBones(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		// The shared materials used by the renderer.
 		public static void Renderer_Set_Custom_PropSharedMaterials(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Renderer_Set_Custom_PropSharedMaterials(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Renderer_Set_Custom_PropSharedMaterials(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Renderer_Set_Custom_PropMaterials(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Renderer_Set_Custom_PropMaterials(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Renderer_Set_Custom_PropMaterials(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		/// Lets you set or clear per-renderer parameters that override material values.
@@ -400,7 +400,7 @@ namespace UnityEngineProxy
 		{
 			// The property block is passed as a handle that is freed right after, so native code
 			// must copy the block's values during the call.
-			var properties_GCHandle = GCHandledObjects.ObjectToGCHandle((object)properties);
+			var properties_GCHandle = GCHandledObjects.ObjectToGCHandle(properties);
 			PInvokeCalls.Renderer_CUSTOM_SetPropertyBlock(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, properties_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(properties_GCHandle);
 		}
@@ -409,33 +409,33 @@ namespace UnityEngineProxy
 		{
 			// The dest block is filled by native code. It receives the values before the handle is
 			// freed.
-			var dest_GCHandle = GCHandledObjects.ObjectToGCHandle((object)dest);
+			var dest_GCHandle = GCHandledObjects.ObjectToGCHandle(dest);
 			PInvokeCalls.Renderer_CUSTOM_GetPropertyBlock(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, dest_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(dest_GCHandle);
 		}
 
 		public static void ParticleEmitter_Set_Custom_PropParticles(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.ParticleEmitter_Set_Custom_PropParticles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.ParticleEmitter_Set_Custom_PropParticles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void ParticleAnimator_Set_Custom_PropColorAnimation(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.ParticleAnimator_Set_Custom_PropColorAnimation(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.ParticleAnimator_Set_Custom_PropColorAnimation(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		// if Dynamic, UVs are recalculated every frame from the Particle Size & tile index
 		// UV's are stored in the order of Top-Left,Top-Right,Bottom-Left,Bottom-Right and have the same indexes as the tile indices.
 		public static void ParticleRenderer_Set_Custom_PropUvTiles(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.ParticleRenderer_Set_Custom_PropUvTiles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.ParticleRenderer_Set_Custom_PropUvTiles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(System.Int32 index, System.Object uav)
 		{
 			// Only the buffer needs a handle, and index is a plain integer. The handle is released
 			// as soon as the binding call returns.
-			var uav_GCHandle = GCHandledObjects.ObjectToGCHandle((object)uav);
+			var uav_GCHandle = GCHandledObjects.ObjectToGCHandle(uav);
 			PInvokeCalls.Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(index, uav_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(uav_GCHandle);
 		}
@@ -443,7 +443,7 @@ namespace UnityEngineProxy
 
 		public static void LightProbes_Set_Custom_PropCoefficients(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.LightProbes_Set_Custom_PropCoefficients(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.LightProbes_Set_Custom_PropCoefficients(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		/// Updates pixel data from a byte array.
@@ -456,7 +456,7 @@ namespace UnityEngineProxy
 		{
 			// The data array goes as an array handle. It is expected to already match the
 			// texture's internal layout.
-			PInvokeCalls.Texture2D_CUSTOM_LoadRawTextureData(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)data));
+			PInvokeCalls.Texture2D_CUSTOM_LoadRawTextureData(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(data));
 		}
 
 		
@@ -464,29 +464,29 @@ namespace UnityEngineProxy
 		{
 			// Although the setter is named like the array setters, the border value goes through
 			// ObjectToGCHandle. It is freed afterwards, unlike the array handles.
-			var paramValue_GCHandle = GCHandledObjects.ObjectToGCHandle((object)paramValue);
+			var paramValue_GCHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
 			PInvokeCalls.GUITexture_Set_Custom_PropBorder(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(paramValue_GCHandle);
 		}
 
 		public static void Font_Set_Custom_PropFontNames(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Font_Set_Custom_PropFontNames(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Font_Set_Custom_PropFontNames(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Font_Set_Custom_PropCharacterInfo(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Font_Set_Custom_PropCharacterInfo(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Font_Set_Custom_PropCharacterInfo(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void LODGroup_CUSTOM_SetLODS(System.Object self, System.Object scriptingLODs)
 		{
-			PInvokeCalls.LODGroup_CUSTOM_SetLODS(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)scriptingLODs));
+			PInvokeCalls.LODGroup_CUSTOM_SetLODS(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(scriptingLODs));
 		}
 
 		public static void LightProbeGroup_Set_Custom_PropProbePositions(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.LightProbeGroup_Set_Custom_PropProbePositions(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.LightProbeGroup_Set_Custom_PropProbePositions(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Shader_CUSTOM_SetGlobalBuffer(System.String propertyName, System.Object buffer)
@@ -495,11 +495,11 @@ namespace UnityEngineProxy
 			{
 				// The property name is pinned first, so the pointer is valid while the buffer
 				// handle is created, used and freed inside the same block.
-				fixed(char *usedpropertyName = (System.String)propertyName)
+				fixed(char *usedpropertyName = propertyName)
 				{
 					// The handle is created inside the fixed block so that both arguments are live
 					// for the single native call.
-					var buffer_GCHandle = GCHandledObjects.ObjectToGCHandle((object)buffer);
+					var buffer_GCHandle = GCHandledObjects.ObjectToGCHandle(buffer);
 					PInvokeCalls.Shader_CUSTOM_SetGlobalBuffer((int)usedpropertyName, buffer_GCHandle);
 					// The buffer handle is freed before the fixed block ends, so the string is
 					// still pinned during the free. Reordering these is harmless, but moving the
@@ -512,12 +512,12 @@ namespace UnityEngineProxy
 
 		public static void Material_Set_Custom_PropShaderKeywords(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Material_Set_Custom_PropShaderKeywords(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Material_Set_Custom_PropShaderKeywords(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Camera_Set_Custom_PropLayerCullDistances(System.Object self, System.Object paramValue)
 		{
-			PInvokeCalls.Camera_Set_Custom_PropLayerCullDistances(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle((object)paramValue));
+			PInvokeCalls.Camera_Set_Custom_PropLayerCullDistances(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		/// @brief Stops executing the coroutine in the scripting object named /enumerator/
@@ -531,7 +531,7 @@ namespace UnityEngineProxy
 		{
 			// The enumerator is wrapped only to identify the coroutine to stop. The handle is
 			// freed after the call, so native code must match on it during the call.
-			var routine_GCHandle = GCHandledObjects.ObjectToGCHandle((object)routine);
+			var routine_GCHandle = GCHandledObjects.ObjectToGCHandle(routine);
 			PInvokeCalls.MonoBehaviour_CUSTOM_StopCoroutineViaEnumerator_Auto(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, routine_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(routine_GCHandle);
 		}
@@ -544,7 +544,7 @@ namespace UnityEngineProxy
 		{
 			// Same as the enumerator variant. The routine handle is only valid for the duration of
 			// StopCoroutine_Auto.
-			var routine_GCHandle = GCHandledObjects.ObjectToGCHandle((object)routine);
+			var routine_GCHandle = GCHandledObjects.ObjectToGCHandle(routine);
 			PInvokeCalls.MonoBehaviour_CUSTOM_StopCoroutine_Auto(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, routine_GCHandle);
 			GCHandledObjects.FreeGCHandledObject(routine_GCHandle);
 		}
@@ -555,11 +555,11 @@ namespace UnityEngineProxy
 			{
 				// The path is pinned while the bytes array is passed as an array handle in the
 				// same call.
-				fixed(char *usedpath = (System.String)path)
+				fixed(char *usedpath = path)
 				{
 					// Both arguments must be live together, so the array handle is built inside
 					// the fixed block.
-					PInvokeCalls.File_CUSTOM_WriteAllBytes((int)usedpath, GCHandledObjects.ArrayToGCHandle((object)bytes));
+					PInvokeCalls.File_CUSTOM_WriteAllBytes((int)usedpath, GCHandledObjects.ArrayToGCHandle(bytes));
 				}
 			}
 			
@@ -569,7 +569,7 @@ namespace UnityEngineProxy
 		public static void SkinnedCloth_CUSTOM_SetEnabledFading(System.Object self, System.Boolean enabled, System.Single interpolationTime)
 		{
 			// The interpolation time is passed unchanged. Any range check is left to native code.
-			PInvokeCalls.SkinnedCloth_CUSTOM_SetEnabledFading(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, enabled, (float)interpolationTime);
+			PInvokeCalls.SkinnedCloth_CUSTOM_SetEnabledFading(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, enabled, interpolationTime);
 		}
 
 		/// <summary>

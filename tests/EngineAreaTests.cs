@@ -5,8 +5,8 @@ using static UnityEngineProxy.Tests.Engine;
 
 namespace UnityEngineProxy.Tests
 {
-    /// <summary>One test for each engine area of ../shared/jobs.md.</summary>
-    public class JobTests
+    /// <summary>One test for each engine area.</summary>
+    public class EngineAreaTests
     {
         [Fact]
         public void Scene_SendMessagePassesPointerNameAndParameterHandle()

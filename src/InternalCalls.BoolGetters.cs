@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-
 namespace UnityEngineProxy
 {
     public static partial class InternalCalls

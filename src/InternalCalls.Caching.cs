@@ -1,5 +1,3 @@
-using WinRTBridge;
-
 namespace UnityEngineProxy
 {
     public static partial class InternalCalls

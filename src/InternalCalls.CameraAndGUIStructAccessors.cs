@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace UnityEngineProxy
 {
     public static partial class InternalCalls

@@ -1,5 +1,3 @@
-using System;
-
 namespace UnityEngineProxy
 {
     public static partial class InternalCalls

@@ -1,7 +1,6 @@
 namespace UnityEngineProxy
 {
     using System;
-    using System.Runtime.CompilerServices;
     using UnityEngine;
 
     public static partial class InternalCalls

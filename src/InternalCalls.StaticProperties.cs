@@ -1,6 +1,5 @@
 namespace UnityEngineProxy
 {
-    using UnityEngine;
 
     public static partial class InternalCalls
     {

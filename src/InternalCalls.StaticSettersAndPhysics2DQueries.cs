@@ -1,7 +1,5 @@
 namespace UnityEngineProxy
 {
-	using global::System;
-	using global::System.Runtime.InteropServices;
 
 	public static partial class InternalCalls
 	{

@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-
 namespace UnityEngineProxy
 {
     public static partial class InternalCalls

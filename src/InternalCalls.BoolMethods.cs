@@ -74,15 +74,15 @@ namespace UnityEngineProxy
         {
             // Both handles are created before the call so that both objects are reachable from
             // native code at the same moment.
-            var local_collider1_ = GCHandledObjects.ObjectToGCHandle(collider1);
-            var local_collider2_ = GCHandledObjects.ObjectToGCHandle(collider2);
+            var gchCollider1 = GCHandledObjects.ObjectToGCHandle(collider1);
+            var gchCollider2 = GCHandledObjects.ObjectToGCHandle(collider2);
             // The native side receives the handles only while they are allocated. Using them after
             // this method returns would refer to freed handles.
-            PInvokeCalls.Physics_CUSTOM_IgnoreCollision(local_collider1_, local_collider2_, ignore);
+            PInvokeCalls.Physics_CUSTOM_IgnoreCollision(gchCollider1, gchCollider2, ignore);
             // The handles are freed strictly after the native call. Moving these frees above the
             // call would release the handles while native code still needs them.
-            GCHandledObjects.FreeGCHandledObject(local_collider1_);
-            GCHandledObjects.FreeGCHandledObject(local_collider2_);
+            GCHandledObjects.FreeGCHandledObject(gchCollider1);
+            GCHandledObjects.FreeGCHandledObject(gchCollider2);
         }
         /// <summary>
         /// This is the 2D counterpart of Physics_CUSTOM_IgnoreCollision, with the same allocate,
@@ -90,11 +90,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Physics2D_CUSTOM_IgnoreCollision(object collider1, object collider2, bool ignore)
         {
-            var local_collider1_ = GCHandledObjects.ObjectToGCHandle(collider1);
-            var local_collider2_ = GCHandledObjects.ObjectToGCHandle(collider2);
-            PInvokeCalls.Physics2D_CUSTOM_IgnoreCollision(local_collider1_, local_collider2_, ignore);
-            GCHandledObjects.FreeGCHandledObject(local_collider1_);
-            GCHandledObjects.FreeGCHandledObject(local_collider2_);
+            var gchCollider1 = GCHandledObjects.ObjectToGCHandle(collider1);
+            var gchCollider2 = GCHandledObjects.ObjectToGCHandle(collider2);
+            PInvokeCalls.Physics2D_CUSTOM_IgnoreCollision(gchCollider1, gchCollider2, ignore);
+            GCHandledObjects.FreeGCHandledObject(gchCollider1);
+            GCHandledObjects.FreeGCHandledObject(gchCollider2);
         }
         /// <summary>
         /// Layer indices pass straight through, and no bounds are checked on this side.

@@ -213,11 +213,11 @@ namespace UnityEngineProxy
         {
             // Pinning a null string yields a null pointer, so a null name reaches native code as
             // 0, the same value a missing object gets.
-            fixed (char* en_paramValue = paramValue)
+            fixed (char* paramValue_ptr = paramValue)
             {
                 // The char pointer is cast to Int32 to fit the native signature. The characters
                 // are UTF-16, because that is how a .NET string stores them.
-                PInvokeCalls.Canvas_Set_Custom_PropSortingLayerName(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, (Int32)(en_paramValue));
+                PInvokeCalls.Canvas_Set_Custom_PropSortingLayerName(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, (Int32)(paramValue_ptr));
             }
         }
 
@@ -393,9 +393,9 @@ namespace UnityEngineProxy
         {
             // A null paramValue passes 0, and an empty string passes a valid pointer to zero
             // characters. Native code can therefore tell null apart from empty.
-            fixed (char* en_paramValue = paramValue)
+            fixed (char* paramValue_ptr = paramValue)
             {
-                PInvokeCalls.Renderer_Set_Custom_PropSortingLayerName(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, (Int32)(en_paramValue));
+                PInvokeCalls.Renderer_Set_Custom_PropSortingLayerName(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, (Int32)(paramValue_ptr));
             }
         }
 
@@ -439,9 +439,9 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static void TextMesh_Set_Custom_PropText(object self, String paramValue)
         {
-            fixed (char* en_paramValue = paramValue)
+            fixed (char* paramValue_ptr = paramValue)
             {
-                PInvokeCalls.TextMesh_Set_Custom_PropText(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, (Int32)(en_paramValue));
+                PInvokeCalls.TextMesh_Set_Custom_PropText(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, (Int32)(paramValue_ptr));
             }
         }
 
